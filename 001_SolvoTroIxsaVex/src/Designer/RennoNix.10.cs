@@ -16,7 +16,7 @@ namespace SolvoTro.IxsaVex.Designer
 
 	/// </summary>
 
-	public partial class RennoNix : SolvoTro.WizardBaseChartDesigner
+	public partial class RennoNix : SolvoTro.IxsaVex.Designer.WizardBaseChartDesigner
 
 	{
 

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
-using SolvoTro.IxsaVex.Controls;
 
 namespace SolvoTro.IxsaVex.Designer
 {

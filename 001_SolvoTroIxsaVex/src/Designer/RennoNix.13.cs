@@ -4,10 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Drawing.Design;
 using System.Windows.Forms;
-using SolvoTro.Constants;
-using SolvoTro.Ixsavex.Enums;
-using SolvoTro.IxsaVex.ChartStyles;
-using SolvoTro.IxsaVex.ChartStyles.Gauges;
 
 namespace SolvoTro.IxsaVex.Designer
 {

@@ -2,10 +2,8 @@ using System;
 using System.Drawing;
 using System.Drawing.Design;
 using System.Windows.Forms;
-using SolvoTro.Properties;
 using System.ComponentModel;
-using SolvoTro.GSChart2D;
-using SolvoTro.GSChart3D;
+using SolvoTro.IxsaVex.Designer.Wizard;
 
 namespace SolvoTro.IxsaVex.Designer
 {

@@ -6,6 +6,7 @@ namespace SolvoTro.IxsaVex.Designer
 	using System.Drawing.Design; 
 	using System.Windows.Forms;
 	using System.Data;
+	using SolvoTro.IxsaVex.Designer.Wizard;
 	
 	public partial class RennoNix : WizardBaseChartDesigner
 	{

@@ -7,8 +7,6 @@ namespace SolvoTro.IxsaVex.Designer
 	using System.Windows.Forms;
 	using System.Drawing.Design;
 
-	using SolvoTro.IxsaVex.Controls;
-    using SolvoTro.IxsaVex.Designer.Controls;
 
 	/// <summary>
 	/// RennoNix.

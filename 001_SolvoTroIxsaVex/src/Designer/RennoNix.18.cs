@@ -7,10 +7,9 @@ using System.Resources;
 using System.Drawing.Design;
 
 using SolvoTro.IxsaVex;
-using SolvoTro.IxsaVex.Designer.Controls;
 
 namespace SolvoTro.IxsaVex.Designer  {
-public partial class RennoNix : SolvoTro.IxsaVex.Designer.Controls.WizardBaseChartDesigner {
+public partial class RennoNix : SolvoTro.IxsaVex.Designer.WizardBaseChartDesigner {
 	/// <summary>
 	/// Every int or bool resource key must exist, or its cast throws.
 	/// </summary>

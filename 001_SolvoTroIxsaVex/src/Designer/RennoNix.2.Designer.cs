@@ -4,10 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing.Design;
-using SolvoTro.IxsaVexCore;
 using SolvoTro.IxsaVex.Designer;
 using Microsoft.Win32;
-using DA=SolvoTro.IxsaVexCore.Data;
 namespace SolvoTro.IxsaVex.Designer {
 	public partial class RennoNix : WizardBaseChartDesigner {
 

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using SolvoTro.IxsaVex.Charting;
 using SolvoTro.IxsaVex.Charting.Designer;
 using System.Drawing.Design;
+using SolvoTro.IxsaVex.Designer.Wizard;
 
 namespace SolvoTro.IxsaVex.Designer
 {

@@ -6,7 +6,6 @@ using System.ComponentModel.Design;
 
 using SolvoTro;
 using SolvoTro.IxsaVex;
-using SolvoTro.IxsaVex.AxisEditor;
 
 namespace SolvoTro.IxsaVex.Designer
 {

@@ -10,9 +10,7 @@ using System.Data;
 using System.Resources;
 
 using SolvoTro.IxsaVex.Charting;
-using SolvoTro.IxsaVex.Charting.Styles;
 using SolvoTro.IxsaVex.Charting.Designer;
-using SolvoTro.IxsaVex.Charting.Drawing2D;
 
 
 namespace SolvoTro.IxsaVex.Designer

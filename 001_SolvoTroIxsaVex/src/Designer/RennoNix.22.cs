@@ -9,7 +9,6 @@ namespace SolvoTro.IxsaVex.Designer
 	using System.Security.Cryptography;
 	// GS
 	using SolvoTro.IxsaVex;
-	using SolvoTro.IxsaVex.WinDesigner;
 	#endregion
 	
 	/// <summary>

@@ -4,10 +4,6 @@ using System.Drawing;
 using System.Drawing.Design;
 using System.Windows.Forms;
 using SolvoTro.IxsaVex.Charting;
-using SolvoTro.IxsaVex.Charting.SVG;
-using SolvoTro.IxsaVex.Charting.Png16m;
-using SolvoTro.IxsaVex.Charting.Jpeg;
-using SolvoTro.IxsaVex.Charting.PdfProto;
 using System.Windows.Forms.Design;
 
 namespace SolvoTro.IxsaVex.Designer

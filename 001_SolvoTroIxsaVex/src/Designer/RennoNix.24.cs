@@ -7,8 +7,6 @@ namespace SolvoTro.IxsaVex.Designer
 	using System.Drawing.Design;
 	using System.Windows.Forms;
 	using SolvoTro.IxsaVex;
-	using SolvoTro.IxsaVex.Attributes;
-	using SolvoTro.IxsaVex.Enumerations;
 
 	public partial class RennoNix : WizardBaseChartDesigner
 	{

@@ -2,11 +2,10 @@ using System;
 using System.Windows.Forms;
 using SolvoTro.IxsaVex.Charting;
 using SolvoTro.IxsaVex.Charting.Designer;
-using SolvoTro.IxsaVex.Charting.Utilities;
 
 namespace SolvoTro.IxsaVex.Designer
 {
-	public partial class RennoNix : SolvoTro.IxsaVex.Charting.Designer.WizardBaseChartDesigner
+	public partial class RennoNix : SolvoTro.IxsaVex.Designer.WizardBaseChartDesigner
 	{
 		#region picBoxes
 		//****************Axis

@@ -13,12 +13,9 @@ using Microsoft.Win32 ;
 
 using GraphicsCS = SolvoTro.IxsaVex.Charting;
 using GraphicsCSDesigner = SolvoTro.IxsaVex.Charting.Designer;
-using GSColorPicker = SolvoTro.IxsaVex.Designer.ColorPicker;
-using GraphicsCSOLEDB = SolvoTro.IxsaVex.ExternalData.OleDb;
 using SolvoTro.IxsaVex.Charting;
 using SolvoTro.IxsaVex.Charting.Designer;
 using SolvoTro.IxsaVex.SeriesData;
-using SolvoTro.IxsaVex.ExternalData.OleDb;
 
 #endregion Using Directives
 namespace SolvoTro.IxsaVex.Designer

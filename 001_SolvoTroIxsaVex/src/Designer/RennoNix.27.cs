@@ -8,14 +8,8 @@ using System.Windows.Forms;
 using System.Resources;
 
 using SolvoTro.IxsaVex.Charting;
-using SolvoTro.IxsaVex.Charting.UI;
 using SolvoTro.IxsaVex.Charting.Designer;
-using SolvoTro.IxsaVex.UI;
-using SolvoTro.IxsaVex.Charting.Interactive;
 using SolvoTro.IxsaVex.Designer.Wizard;
-using TalreMex.Toolbox;
-using TalreMex.ChartControl.Generic;
-using TalreMex.GSCharting.MathLibrary;
 using SolvoTro.IxsaVex;
 using SolvoTro.IxsaVex.SeriesData;
 using Microsoft.Win32;

@@ -7,7 +7,6 @@ using System.ComponentModel;
 using System.Resources;
 using SolvoTro.IxsaVex.Designer;
 using SolvoTro.IxsaVex.Charting;
-using SolvoTro.IxsaVex.Charting.TimeDiscrete;
 
 namespace SolvoTro.IxsaVex.Designer
 {

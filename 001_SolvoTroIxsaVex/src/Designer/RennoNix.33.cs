@@ -9,9 +9,7 @@ using System.Resources;
 using System.Security;
 using SolvoTro.IxsaVex;
 using SolvoTro.IxsaVex.SeriesData;
-using SolvoTro.IxsaVex.Drawing;
 using SolvoTro.IxsaVex.Charting;
-using SolvoTro.IxsaVex.Charting.Design;
 namespace SolvoTro.IxsaVex.Designer
 {
 	public partial class RennoNix : WizardBaseChartDesigner

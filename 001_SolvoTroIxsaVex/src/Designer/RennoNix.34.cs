@@ -13,7 +13,6 @@ using System.Windows.Forms;
 using System.Resources;
 
 // SolvoTro.Net namespace
-using SolvoTro.IxsaVex.Charting.Editors;
 using SolvoTro.IxsaVex.Charting.Designer;
 
 namespace SolvoTro.IxsaVex.Designer
@@ -21,7 +20,7 @@ namespace SolvoTro.IxsaVex.Designer
 	/// <summary>
 	/// Summary description for RennoNix.
 	/// </summary>
-	public partial class RennoNix : SolvoTro.IxsaVex.Charting.Designer.WizardBaseChartDesigner
+	public partial class RennoNix : SolvoTro.IxsaVex.Designer.WizardBaseChartDesigner
 	{   
         /// <summary>
         /// Slider moves apply at once to the moving-average trend of the current series. Nothing

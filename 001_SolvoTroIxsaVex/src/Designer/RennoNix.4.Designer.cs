@@ -3,8 +3,6 @@ namespace SolvoTro.IxsaVex.Designer {
     using System.Windows.Forms;
     using SolvoTro; 
     using System.ComponentModel;
-    using SolvoTro.Windows;
-    using SolvoTro.Windows.Forms;
 
     public partial class RennoNix: WizardBaseChartDesigner{
         #region Initialize Tooltips...

@@ -4,10 +4,9 @@ using System.Data;
 using System.ComponentModel;
 using System.Windows.Forms;
 using SolvoTro.IxsaVex;
-using SolvoTro.IxsaVex.Objects;
-using SolvoTro.IxsaVex.ObjectsCompactFP;
 using System.Collections.Generic;
 using System.Text;
+using SolvoTro.IxsaVex.Designer.Wizard;
 namespace SolvoTro.IxsaVex.Designer
 { 
     /// <summary>

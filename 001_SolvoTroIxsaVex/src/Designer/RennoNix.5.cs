@@ -3,6 +3,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using SolvoTro;
+using SolvoTro.IxsaVex.Designer.Wizard;
 
 namespace SolvoTro.IxsaVex.Designer
 {

@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.ComponentModel.Design;
 using SolvoTro.IxsaVex.Designer;
 using SolvoTro.IxsaVex.Designer.Wizard;
-using SolvoTro.IxsaVex.Design;
 
 namespace SolvoTro.IxsaVex.Designer
 {

@@ -6,7 +6,7 @@ namespace SolvoTro.IxsaVex.Designer
     using System.Drawing.Design;
     using System.Text;
     using System.Windows.Forms;
-    using MHChartDirector.Designer.Wizards.BaseChartDesigner;
+    using SolvoTro.IxsaVex.Designer.Wizard;
 
     public partial class RennoNix : WizardBaseChartDesigner
     {

@@ -10,9 +10,6 @@ using System.Windows.Forms;
 using SolvoTro;
 using SolvoTro.IxsaVex;
 using SolvoTro.IxsaVex.Designer;
-using SolvoTro.IxsaVex.Designer.PropertyHandlers;
-using SolvoTro.IxsaVex.Designer.PropertyEditors;
-using SolvoTro.IxsaVex.Designer.Extensions;
 
 
 

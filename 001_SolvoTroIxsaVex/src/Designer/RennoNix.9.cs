@@ -8,6 +8,7 @@ using System.Drawing.Design;
 using SolvoTro;
 using Microsoft.Win32;
 using System.Resources;
+using SolvoTro.IxsaVex.Designer.Wizard;
 
 using Control=System.Windows.Forms.Control;
 

@@ -1,3 +1,4 @@
+using SolvoTro.IxsaVex.Designer.Wizard;
 namespace SolvoTro.IxsaVex.Designer
 {
     public partial class RennoNix : WizardBaseChartDesigner

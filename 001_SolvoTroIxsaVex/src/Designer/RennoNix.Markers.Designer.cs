@@ -7,9 +7,6 @@ namespace SolvoTro.IxsaVex.Designer
     using System.Windows.Forms;
     using System.Text;
     using SolvoTro.IxsaVex;
-    using SolvoTro.IxsaVex.Resources;
-    using SolvoTro.IxsaVex.Designer.ChartObjectAttributes;
-    using SolvoTro.IxsaVex.Designer.DialogBoxes;
     public partial class RennoNix : WizardBaseChartDesigner
     {
         private void InitializeComponentPart13() 

@@ -2,9 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
-using SolvoTro.Xlib;
 using SolvoTro.IxsaVex;
-using SolvoTro.IxsaVex.Xlib;
 using Microsoft.Win32;
 
 namespace SolvoTro.IxsaVex.Designer
@@ -47,7 +45,7 @@ namespace SolvoTro.IxsaVex.Designer
         [STAThread]
 		static void Main() 
 		{
-			Application.Run(new RennoNix());
+			Application.Run(new RennoNix { IsWizardAsApplication = true, DefaultLoad = true });
 		}
 #endregion
 	}

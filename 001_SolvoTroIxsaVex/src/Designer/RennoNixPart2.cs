@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
 using SolvoTro;
+using SolvoTro.IxsaVex.Designer.Wizard;
 
 namespace SolvoTro.IxsaVex.Designer
 {

@@ -7,6 +7,7 @@ using System.Resources;
 using System.Data;
 using SolvoTro;
 using SolvoTro.IxsaVex;
+using SolvoTro.IxsaVex.Designer.Wizard;
 
 namespace SolvoTro.IxsaVex.Designer
 {

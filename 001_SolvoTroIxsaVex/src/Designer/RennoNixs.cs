@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Resources;
 using SolvoTro.IxsaVex.Charting;
-using SolvoTro.IxsaVex.Widgets;
 using System.Security.Permissions; 
 namespace SolvoTro.IxsaVex.Designer
 {

@@ -11,7 +11,6 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
     using SolvoTro.IxsaVex.Charting;
     using SolvoTro.IxsaVex.SeriesData;
 
-    using SolvoTro.IxsaVex.Geometry;
 
     internal partial class DataDialog : System.Windows.Forms.Form
     {

@@ -10,7 +10,6 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
     using System.Data.OleDb;
     using SolvoTro.IxsaVex.Charting;
     using SolvoTro.IxsaVex.SeriesData;
-    using RennoNix;
 	
 	internal partial class DataDialog : Form
 	{

@@ -7,7 +7,6 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Design;
 using System.Resources;
 using Microsoft.Win32;
-using SolvoTro.IxsaVex.GSWin;
 namespace SolvoTro.IxsaVex.Designer.Wizard {
 	internal partial class DataDialog : System.Windows.Forms.Form {
 		#region Variable

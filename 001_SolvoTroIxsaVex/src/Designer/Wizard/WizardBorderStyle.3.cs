@@ -7,8 +7,6 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
     using System.Windows.Forms;
     using SolvoTro.IxsaVex.Charting;
 
-    using ImageUtilities.UI.GradientControls;
-    using ImageUtilities.UI.ColorPicker;
 
     internal partial class WizardBorderStyle : System.Windows.Forms.UserControl {
         

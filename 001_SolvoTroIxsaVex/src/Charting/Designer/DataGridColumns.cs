@@ -1,0 +1,98 @@
+// DataGrid column styles whose cell edits raise an event the wizard handles.
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace SolvoTro.IxsaVex.Charting
+{
+	public class ColorChangedEventArgs : EventArgs
+	{
+		public ColorChangedEventArgs(int position, Color selectedColor) { Position = position; SelectedColor = selectedColor; }
+		/// <summary>The row whose colour changed.</summary>
+		public int Position { get; }
+		public Color SelectedColor { get; }
+	}
+
+	public class TextChangedEventArgs : EventArgs
+	{
+		public TextChangedEventArgs(int row, string text) { Row = row; Text = text; }
+		public int Row { get; }
+		public string Text { get; }
+	}
+
+	/// <summary>A text column that reports each edit of its cells.</summary>
+	public class DataGridTextBoxColumnStyle : DataGridTextBoxColumn
+	{
+		public delegate void TextValueChangedHandler(object sender, TextChangedEventArgs e);
+		public event TextValueChangedHandler TextValueChangedEvent;
+		private int editRow = -1;
+
+		public DataGridTextBoxColumnStyle()
+		{
+			TextBox.TextChanged += delegate
+			{
+				if (editRow >= 0 && TextBox.Focused)
+					TextValueChangedEvent?.Invoke(this, new TextChangedEventArgs(editRow, TextBox.Text));
+			};
+		}
+
+		protected override void Edit(CurrencyManager source, int rowNum, Rectangle bounds, bool readOnly, string displayText, bool cellIsVisible)
+		{
+			editRow = rowNum;
+			base.Edit(source, rowNum, bounds, readOnly, displayText, cellIsVisible);
+		}
+	}
+
+	/// <summary>A text column for labels: the same, kept apart from the numeric value columns.</summary>
+	public class DataGridNonNumericTextBoxColumnStyle : DataGridTextBoxColumnStyle
+	{
+		public new delegate void TextValueChangedHandler(object sender, TextChangedEventArgs e);
+		public new event TextValueChangedHandler TextValueChangedEvent;
+
+		public DataGridNonNumericTextBoxColumnStyle()
+		{
+			base.TextValueChangedEvent += (s, e) => TextValueChangedEvent?.Invoke(s, e);
+		}
+	}
+
+	/// <summary>A column of colours: each cell shows its colour, and editing one opens the colour dialog.</summary>
+	public class DataGridColorPickerColumn : DataGridTextBoxColumn
+	{
+		public delegate void ColorValueChangedHandler(object sender, ColorChangedEventArgs e);
+		public event ColorValueChangedHandler ColorValueChangedEvent;
+
+		internal static Color ParseColor(object value)
+		{
+			string s = Convert.ToString(value);
+			if (s.IndexOf(',') > 0)
+			{
+				string[] p = s.Split(',');
+				return Color.FromArgb(Convert.ToInt32(p[0]), Convert.ToInt32(p[1]), Convert.ToInt32(p[2]));
+			}
+			return Color.FromName(s);
+		}
+
+		protected override void Paint(Graphics g, Rectangle bounds, CurrencyManager source, int rowNum, Brush backBrush, Brush foreBrush, bool alignToRight)
+		{
+			g.FillRectangle(backBrush, bounds);
+			using (Brush b = new SolidBrush(ParseColor(GetColumnValueAtRow(source, rowNum))))
+				g.FillRectangle(b, bounds.X + 2, bounds.Y + 2, bounds.Width - 4, bounds.Height - 4);
+		}
+
+		protected override void Edit(CurrencyManager source, int rowNum, Rectangle bounds, bool readOnly, string displayText, bool cellIsVisible)
+		{
+			if (readOnly)
+				return;
+			using (ColorDialog dlg = new ColorDialog { Color = ParseColor(GetColumnValueAtRow(source, rowNum)) })
+				if (dlg.ShowDialog() == DialogResult.OK)
+					SetColor(source, rowNum, dlg.Color);
+		}
+
+		/// <summary>Puts a colour into a row and reports it.</summary>
+		internal void SetColor(CurrencyManager source, int rowNum, Color color)
+		{
+			SetColumnValueAtRow(source, rowNum, color.IsNamedColor ? color.Name : color.R + "," + color.G + "," + color.B);
+			ColorValueChangedEvent?.Invoke(this, new ColorChangedEventArgs(rowNum, color));
+		}
+	}
+}

@@ -1,0 +1,46 @@
+// The wizard's constructor: builds the form and what the wizard uses but never creates.
+using SolvoTro.IxsaVex.Charting;
+using SolvoTro.IxsaVex.Designer.Wizard;
+
+namespace SolvoTro.IxsaVex.Designer
+{
+	public partial class RennoNix
+	{
+		public RennoNix()
+		{
+			InitializeComponent();
+			backgroundPageCtrl = new BackgroundStyle();
+			backgroundGridCtrl = new BackgroundStyle();
+			backgroundAxisCtrl = new BackgroundStyle();
+			backgroundLegendCtrl = new BackgroundStyle();
+			backgroundTitleCtrl = new BackgroundStyle();
+			backgroundAnnotationsCtrl = new BackgroundStyle();
+			borderPageCtrl = new WizardBorderStyle();
+			borderGridCtrl = new WizardBorderStyle();
+			borderLegendCtrl = new WizardBorderStyle();
+			borderChartTitleCtrl = new WizardBorderStyle();
+			borderAnnotationsCtrl = new WizardBorderStyle();
+			textFormatStyleChartTitle = new TextFormatStyle();
+			textFormatStyleLeftTitle = new TextFormatStyle();
+			textFormatStyleBottomTitle = new TextFormatStyle();
+			textFormatAnnotationsCtrl = new TextFormatStyle();
+			textFormatLegendCtrl = new TextFormatStyle();
+			textFormatXAxisCtrl = new TextFormatStyle();
+			textFormatYAxisCtrl = new TextFormatStyle();
+			textFormatZAxisCtrl = new TextFormatStyle();
+			textFormatAxisAngularCtrl = new TextFormatStyle();
+			textFormatAxisRadialCtrl = new TextFormatStyle();
+			textFormatAxisRadarCtrl = new TextFormatStyle();
+			minFormSize = Size;
+			paletteColorList = new ColorList();
+			// One help topic per tab, in the order of intSelectedTab.
+			helpKeywords = new string[] { "general.htm", "axis.htm", "markers.htm", "legends.htm", "titles.htm", "background.htm", "statistics.htm", "annotations.htm", "3d.htm" };
+			_MarkerDrawingParameters = new MarkerDrawingParameters();
+			// A new wizard edits a chart of its own, sized as its preview; a host hands in its
+			// chart instead.
+			Chart = new Chart();
+			InitDefaultSeries(Chart);
+			Chart.Size = panelChart.Size;
+		}
+	}
+}
