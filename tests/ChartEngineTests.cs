@@ -1,0 +1,144 @@
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using SolvoTro.IxsaVex.Charting;
+using SolvoTro.IxsaVex.SeriesData;
+using Xunit;
+
+public class ChartEngineTests
+{
+	private static Series SeriesOf(params double[] values)
+	{
+		Series s = new Series();
+		s.BindComponent(SeriesComponent.Y, new ArrayDataProvider(values), "");
+		return s;
+	}
+
+	[Fact]
+	public void BoundValuesAreReadThroughTheProviderAndCopiesAreIndependent()
+	{
+		Series s = SeriesOf(3, 5);
+		Series copy = s.Copy();
+		s.SetValue(SeriesComponent.Y, 0, 9.0);
+		Assert.Equal(9, s.GetValue(SeriesComponent.Y, 0));
+		Assert.Equal(3, copy.GetValue(SeriesComponent.Y, 0));
+		Assert.Equal(2, copy.DataPointCount(SeriesComponent.Y));
+		copy.RemoveComponent(SeriesComponent.Y);
+		Assert.Equal(0, copy.DataPointCount(SeriesComponent.Y));
+		Assert.Null(copy.GetComponentFieldSource(SeriesComponent.Y));
+	}
+
+	[Fact]
+	public void RandomizedValuesStayInTheirRange()
+	{
+		Series s = new Series();
+		s.RandomizeComponent(SeriesComponent.Y, 50, 1, 100);
+		Assert.Equal(50, s.DataPointCount(SeriesComponent.Y));
+		for (int i = 0; i < 50; i++)
+			Assert.InRange(s.GetValue(SeriesComponent.Y, i), 1, 100);
+	}
+
+	[Fact]
+	public void OleDbBindingOnlyRecordsItsFieldWhileNoConnectionIsSet()
+	{
+		Chart chart = new Chart();
+		Series s = new Series();
+		s.BindComponent(SeriesComponent.Y, chart.OleDBConnect.OleDBDataProvider, "@userData");
+		Assert.Equal("@userData", s.GetComponentFieldSource(SeriesComponent.Y));
+		Assert.Equal(0, s.DataPointCount(SeriesComponent.Y));
+	}
+
+	[Fact]
+	public void ReplaceSeriesFailsOnAMissingIndex()
+	{
+		Chart chart = new Chart();
+		chart.AddSeries(SeriesOf(1));
+		Assert.False(chart.ReplaceSeries(1, SeriesOf(2)));
+		Assert.True(chart.ReplaceSeries(0, SeriesOf(2)));
+		Assert.Equal(2, chart.GetSeriesDrawing(0).GetSeries().GetValue(SeriesComponent.Y, 0));
+	}
+
+	[Fact]
+	public void NewSeriesTakeTheirColourFromThePalette()
+	{
+		Chart chart = new Chart();
+		chart.SeriesDefaults.PaletteType = PaletteType.Primary;
+		chart.AddSeries(SeriesOf(1));
+		chart.AddSeries(SeriesOf(2));
+		Assert.Equal(chart.SeriesDefaults.MarkerColorList[1], chart.GetSeriesDrawing(1).MarkerFill.Color);
+		Assert.NotEqual(chart.GetSeriesDrawing(0).MarkerFill.Color, chart.GetSeriesDrawing(1).MarkerFill.Color);
+	}
+
+	[Fact]
+	public void TrendsComputeTheirLinesFromTheSeries()
+	{
+		Series s = SeriesOf(2, 4, 4, 4, 5, 5, 7, 9);
+		Assert.Equal(5, new TrendMean(SeriesComponent.Y).Compute(s)[0][0]);
+		var dev = new TrendStandardDeviation(SeriesComponent.Y) { NumberOfDevs = 2 }.Compute(s);
+		Assert.Equal(1, dev[0][0], 6);
+		Assert.Equal(9, dev[1][0], 6);
+		var minMax = new TrendMinMax(SeriesComponent.Y).Compute(s);
+		Assert.Equal(2, minMax[0][0]);
+		Assert.Equal(9, minMax[1][0]);
+		Assert.Equal(new double[] { 3, 4, 4, 4.5, 5, 6, 8, 9 }, new TrendMovingAvgMid(SeriesComponent.Y, 2).Compute(s)[0]);
+		Assert.Equal(new double[] { 0.2, 0.9 }, new ErrorBar { ErrorBarType = ErrorBarType.Percent, Percent = 10 }.Compute(new double[] { 2, 9 }));
+	}
+
+	[Fact]
+	public void PropertiesRoundTripThroughTheWholeBuffer()
+	{
+		Chart source = new Chart();
+		source.ChartTitle.Text = "Sales";
+		source.Legend.DisplayHorizontal = true;
+		source.SetGridLeftTitle("Amount");
+		source.AddSeries(SeriesOf(1, 2));
+		source.GetSeriesDrawing(0).MarkerFill.Color = Color.Teal;
+		MemoryStream written = new MemoryStream();
+		source.WriteAllChartProperties(written);
+		written.WriteByte(0);
+
+		Chart target = new Chart();
+		target.ReadAllChartProperties(new MemoryStream(written.GetBuffer()));
+		Assert.Equal("Sales", target.ChartTitle.Text);
+		Assert.True(target.Legend.DisplayHorizontal);
+		Assert.Equal("Amount", target.GetGridLeftTitle().Text);
+		Assert.Equal(Color.Teal.ToArgb(), target.GetSeriesDrawing(0).MarkerFill.Color.ToArgb());
+		Assert.Equal(2, target.GetSeriesDrawing(0).GetSeries().GetValue(SeriesComponent.Y, 1));
+	}
+
+	[Fact]
+	public void ATemplateGivesItsStylesButLeavesTheSeries()
+	{
+		Chart source = new Chart();
+		source.ChartType = ChartType.Line2D;
+		source.AddSeries(SeriesOf(1));
+		source.AnnotationList.Add(new Annotation("Note"));
+		string file = Path.GetTempFileName();
+		using (FileStream f = File.Create(file))
+			source.WriteAllChartProperties(f);
+
+		Chart target = new Chart();
+		target.AddSeries(SeriesOf(7, 8));
+		target.AnnotationList.Add(new Annotation("Mine"));
+		TemplateFlags flags = new TemplateFlags();
+		flags.SetAllIgnoreFlags(false);
+		flags.ClearAnnotations = true;
+		target.ReadChartProperties(file, flags);
+		Assert.Equal(ChartType.Line2D, target.ChartType);
+		Assert.Equal(2, target.GetSeriesDrawing(0).GetSeries().DataPointCount(SeriesComponent.Y));
+		Assert.Equal(0, target.AnnotationList.Count);
+	}
+
+	[Fact]
+	public void ExportWritesAPictureOfTheChartsSize()
+	{
+		Chart chart = new Chart { Size = new Size(120, 80) };
+		chart.AddSeries(SeriesOf(1, 2, 3));
+		string file = Path.GetTempFileName();
+		using (Bitmap b = new Bitmap(1, 1))
+		using (Graphics g = Graphics.FromImage(b))
+			chart.Export(g, file, ImageFormat.Png);
+		using (Image image = Image.FromFile(file))
+			Assert.Equal(new Size(120, 80), image.Size);
+	}
+}
