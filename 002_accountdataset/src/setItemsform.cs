@@ -46,6 +46,7 @@ namespace accountdataset {
             if (textBoxNew.Text.Trim() == "") return;
             listBoxItems.Items.Add(textBoxNew.Text.Trim());
             textBoxNew.Text = "";
+            textBoxNew.Focus();
         }
 
         private void buttonRemove_Click(object sender, System.EventArgs e)
@@ -123,9 +124,9 @@ namespace accountdataset {
             // buttonAdd
             // 
             this.buttonAdd.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.buttonAdd.Location = new System.Drawing.Point(200, 224);
+            this.buttonAdd.Location = new System.Drawing.Point(200, 222);
             this.buttonAdd.Name = "buttonAdd";
-            this.buttonAdd.Size = new System.Drawing.Size(75, 23);
+            this.buttonAdd.Size = new System.Drawing.Size(75, 27);
             this.buttonAdd.TabIndex = 3;
             this.buttonAdd.Text = "添加";
             this.buttonAdd.UseVisualStyleBackColor = true;
@@ -136,7 +137,7 @@ namespace accountdataset {
             this.buttonRemove.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.buttonRemove.Location = new System.Drawing.Point(200, 28);
             this.buttonRemove.Name = "buttonRemove";
-            this.buttonRemove.Size = new System.Drawing.Size(75, 23);
+            this.buttonRemove.Size = new System.Drawing.Size(75, 27);
             this.buttonRemove.TabIndex = 4;
             this.buttonRemove.Text = "删除选中";
             this.buttonRemove.UseVisualStyleBackColor = true;
@@ -145,9 +146,9 @@ namespace accountdataset {
             // buttonSave
             // 
             this.buttonSave.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.buttonSave.Location = new System.Drawing.Point(119, 260);
+            this.buttonSave.Location = new System.Drawing.Point(119, 258);
             this.buttonSave.Name = "buttonSave";
-            this.buttonSave.Size = new System.Drawing.Size(75, 23);
+            this.buttonSave.Size = new System.Drawing.Size(75, 27);
             this.buttonSave.TabIndex = 5;
             this.buttonSave.Text = "保存";
             this.buttonSave.UseVisualStyleBackColor = true;
@@ -156,9 +157,9 @@ namespace accountdataset {
             // buttonCancel
             // 
             this.buttonCancel.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.buttonCancel.Location = new System.Drawing.Point(200, 260);
+            this.buttonCancel.Location = new System.Drawing.Point(200, 258);
             this.buttonCancel.Name = "buttonCancel";
-            this.buttonCancel.Size = new System.Drawing.Size(75, 23);
+            this.buttonCancel.Size = new System.Drawing.Size(75, 27);
             this.buttonCancel.TabIndex = 6;
             this.buttonCancel.Text = "取消";
             this.buttonCancel.UseVisualStyleBackColor = true;
@@ -170,7 +171,7 @@ namespace accountdataset {
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(210)))));
-            this.ClientSize = new System.Drawing.Size(287, 295);
+            this.ClientSize = new System.Drawing.Size(287, 297);
             this.Controls.Add(this.buttonCancel);
             this.Controls.Add(this.buttonSave);
             this.Controls.Add(this.buttonRemove);
