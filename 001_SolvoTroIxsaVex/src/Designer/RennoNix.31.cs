@@ -141,6 +141,8 @@ namespace SolvoTro.IxsaVex.Designer
 			tableStyle.RowHeadersVisible = false;
 			tableStyle.BackColor = Color.White;
 			tableStyle.GridLineStyle = DataGridLineStyle.Solid;
+			// Mono's grid makes a style of its own for the bound table; this one replaces it.
+			dataGridMarkerColorList.TableStyles.Remove(dataGridMarkerColorList.TableStyles["ColorNamesTable"]);
 			dataGridMarkerColorList.TableStyles.Add( tableStyle );
 		}
 

@@ -205,7 +205,7 @@ namespace SolvoTro.IxsaVex.Designer
             borderPageCtrl.SetControlProperties("PageBorder", gsWizardChart.Chart);
             borderGridCtrl.SetControlProperties("GridBorder", gsWizardChart.Chart);
             borderLegendCtrl.SetControlProperties("LegendBorder", gsWizardChart.Chart);
-            borderChartTitleCtrl.SetControlProperties("TitleBorder", gsWizardChart.Chart);
+            borderChartTitleCtrl.SetControlProperties("TitleBackground", gsWizardChart.Chart);
             borderAnnotationsCtrl.SetControlProperties("AnnotationsBorder", gsWizardChart.Chart);
 
             textFormatStyleChartTitle.SetControlProperties("ChartTitle", gsWizardChart.Chart);

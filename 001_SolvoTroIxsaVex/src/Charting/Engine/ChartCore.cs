@@ -13,7 +13,7 @@ namespace SolvoTro.IxsaVex.Charting
 	{
 		private static readonly Random random = new Random();
 
-		public ChartType ChartType { get; set; } = ChartType.Bar2D;
+		public ChartType ChartType { get; set; } = ChartType.Bar;
 		/// <summary>(-1, -1) until the chart is first sized.</summary>
 		public Size Size { get; set; } = new Size(-1, -1);
 		public Background Background { get; set; } = new Background();
