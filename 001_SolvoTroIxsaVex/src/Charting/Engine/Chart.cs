@@ -34,8 +34,8 @@ namespace SolvoTro.IxsaVex.Charting
 	{
 		private readonly List<Annotation> items = new List<Annotation>();
 		/// <summary>The grid's left and bottom titles, found by name but not counted in the list.</summary>
-		internal readonly Annotation GridLeftTitle = new Annotation { Name = "GridLeftTitle", Vertical = true };
-		internal readonly Annotation GridBottomTitle = new Annotation { Name = "GridBottomTitle" };
+		internal readonly Annotation GridLeftTitle = new Annotation { Name = "GridLeftTitle", Vertical = true, TextFormat = TextPainter.Centered() };
+		internal readonly Annotation GridBottomTitle = new Annotation { Name = "GridBottomTitle", TextFormat = TextPainter.Centered() };
 		public int Count { get { return items.Count; } }
 		public Annotation this[int index] { get { return items[index]; } }
 		public int Add(Annotation annotation) { items.Add(annotation); return items.Count - 1; }

@@ -18,7 +18,7 @@ namespace SolvoTro.IxsaVex.Charting
 		public Size Size { get; set; } = new Size(-1, -1);
 		public Background Background { get; set; } = new Background();
 		public Border Border { get; set; } = new Border();
-		public ChartTitle ChartTitle { get; set; } = new ChartTitle();
+		public ChartTitle ChartTitle { get; set; } = new ChartTitle { TextFormat = TextPainter.Centered() };
 		internal Annotation GridLeftTitle { get { return AnnotationList.GridLeftTitle; } }
 		internal Annotation GridBottomTitle { get { return AnnotationList.GridBottomTitle; } }
 		public Legend Legend { get; set; } = new Legend();

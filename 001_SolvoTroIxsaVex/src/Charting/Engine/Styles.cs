@@ -104,6 +104,8 @@ namespace SolvoTro.IxsaVex.Charting
 		public StringTrimming TextTrimmingMode { get; set; } = StringTrimming.None;
 		public bool DrawShadow { get; set; }
 
+		internal static TextPainter Centered() { return new TextPainter { HorizontalAlignment = StringAlignment.Center, VerticalAlignment = StringAlignment.Center }; }
+
 		public void DrawString(PaintEventArgs e, string text, Rectangle rect)
 		{
 			DrawString(e.Graphics, text, rect);
