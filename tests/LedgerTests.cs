@@ -30,6 +30,7 @@ public class LedgerTests
 		File.WriteAllText("path.ini", dir + "\n");
 		var f = new mainform();
 		f.Show();
+		f.Activate();
 		Application.DoEvents();
 		return f;
 	}

@@ -5,13 +5,25 @@ using System.Windows.Forms;
 using SolvoTro.IxsaVex.Charting;
 using SolvoTro.IxsaVex.Designer;
 
+// Windows Forms under Mono is not thread-safe: the test classes run one after another.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 /// <summary>Opens the wizard as its Main does, and reaches into it as a person's clicks would.</summary>
 static class WizardHarness
 {
+	/// <summary>Under Mono a wizard shown as the program leaves a window that still gets mouse moves once it is
+	/// disposed; unhandled, the ObjectDisposedException they raise ends the running modal loop, and later ones.</summary>
+	static WizardHarness()
+	{
+		Application.ThreadException += (s, e) => { if (!(e.Exception is ObjectDisposedException)) throw e.Exception; };
+	}
+
 	public static RennoNix Open()
 	{
 		RennoNix w = new RennoNix { IsWizardAsApplication = true, DefaultLoad = true };
 		w.Show();
+		// A message box shows only while its owner is the active window.
+		w.Activate();
 		Application.DoEvents();
 		return w;
 	}

@@ -1,4 +1,5 @@
 using SolvoTro.IxsaVex.Charting;
+using SolvoTro.IxsaVex.Designer;
 using Xunit;
 
 public class WizardTests
@@ -9,5 +10,18 @@ public class WizardTests
 		string text = new QuickLayoutGalleryItem(WizardQuickLayoutType.LayoutGridLeftTitleTopLegendRight).ToBrokenString();
 		Assert.Equal("Chart :Left" + System.Environment.NewLine + "Legend : Right" + System.Environment.NewLine + "Title : Top", text);
 		Assert.Equal("None", new QuickLayoutGalleryItem(WizardQuickLayoutType.None).ToBrokenString());
+	}
+
+	[Fact]
+	public void W1_StartsOnItsOwnChartWithSampleSeriesInThePreview()
+	{
+		using (RennoNix w = WizardHarness.Open())
+		{
+			Chart preview = WizardHarness.Preview(w);
+			Assert.True(preview.GetSeriesCount() >= 3);
+			Assert.False(string.IsNullOrEmpty(preview.ChartTitle.Text));
+			Assert.False(string.IsNullOrEmpty(preview.GetSeriesDrawing(2).SeriesName));
+			Assert.True(preview.GetSeriesDrawing(0).GetSeries().DataPointCount(SolvoTro.IxsaVex.SeriesData.SeriesComponent.Y) > 0);
+		}
 	}
 }

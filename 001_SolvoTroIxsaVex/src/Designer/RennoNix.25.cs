@@ -109,7 +109,7 @@ namespace SolvoTro.IxsaVex.Designer
             // Pie types override the pattern/symbol choice above: symbols are forced on and the
             // checkbox locked, so a pie always draws with symbols regardless of
             // IsPatternSymbolCategory.
-            if (gsWizardChart.Chart.ChartType == ChartType.Pie || gsWizardChart.Chart.ChartType == ChartType.Pie3D)
+            if (gsWizardChart.Chart.ChartType == ChartType.Pie2D || gsWizardChart.Chart.ChartType == ChartType.Pie3D)
 			{
 				panelMarkersMarker.Enabled = false;
 				// Checked must be set before disabling so the forced value sticks; the user cannot

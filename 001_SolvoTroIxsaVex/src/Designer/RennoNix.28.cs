@@ -308,6 +308,10 @@ namespace SolvoTro.IxsaVex.Designer
 				case "LayoutGridMiddleTitleTopLegendBottom":
 					gsWizardChart.Chart.QuickLayout(QuickLayoutType.LayoutGridMiddleTitleTopLegendBottom);
 					break;
+
+				default:
+					gsWizardChart.Chart.QuickLayout(cboQuickLayout.SelectedQuickLayoutType);
+					break;
 			}
 
 			gsWizardChart.Chart.RecalcLayout();

@@ -411,9 +411,8 @@ namespace SolvoTro.IxsaVex.Designer
             
             comboBoxPieAxisLabelLocation.Enabled = chkMarkerLabelsOn.Checked;
 
-            // Rotation and thickness exist only for the 3D pie type. The check compares against
-            // the type's display string, so it must match that text exactly.
-            if (gsWizardChart.Chart.ChartType.ToString() == "3D Pie")
+            // Rotation and thickness exist only for the 3D pie type.
+            if (gsWizardChart.Chart.ChartType.ToString() == "Pie3D")
             {
                 // The slider values come straight from the series drawing, so they have to fall
                 // within each slider's range.

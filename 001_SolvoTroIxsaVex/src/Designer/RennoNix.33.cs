@@ -279,9 +279,9 @@ namespace SolvoTro.IxsaVex.Designer
 					break;
 				case "ErrorBarX":
 					panelStatisticsErrorBarX.SuspendLayout();
-					// The X error bar panel is enabled only when the X axis is in time mode. It is
-					// still shown in every case.
-					if (this.gsWizardChart.Chart.Grid.AxisX.AxisMode == AxisMode.TimeMode)
+					// The X error bar panel is enabled only when the X axis is numeric. It is still
+					// shown in every case.
+					if (this.gsWizardChart.Chart.Grid.AxisX.AxisMode == AxisMode.Numeric)
 						panelStatisticsErrorBarX.Enabled = true;
 					else
 						panelStatisticsErrorBarX.Enabled = false;

@@ -332,7 +332,7 @@ namespace SolvoTro.IxsaVex.Designer
         }
 
         /// <summary>
-        /// Turning the box on adds a MinMax trend on the X component, unless the series already has
+        /// Turning the box on adds a MinMax trend on the Y component, unless the series already has
         /// one, so a series never gets two. Turning it off removes the trend and resets the
         /// controls to their defaults.
         /// </summary>
@@ -343,7 +343,7 @@ namespace SolvoTro.IxsaVex.Designer
                 if (GetMinMaxObject() == null)
                 {
                     SolvoTro.IxsaVex.Charting.TrendMinMax objMinMax = 
-                        new SolvoTro.IxsaVex.Charting.TrendMinMax(SolvoTro.IxsaVex.SeriesData.SeriesComponent.X);
+                        new SolvoTro.IxsaVex.Charting.TrendMinMax(SolvoTro.IxsaVex.SeriesData.SeriesComponent.Y);
 
                     gsWizardChart.Chart.GetSeriesDrawing(cboMinMaxSeries.SelectedIndex).AddTrend(objMinMax);
                 }
@@ -661,7 +661,7 @@ namespace SolvoTro.IxsaVex.Designer
         }
 
         /// <summary>
-        /// Adds one StandardDeviation trend on the X component when the box is checked, and removes
+        /// Adds one StandardDeviation trend on the Y component when the box is checked, and removes
         /// it when unchecked. On removal the controls go back to the defaults, including 2
         /// deviations.
         /// </summary>
@@ -672,7 +672,7 @@ namespace SolvoTro.IxsaVex.Designer
                 if (GetStandardDeviationObject() == null)
                 {
                     SolvoTro.IxsaVex.Charting.TrendStandardDeviation objStandardDeviation = 
-                        new SolvoTro.IxsaVex.Charting.TrendStandardDeviation(SolvoTro.IxsaVex.SeriesData.SeriesComponent.X);
+                        new SolvoTro.IxsaVex.Charting.TrendStandardDeviation(SolvoTro.IxsaVex.SeriesData.SeriesComponent.Y);
 
                     gsWizardChart.Chart.GetSeriesDrawing(cboStandardDeviationSeries.SelectedIndex).AddTrend(objStandardDeviation);
                 }

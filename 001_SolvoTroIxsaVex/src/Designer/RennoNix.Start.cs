@@ -1,4 +1,7 @@
 // The wizard's constructor: builds the form and what the wizard uses but never creates.
+using System;
+using System.IO;
+using Microsoft.Win32;
 using SolvoTro.IxsaVex.Charting;
 using SolvoTro.IxsaVex.Designer.Wizard;
 
@@ -9,6 +12,12 @@ namespace SolvoTro.IxsaVex.Designer
 		public RennoNix()
 		{
 			InitializeComponent();
+			InitializeResourceValues();
+			// The General page lists the templates of the folder named in the registry; where
+			// none is named, the Templates folder shipped beside the program.
+			using (RegistryKey templates = Registry.LocalMachine.CreateSubKey(WIZARD_REGKEY_TEMPLATES))
+				if (templates.GetValue("templateDirectory") == null)
+					templates.SetValue("templateDirectory", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Templates"));
 			backgroundPageCtrl = new BackgroundStyle();
 			backgroundGridCtrl = new BackgroundStyle();
 			backgroundAxisCtrl = new BackgroundStyle();

@@ -259,7 +259,7 @@ namespace SolvoTro.IxsaVex.Designer
 
 			if (boolTemp)
 			{
-				if (intValue >= 1 && intValue < 11)
+				if (intValue >= 1 && intValue < 41)
 				{
 					sliderPieAxis3DThickness.Value = intValue;
 					gsWizardChart.Chart.SeriesDrawingList.GetSeriesDrawing(0).Pie3DThickness = sliderPieAxis3DThickness.Value;
@@ -280,7 +280,7 @@ namespace SolvoTro.IxsaVex.Designer
 		{
 			if (!boolMarkerCheckedInternally)
 			{				
-				chkMarkerLabelsOn.Checked = chkPieMarkerLabel.Checked;
+				chkMarkerLabelsOn.CheckState = chkPieMarkerLabel.CheckState;
 				comboBoxPieAxisLabelLocation.Enabled = chkMarkerLabelsOn.Checked;
 			}
 		}
@@ -704,7 +704,7 @@ namespace SolvoTro.IxsaVex.Designer
 		{
 			SymbolType MarkerShapeOrPattern = (SymbolType)Enum.Parse(typeof(SymbolType), _MarkerDrawingParameters.SymbolShape);
 
-			if (MarkerShapeOrPattern.ToString() == "Shape") radioButtonSymbol.Checked = true;
+			if (MarkerShapeOrPattern.ToString() == "Symbol") radioButtonSymbol.Checked = true;
 			else radioButtonPattern.Checked = true;
 
 			if (chkSymbolOn.Checked)

@@ -181,7 +181,9 @@ namespace SolvoTro.IxsaVex.Designer
 			// Custom set to position on screen
 			this.GetRegistryData();
 			// Only the location is applied. If the read failed before setting xLocation or
-			// yLocation, they stay 0 and the form opens at the top-left corner.
+			// yLocation, they stay 0 and the form opens at the top-left corner. Mono would
+			// centre the form again after Load unless its start position is Manual.
+			this.StartPosition = FormStartPosition.Manual;
 			this.Location = new Point(this.xLocation, this.yLocation);
 		}
 		#endregion

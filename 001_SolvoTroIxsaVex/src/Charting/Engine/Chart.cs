@@ -217,8 +217,11 @@ namespace SolvoTro.IxsaVex.Charting
 		public Series GetSeries() { return series; }
 		internal void SetSeries(Series s) { series = s; }
 
-		/// <summary>The name is the series' own name.</summary>
-		public string SeriesName { get { return series.SeriesName; } set { series.SeriesName = value; } }
+		private string name;
+		/// <summary>The series' own name until the drawing is given one; a series can be shared by two charts' drawings.</summary>
+		public string SeriesName { get { return name ?? series.SeriesName; } set { name = value; } }
+		/// <summary>Lists show a drawing by its name.</summary>
+		public override string ToString() { return SeriesName; }
 		public MarkerType MarkerType { get; set; } = MarkerType.None;
 		public Background MarkerFill { get; set; } = new Background();
 		public Line MarkerLine { get; set; } = new Line();

@@ -13,7 +13,7 @@ namespace SolvoTro.IxsaVex.Charting
 	{
 		private static readonly Random random = new Random();
 
-		public ChartType ChartType { get; set; } = ChartType.Bar;
+		public ChartType ChartType { get; set; } = ChartType.Bar2D;
 		/// <summary>(-1, -1) until the chart is first sized.</summary>
 		public Size Size { get; set; } = new Size(-1, -1);
 		public Background Background { get; set; } = new Background();
@@ -150,13 +150,22 @@ namespace SolvoTro.IxsaVex.Charting
 			}
 		}
 
-		/// <summary>Draws the chart within the page's margins.</summary>
+		/// <summary>Draws the chart within the page's margins, as a picture drawn at three times its size:
+		/// its fonts are sized in pixels, which a printer's page would measure in its own dots.</summary>
 		public void PrintChart(PrintPageEventArgs e)
 		{
 			Size s = LayoutSize;
 			Rectangle m = e.MarginBounds;
 			float scale = Math.Min((float)m.Width / s.Width, (float)m.Height / s.Height);
-			ChartPainter.Paint(this, e.Graphics, new Rectangle(m.X, m.Y, (int)(s.Width * scale), (int)(s.Height * scale)));
+			using (Bitmap b = new Bitmap(s.Width * 3, s.Height * 3))
+			{
+				using (Graphics g = Graphics.FromImage(b))
+				{
+					g.ScaleTransform(3, 3);
+					ChartPainter.Paint(this, g, new Rectangle(Point.Empty, s));
+				}
+				e.Graphics.DrawImage(b, new Rectangle(m.X, m.Y, (int)(s.Width * scale), (int)(s.Height * scale)));
+			}
 			e.HasMorePages = false;
 		}
 	}

@@ -15,8 +15,10 @@ namespace SolvoTro.IxsaVex.Charting
 	[Flags]
 	public enum GSAnchorStyles { None = 0, Top = 1, Bottom = 2, Left = 4, Right = 8 }
 	public enum GradientType { BackwardDiagonal, Cylinder, ForwardDiagonal, Horizontal, Rectangle, Sphere, Vertical, Diamond, Ellipse, Max, Min, Radial, TopLeftToBottomRight, TopRightToBottomLeft, DownwardDiagonal, UpwardDiagonal, WideBackwardDiagonal, WideForwardDiagonal, LightVertical, LightHorizontal, LightDownwardDiagonal, LightUpwardDiagonal, Center }
-	public enum LegendBoxAlignment { LeftTop, LeftCenter, LeftBottom, CenterTop, CenterBottom, RightTop, RightCenter, RightBottom, TopLeft, TopRight, TopCenter, MiddleLeft, MiddleRight, MiddleCenter, BottomLeft, BottomRight }
-	public enum LegendBoxMode { Off, On, Box, Iconic, Char, TextOnly }
+	/// <summary>The Legends page writes the icon's place as LeftTop ... and reads it back as TopLeft ...: both name the same place.</summary>
+	public enum LegendBoxAlignment { LeftTop, LeftCenter, LeftBottom, CenterTop, CenterBottom, RightTop, RightCenter, RightBottom, MiddleCenter, TopLeft = LeftTop, TopRight = RightTop, TopCenter = CenterTop, MiddleLeft = LeftCenter, MiddleRight = RightCenter, BottomLeft = LeftBottom, BottomRight = RightBottom }
+	/// <summary>The Legends page writes Char (icons on), On (boxes on) and Off, and reads them back as Iconic, Box and TextOnly.</summary>
+	public enum LegendBoxMode { Box, Iconic, TextOnly, On = Box, Char = Iconic, Off = TextOnly }
 	public enum MarkerType { None, CornerLine }
 	public enum PaletteType { Preset, AtWork, GethRoan, Office, SolarXrayControl, TeaLeaves, Water, CustomList, System, Autumn, Pastel, Grayscale1, Grayscale2, Grayscale3, Ocean, Spicey, Rainbow, Blue, SequentialYellowGreen, SequentialBlue, SequentialBlueViolet, SequentialGreen, SequentialPinkViolet, SequentialRed, SequentialYelloRed, DivergeVioletGreen, DivergeBrownBlue, DivergePinkGreen, DivergeRustBlue, DivergeRedViolet, StoneWashed, WebSafe, Primary, Garden, Warm, Rich, Neon, Server, Metals, Cool, Beach, Earthtones, Produce, Vibrant, paletteFlat31, paletteRedshift42, paletteFlat21, paletteFlat34, paletteAliceBlue, paletteGreen39 }
 	public enum PieLabelLocation { External, Internal, Center }

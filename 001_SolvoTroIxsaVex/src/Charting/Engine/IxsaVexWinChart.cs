@@ -68,6 +68,21 @@ namespace SolvoTro.IxsaVex.Charting
 			return new Rectangle(area.X + (int)(location.X * fx), area.Y + (int)(location.Y * fy), (int)(size.Width * fx), (int)(size.Height * fy));
 		}
 
+		/// <summary>A drawing as it is painted: while series defaults are on they give its colour, lines,
+		/// outline and symbols (Markers page, palette); its own labels and symbols stay on.</summary>
+		private static SeriesDrawing Styled(Chart chart, SeriesDrawing d, int index)
+		{
+			if (!chart.SeriesDefaults.SeriesDefaultsEnabled) return d;
+			SeriesDrawing s = new SeriesDrawing(d.GetSeries()) { SeriesName = d.SeriesName, DisplayInLegend = d.DisplayInLegend };
+			chart.SeriesDefaults.SetDefaultSeriesDrawingProperties(s, index, chart.ChartType);
+			s.MarkerLabelsOn |= d.MarkerLabelsOn;
+			s.SymbolsOn |= d.SymbolsOn;
+			for (int i = 0; i < d.TrendCount; i++) s.AddTrend(d.GetTrend(i));
+			for (int i = 0; i < d.GetSeries().DataPointCount(SeriesComponent.Y); i++)
+				if (!d.IsDataPointVisible(i)) s.HideDataPoint(i);
+			return s;
+		}
+
 		public static void Paint(Chart chart, Graphics g, Rectangle area)
 		{
 			using (Brush b = new SolidBrush(chart.Background.Color)) g.FillRectangle(b, area);
@@ -75,7 +90,7 @@ namespace SolvoTro.IxsaVex.Charting
 			Font font = chart.Legend.TextFormat.Font;
 			int band = Math.Max(24, area.Height / 10);
 			List<SeriesDrawing> drawings = new List<SeriesDrawing>();
-			foreach (SeriesDrawing d in chart.SeriesDrawingList) drawings.Add(d);
+			foreach (SeriesDrawing d in chart.SeriesDrawingList) drawings.Add(Styled(chart, d, drawings.Count));
 
 			Rectangle title = Place(chart, area, chart.ChartTitle.Location, chart.ChartTitle.Size, new Rectangle(area.X, area.Y, area.Width, string.IsNullOrEmpty(chart.ChartTitle.Text) ? 0 : band));
 			Rectangle plot = new Rectangle(area.X, title.Bottom > area.Y ? Math.Max(area.Y, title.Bottom) : area.Y, area.Width, area.Bottom - Math.Max(area.Y, title.Bottom));
@@ -94,10 +109,12 @@ namespace SolvoTro.IxsaVex.Charting
 			Rectangle grid = Place(chart, area, chart.Grid.Location, chart.Grid.Size, plot);
 			Rectangle leftTitle = new Rectangle(grid.X, grid.Y, string.IsNullOrEmpty(chart.GetGridLeftTitle().Text) ? 0 : 20, grid.Height);
 			Rectangle bottomTitle = new Rectangle(grid.X, grid.Bottom - (string.IsNullOrEmpty(chart.GetGridBottomTitle().Text) ? 0 : 20), grid.Width, 20);
-			Rectangle inner = Rectangle.FromLTRB(leftTitle.Right + 40, grid.Y + 10, grid.Right - 10, bottomTitle.Y - 20);
+			// The plot sits inside the grid by the axis margins (10 each by default), past the value labels.
+			Rectangle inner = Rectangle.FromLTRB(leftTitle.Right + 30 + chart.Grid.MarginAxisLeft, grid.Y + chart.Grid.MarginAxisTop, grid.Right - chart.Grid.MarginAxisRight, bottomTitle.Y - 10 - chart.Grid.MarginAxisBottom);
 
 			chart.Grid.Background.Fill(g, grid);
 			chart.Grid.Border.Draw(g, grid);
+			if (chart.Grid.AxisBackgroundEnabled) chart.Grid.AxisBackground.Fill(g, inner);
 			DrawTitle(g, chart.ChartTitle, title);
 			DrawTitle(g, chart.GetGridLeftTitle(), leftTitle);
 			DrawTitle(g, chart.GetGridBottomTitle(), bottomTitle);
@@ -109,7 +126,8 @@ namespace SolvoTro.IxsaVex.Charting
 					DrawSeries(g, chart, drawings, inner, font, !Is(chart.ChartType, "Bar", "Column", "Gantt") && Is(chart.ChartType, "Line", "Area", "Spline", "Step"));
 			}
 			for (int i = 0; i < chart.AnnotationList.Count; i++)
-				DrawTitle(g, chart.AnnotationList[i], Place(chart, area, chart.AnnotationList[i].Location, chart.AnnotationList[i].Size, new Rectangle(inner.X + 10, inner.Y + 5 + i * 24, inner.Width / 2, 22)));
+				DrawTitle(g, chart.AnnotationList[i], Place(chart, area, chart.AnnotationList[i].Location, chart.AnnotationList[i].Size, chart.AnnotationList[i].Vertical
+					? new Rectangle(inner.Right - 24 * (i + 1), inner.Y + 5, 22, inner.Height / 2) : new Rectangle(inner.X + 10, inner.Y + 5 + i * 24, inner.Width / 2, 22)));
 			if (!legend.IsEmpty)
 				DrawLegend(g, chart.Legend, drawings, legend);
 			chart.Border.Draw(g, area);
@@ -121,8 +139,17 @@ namespace SolvoTro.IxsaVex.Charting
 			t.Background.Fill(g, r);
 			t.Border.Draw(g, r);
 			int angle = t.TextFormat.RotateAngle;
+			Font font = t.TextFormat.Font;
 			if (t.Vertical) t.TextFormat.RotateAngle = 90;
+			if (t.AutoSizeText)
+			{
+				// Auto size: the font is scaled so the text just fills its box, along the box when vertical.
+				SizeF m = g.MeasureString(t.Text, font);
+				float k = t.Vertical ? Math.Min(r.Height / m.Width, r.Width / m.Height) : Math.Min(r.Width / m.Width, r.Height / m.Height);
+				t.TextFormat.Font = new Font(font.FontFamily, Math.Max(1f, font.Size * k * 0.9f), font.Style, font.Unit);
+			}
 			t.TextFormat.DrawString(g, t.Text, r);
+			if (t.TextFormat.Font != font) { t.TextFormat.Font.Dispose(); t.TextFormat.Font = font; }
 			t.TextFormat.RotateAngle = angle;
 		}
 
@@ -145,12 +172,13 @@ namespace SolvoTro.IxsaVex.Charting
 			using (Pen axis = new Pen(chart.Grid.AxisY.Color))
 			{
 				g.DrawLine(axis, r.Left, r.Top, r.Left, r.Bottom);
-				g.DrawLine(axis, r.Left, y(0), r.Right, y(0));
+				using (Pen x = new Pen(chart.Grid.AxisX.Color)) g.DrawLine(x, r.Left, y(0), r.Right, y(0));
 				for (int t = 0; t <= 4; t++)
 				{
 					double v = min + (max - min) * t / 4;
+					if (chart.Grid.AxisY.GridLinesOn && t > 0) using (Pen gp = chart.Grid.AxisY.GridLineProperties.CreatePen()) g.DrawLine(gp, r.Left + 1, y(v), r.Right, y(v));
 					g.DrawLine(axis, r.Left - 4, y(v), r.Left, y(v));
-					g.DrawString(v.ToString("0.#"), font, Brushes.Black, r.Left - 40, y(v) - 7);
+					chart.Grid.AxisY.LabelProperties.DrawString(g, v.ToString("0.#"), new Rectangle(r.Left - 40, (int)y(v) - 7, 36, 16));
 				}
 			}
 			if (points == 0) return;
@@ -168,11 +196,18 @@ namespace SolvoTro.IxsaVex.Charting
 					float x = r.Left + slot * i + slot * 0.1f + barWidth * si;
 					RectangleF bar = RectangleF.FromLTRB(x, Math.Min(y(v[i]), y(0)), x + barWidth, Math.Max(y(v[i]), y(0)));
 					using (Brush b = d.MarkerFill.CreateBrush(Rectangle.Round(bar)) ?? new SolidBrush(d.MarkerFill.Color)) g.FillRectangle(b, bar);
+					if (d.MarkerOutlineEnabled) using (Pen o = d.MarkerOutline.CreatePen()) g.DrawRectangle(o, bar.X, bar.Y, bar.Width, bar.Height);
 					if (d.MarkerLabelsOn) g.DrawString(v[i].ToString("0.##"), font, Brushes.Black, x, bar.Top - 14);
 					line[i].X = x + barWidth / 2;
 				}
 				if (lines && v.Length > 1)
 					using (Pen p = d.MarkerLine.CreatePen()) g.DrawLines(p, line);
+				for (int i = 0; lines && i < v.Length; i++)
+				{
+					if (!d.IsDataPointVisible(i)) continue;
+					if (d.SymbolsOn) DrawSymbol(g, d.Symbol, line[i]);
+					if (d.MarkerLabelsOn) g.DrawString(v[i].ToString("0.##"), font, Brushes.Black, line[i].X, line[i].Y - 16);
+				}
 				for (int ti = 0; ti < d.TrendCount; ti++)
 					foreach (double[] t in d.GetTrend(ti).Compute(d.GetSeries()))
 						if (t.Length > 1)
@@ -204,6 +239,18 @@ namespace SolvoTro.IxsaVex.Charting
 			}
 		}
 
+		/// <summary>A symbol centred on p: filled with its colour, or its hatch pattern for the Pattern type.</summary>
+		private static void DrawSymbol(Graphics g, Symbol symbol, PointF p)
+		{
+			RectangleF r = new RectangleF(p.X - symbol.Size / 2f, p.Y - symbol.Size / 2f, symbol.Size, symbol.Size);
+			using (Brush b = symbol.Type == SymbolType.Pattern ? new System.Drawing.Drawing2D.HatchBrush(symbol.Pattern, symbol.PatternColor, Color.White) : (Brush)new SolidBrush(symbol.Background.Color))
+			using (Pen o = symbol.Outline.CreatePen())
+			{
+				if (symbol.Shape == SymbolShape.Ellipse) g.FillEllipse(b, r); else g.FillRectangle(b, r);
+				if (symbol.OutlineEnabled) { if (symbol.Shape == SymbolShape.Ellipse) g.DrawEllipse(o, r); else g.DrawRectangle(o, r.X, r.Y, r.Width, r.Height); }
+			}
+		}
+
 		private static void DrawPie(Graphics g, SeriesDrawing d, Rectangle r, Font font)
 		{
 			double[] v = Values(d);
@@ -225,14 +272,18 @@ namespace SolvoTro.IxsaVex.Charting
 		{
 			legend.Background.Fill(g, r);
 			legend.Border.Draw(g, r);
-			int x = r.X + 4, y = r.Y + 4, rowHeight = legend.TextFormat.Font.Height + 4;
-			int itemWidth = legend.DisplayHorizontal ? Math.Max(60, (r.Width - 8) / Math.Max(1, drawings.Count)) : r.Width - 8;
+			// Items fill NumberOfColumns columns (one row when horizontal); the icon is BoxSize, none for text only.
+			int columns = legend.DisplayHorizontal ? Math.Max(1, drawings.Count) : Math.Max(1, legend.NumberOfColumns);
+			Size box = legend.BoxMode == LegendBoxMode.TextOnly ? Size.Empty : legend.BoxSize;
+			int rowHeight = Math.Max(legend.TextFormat.Font.Height, box.Height) + 4, n = 0;
+			int itemWidth = legend.DisplayHorizontal ? Math.Max(60, (r.Width - 8) / columns) : (r.Width - 8) / columns;
 			foreach (SeriesDrawing d in drawings)
 			{
 				if (!d.DisplayInLegend) continue;
-				using (Brush b = new SolidBrush(d.MarkerFill.Color)) g.FillRectangle(b, x, y + 2, 12, 12);
-				legend.TextFormat.DrawString(g, d.SeriesName, new Rectangle(x + 16, y, itemWidth - 16, rowHeight));
-				if (legend.DisplayHorizontal) x += itemWidth; else y += rowHeight;
+				int x = r.X + 4 + n % columns * itemWidth, y = r.Y + 4 + n / columns * rowHeight, gap = box.Width > 0 ? box.Width + 4 : 0;
+				n++;
+				if (gap > 0) using (Brush b = new SolidBrush(d.MarkerFill.Color)) g.FillRectangle(b, x, y + 2, box.Width, box.Height);
+				legend.TextFormat.DrawString(g, d.SeriesName, new Rectangle(x + gap, y, itemWidth - gap, rowHeight));
 			}
 		}
 	}

@@ -46,11 +46,11 @@ namespace SolvoTro.IxsaVex.Charting
 				AnnotationList.Clear();
 			if (flags.IgnoreAll)
 				return;
-			// A template carries styles: the chart keeps its own series, annotations and data.
+			// A template carries styles: the chart keeps its own series, annotations, data and size.
 			XmlDocument doc = new XmlDocument();
 			doc.Load(fileName);
 			XmlElement root = doc.DocumentElement;
-			foreach (string part in new[] { "SeriesDrawingList", "AnnotationList" })
+			foreach (string part in new[] { "SeriesDrawingList", "AnnotationList", "Size" })
 				if (root[part] != null)
 					root.RemoveChild(root[part]);
 			ReadObject(root, this);

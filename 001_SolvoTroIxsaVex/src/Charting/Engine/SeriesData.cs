@@ -7,7 +7,8 @@ using System.Data.OleDb;
 
 namespace SolvoTro.IxsaVex.SeriesData
 {
-	public enum SeriesComponent { Y, X, Z, High, Low, Open, Close, Angle, Radius, Label, Text, UserString, XValue, YValue, ZValue, HighValue, LowValue, CloseValue, OpenValue, AngleValue, RadiusValue, LabelData, ABCData, ColorData, Description, HighData, LowData, OpenData, Tooltip }
+	/// <summary>The *Value names, and Text, UserString and LabelData, name the same components as X, Y, ... and Label.</summary>
+	public enum SeriesComponent { Y, X, Z, High, Low, Open, Close, Angle, Radius, Label, Text = Label, UserString = Label, XValue = X, YValue = Y, ZValue = Z, HighValue = High, LowValue = Low, CloseValue = Close, OpenValue = Open, AngleValue = Angle, RadiusValue = Radius, LabelData = Label, ABCData = Label + 1, ColorData, Description, HighData, LowData, OpenData, Tooltip }
 
 	/// <summary>What a series component can be bound to: values of a named field.</summary>
 	public abstract class DataProvider
@@ -144,6 +145,18 @@ namespace SolvoTro.IxsaVex.Charting
 
 		public OleDBConnect() { OleDBDataProvider = new OleDBProvider(this); }
 
+		/// <summary>False under Mono, whose System.Data has no OLE DB: its OleDbConnection throws when made and
+		/// again when finalized, which ends the process.</summary>
+		public static bool IsAvailable { get; } = Type.GetType("Mono.Runtime") == null;
+
+		/// <summary>A connection to connectString; NotSupportedException where there is no OLE DB.</summary>
+		public static OleDbConnection CreateConnection(string connectString)
+		{
+			if (!IsAvailable)
+				throw new NotSupportedException("There is no OLE DB provider on this platform (Mono has none).");
+			return new OleDbConnection(connectString);
+		}
+
 		/// <summary>Serves the named column of what the query returns.</summary>
 		private class OleDBProvider : DataProvider
 		{
@@ -152,10 +165,10 @@ namespace SolvoTro.IxsaVex.Charting
 
 			public override object[] GetValues(string field)
 			{
-				if (string.IsNullOrEmpty(connect.ConnectString) || string.IsNullOrEmpty(connect.SelectString) || string.IsNullOrEmpty(field))
+				if (!IsAvailable || string.IsNullOrEmpty(connect.ConnectString) || string.IsNullOrEmpty(connect.SelectString) || string.IsNullOrEmpty(field))
 					return new object[0];
 				DataTable table = new DataTable();
-				using (OleDbConnection conn = new OleDbConnection(connect.ConnectString))
+				using (OleDbConnection conn = CreateConnection(connect.ConnectString))
 				using (OleDbDataAdapter adapter = new OleDbDataAdapter(connect.SelectString, conn))
 					adapter.Fill(table);
 				if (!table.Columns.Contains(field))

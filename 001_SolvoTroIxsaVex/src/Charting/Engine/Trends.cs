@@ -62,7 +62,8 @@ namespace SolvoTro.IxsaVex.Charting
 	public class TrendStandardDeviation : Trend
 	{
 		public TrendStandardDeviation(SeriesComponent component) : base(component, TrendType.StandardDeviation) { }
-		public int NumberOfDevs { get; set; } = 1;
+		/// <summary>Two, as the Statistics page shows for a new trend.</summary>
+		public int NumberOfDevs { get; set; } = 2;
 		public override List<double[]> Compute(Series series)
 		{
 			double[] d = Data(series, Component);

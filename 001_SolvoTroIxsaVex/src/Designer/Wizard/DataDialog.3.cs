@@ -525,7 +525,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
                 // Tables[0].
                 dataset = new DataSet();
 
-                OleDbConnection connection = new OleDbConnection(txtConnectionString.Text);
+                OleDbConnection connection = OleDBConnect.CreateConnection(txtConnectionString.Text);
                 OleDbDataAdapter myCommand = new OleDbDataAdapter();
                 myCommand.SelectCommand = new OleDbCommand(txtQueryStatement.Text, connection);
                 myCommand.Fill(dataset);

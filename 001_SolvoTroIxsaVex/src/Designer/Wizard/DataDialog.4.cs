@@ -251,10 +251,10 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 
 			for(i = 0; i < datatable.Rows.Count; i++)
 			{
-				// visibleCount ends as the highest column index in this row that holds a value.
-				// Example: values in columns 2 and 5 give 5, so cells 0 to 5 are written and later
-				// columns are left alone.
-				visibleCount = 0;
+				// visibleCount ends as the highest column index in this row that holds a value, or -1
+				// when none does. Example: values in columns 2 and 5 give 5, so cells 0 to 5 are
+				// written and later columns are left alone.
+				visibleCount = -1;
 				for(j=0; j < datatable.Columns.Count; j++)
 				{
 					if((datatable.Rows[i].ItemArray.GetValue(j)!=null) && 
@@ -266,7 +266,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 					}
 				}
 
-				if(visibleCount > 0)
+				if(visibleCount > -1)
 				{
 					// The list was cleared above and gains at most one drawing per row, so Count
 					// never exceeds i here. Every kept row therefore adds a new drawing.

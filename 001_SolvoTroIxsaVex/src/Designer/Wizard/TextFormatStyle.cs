@@ -94,9 +94,8 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
         public void SetControlProperties(string TextFormatStyleName, Chart c)
         {   
             // The chart and style name are stored before InitControls, because GetTextPainter and
-            // EnableControls read them. Call this once per instance, since InitControls appends
-            // the combo items on every call. It also creates the resource manager that the
-            // text-box Leave handlers need.
+            // EnableControls read them. It also creates the resource manager that the text-box
+            // Leave handlers need.
             gsChartWin = c;
             textFormatStyleName = TextFormatStyleName;
             this.BackColor = System.Drawing.Color.Transparent;
@@ -752,6 +751,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
             disableUpdates = true;
             
             //With .Net 2.0, it needs the following line to keep the parameters.
+            this.renderHintcombo.Items.Clear();
             this.renderHintcombo.Items.AddRange(
                 new object[] {System.Drawing.Text.TextRenderingHint.AntiAlias,
                                  System.Drawing.Text.TextRenderingHint.AntiAliasGridFit,
@@ -760,6 +760,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
                                  System.Drawing.Text.TextRenderingHint.SingleBitPerPixelGridFit,
                                  System.Drawing.Text.TextRenderingHint.SystemDefault});
 
+            this.trimmingCombo.Items.Clear();
             this.trimmingCombo.Items.AddRange(
                 new object[]{System.Drawing.StringTrimming.Character,
                                 System.Drawing.StringTrimming.EllipsisCharacter,

@@ -142,9 +142,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
                         this.txtGradientShadowDistance.Text = SelectBorderStyle().GradientShadowDistance.ToString();
                         break;
                     case EdgeEffectType.Lowered: case EdgeEffectType.Raised:
-                        // This colour picker is filled through its Text as a string, unlike the
-                        // other pickers, which take Color.
-                        this.colorPickerRaisedLoweredColor.Text = SelectBorderStyle().RaisedLoweredColor.ToString();
+                        this.colorPickerRaisedLoweredColor.Color = SelectBorderStyle().RaisedLoweredColor;
 
                         this.sliderRaisedLoweredEdge.Value = SelectBorderStyle().RaisedLoweredEdgeAmount;
                         this.txtRaisedLoweredEdge.Text = SelectBorderStyle().RaisedLoweredEdgeAmount.ToString();

@@ -1,0 +1,301 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.Drawing.Printing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using SolvoTro.IxsaVex.Charting;
+using SolvoTro.IxsaVex.Designer;
+using SolvoTro.IxsaVex.Designer.Wizard;
+using SolvoTro.IxsaVex.SeriesData;
+using Xunit;
+
+/// <summary>The wizard's Data dialog, image and print output, Finish and Close, the registry it keeps, and templates.</summary>
+public class WizardDataTests
+{
+	private static void Click(object owner, string control) { WizardHarness.Call(WizardHarness.Get<Control>(owner, control), "OnClick", EventArgs.Empty); }
+
+	/// <summary>Runs act; each modal window it opens is handed, in turn, to the next step.</summary>
+	private static void Driving(Action act, params Action<Form>[] steps)
+	{
+		int next = 0;
+		List<Form> seen = Application.OpenForms.Cast<Form>().ToList();
+		Timer t = new Timer { Interval = 200 };
+		t.Tick += delegate
+		{
+			Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible && !seen.Contains(x));
+			if (f == null || next >= steps.Length) return;
+			seen.Add(f);
+			Action<Form> step = steps[next++];
+			f.BeginInvoke(new Action(() => step(f)));
+		};
+		t.Start();
+		try { act(); } finally { t.Stop(); }
+		Assert.Equal(steps.Length, next);
+	}
+
+	/// <summary>A control of Mono's own dialog for a common dialog (file, print, font).</summary>
+	private static T Part<T>(Form dialog, string name)
+	{
+		object owner = dialog.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+		Type t = owner is FileDialog ? typeof(FileDialog) : owner.GetType();
+		return (T)t.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+	}
+
+	private static void SaveAs(Form fileDialog, string path)
+	{
+		Part<ComboBox>(fileDialog, "fileNameComboBox").Text = path;
+		Part<Button>(fileDialog, "openSaveButton").PerformClick();
+	}
+
+	private static Chart HostChart()
+	{
+		Chart c = new Chart { Size = new Size(400, 300) };
+		c.AddSeriesRandom();
+		c.AddSeriesRandom();
+		c.ChartTitle.Text = "Host";
+		return c;
+	}
+
+	[Fact]
+	public void W11_DataDialogClearsRandomizesAndAppliesEnteredValuesToThePreview()
+	{
+		using (RennoNix w = WizardHarness.Open())
+		{
+			Chart preview = WizardHarness.Preview(w);
+			double kept = 0;
+			Driving(() => Click(w, "pictureBoxData"), dlg =>
+			{
+				DataGrid grid = WizardHarness.Get<DataGrid>(dlg, "dgCustomData");
+				Click(dlg, "btnClearSeriesData");
+				Assert.Equal(1, WizardHarness.Get<DataTable>(dlg, "datatable").Rows.Count);
+				Click(dlg, "btnRandomizeSeries");
+				Assert.Equal(3, WizardHarness.Get<DataTable>(dlg, "datatable").Rows.Count);
+				grid[0, 0] = "250";
+				grid[1, 1] = "";                    // an empty cell: no value there, later points keep their place
+				kept = Convert.ToDouble(grid[2, 0]);
+				for (int j = 1; j < 12; j++)
+					grid[2, j] = "";                // a series of a single value
+				Click(dlg, "btnApply");
+				Click(dlg, "btnCancel");            // after Apply, Cancel keeps what was applied
+			});
+			Assert.Equal(3, preview.GetSeriesCount());
+			Assert.Equal(250, preview.GetSeriesDrawing(0).GetSeries().GetValue(SeriesComponent.Y, 0));
+			Assert.Null(preview.GetSeriesDrawing(1).GetSeries().GetLabel(SeriesComponent.Y, 1));
+			Assert.Equal(5, preview.GetSeriesDrawing(1).GetSeries().DataPointCount(SeriesComponent.Y));
+			Assert.Equal(1, preview.GetSeriesDrawing(2).GetSeries().DataPointCount(SeriesComponent.Y));
+			Assert.Equal(kept, preview.GetSeriesDrawing(2).GetSeries().GetValue(SeriesComponent.Y, 0));
+		}
+	}
+
+	[Fact]
+	public void W11_DataConnectionBindsTheChosenFieldAndTestConnectionReportsTheMissingProvider()
+	{
+		Chart preview = HostChart();
+		using (DataDialog dlg = new DataDialog(preview))
+		{
+			ComboBox y = WizardHarness.Get<ComboBox>(dlg, "cboYValue");
+			y.DataSource = new ArrayList { "", "Sales" };   // the fields a successful test lists
+			dlg.Show();
+			Application.DoEvents();
+			ListBox series = WizardHarness.Get<ListBox>(dlg, "lbChartSeries");
+			Assert.Equal("Series 2", series.Items[1].ToString());
+			WizardHarness.Get<TextBox>(dlg, "txtConnectionString").Text = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=sales.mdb";
+			WizardHarness.Get<TextBox>(dlg, "txtQueryStatement").Text = "select Sales from Orders";
+			WizardHarness.Call(dlg, "txtConnectionString_Leave", null, EventArgs.Empty);
+			WizardHarness.Call(dlg, "txtQueryStatement_Leave", null, EventArgs.Empty);
+			if (!OleDBConnect.IsAvailable)                   // no OLE DB under Mono: the dialog says so
+				Driving(() => WizardHarness.Get<Button>(dlg, "btnTestConnection").PerformClick(), box => box.Close());
+			y.SelectedItem = "Sales";
+			series.SelectedIndex = 1;
+			series.SelectedIndex = 0;
+			Assert.Equal("Sales", y.SelectedItem);           // bound as YValue, read back as Y
+			WizardHarness.Get<Button>(dlg, "btnSeriesAdd").PerformClick();
+			Assert.Equal(3, series.Items.Count);
+			WizardHarness.Get<Button>(dlg, "btnSeriesDelete").PerformClick();
+			WizardHarness.Get<Button>(dlg, "btnFinish").PerformClick();
+		}
+		Assert.Equal(2, preview.GetSeriesCount());
+		Assert.Equal("select Sales from Orders", preview.OleDBConnect.SelectString);
+		Assert.Equal("Sales", preview.GetSeriesDrawing(0).GetSeries().GetComponentFieldSource(SeriesComponent.Y));
+	}
+
+	[Fact]
+	public void W12_SavesThePreviewInEachImageFormatAndPrintsItToAFile()
+	{
+		string dir = Path.Combine(Path.GetTempPath(), "wizard-out-" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(dir);
+		try
+		{
+			using (RennoNix w = WizardHarness.Open())
+			{
+				Chart preview = WizardHarness.Preview(w);
+				var formats = new[] { ("bmp", ImageFormat.Bmp), ("jpg", ImageFormat.Jpeg), ("gif", ImageFormat.Gif), ("tif", ImageFormat.Tiff), ("png", ImageFormat.Png), ("xyz", ImageFormat.Jpeg) };
+				foreach (var (ext, format) in formats)
+				{
+					string file = Path.Combine(dir, "chart." + ext);
+					Driving(() => Click(w, "pictureBoxSaveImage"), f => SaveAs(f, file));
+					using (Image image = Image.FromFile(file))
+					{
+						Assert.Equal(format.Guid, image.RawFormat.Guid);   // an unknown extension is saved as JPEG
+						Assert.Equal(preview.Size, image.Size);
+					}
+				}
+				string emf = Path.Combine(dir, "chart.emf");
+				Driving(() => Click(w, "pictureBoxSaveImage"), f => SaveAs(f, emf));
+				Assert.True(File.Exists(emf));                                // Mono's GDI+ leaves it empty
+
+				string ps = Path.Combine(dir, "chart.ps");
+				Driving(() => Click(w, "pictureBoxPrint"), f =>
+				{
+					Part<CheckBox>(f, "chkbox_print").Checked = true;
+					Part<Button>(f, "accept_button").PerformClick();
+				}, f => SaveAs(f, ps));
+				if (PrinterSettings.InstalledPrinters.Count > 0)              // Mono prints only through an installed printer
+					Assert.StartsWith("%!PS", File.ReadAllText(ps));
+			}
+		}
+		finally { Directory.Delete(dir, true); }
+	}
+
+	[Fact]
+	public void W13_FinishWritesThePreviewBackAndCloseWithoutSavingLeavesTheChart()
+	{
+		Chart chart = HostChart();
+		using (RennoNix w = new RennoNix { Chart = chart })
+		{
+			w.Show();
+			Application.DoEvents();
+			WizardHarness.Get<TextBox>(w, "txtChartTitle").Text = "Edited";
+			Click(w, "picBoxLegendsWhite");
+			ListBox names = WizardHarness.Get<ListBox>(w, "lbDataSeriesText");
+			names.SelectedIndex = 0;
+			WizardHarness.Get<TextBox>(w, "txtDataSeriesText").Text = "Renamed";
+			Assert.Equal("Edited", WizardHarness.Preview(w).ChartTitle.Text);
+			Assert.NotNull(WizardHarness.Dismissed(() => Click(w, "pictureBoxClose"), DialogResult.Cancel));
+			Assert.True(w.Visible);                                           // Cancel in the prompt keeps the wizard open
+			Assert.NotNull(WizardHarness.Dismissed(() => Click(w, "pictureBoxClose"), DialogResult.No));
+			Assert.Equal(DialogResult.Cancel, w.DialogResult);
+		}
+		Assert.Equal("Host", chart.ChartTitle.Text);
+		Assert.Equal("Series 1", chart.GetSeriesDrawing(0).SeriesName);
+		using (RennoNix w = new RennoNix { Chart = chart })
+		{
+			w.Show();
+			Application.DoEvents();
+			WizardHarness.Get<TextBox>(w, "txtChartTitle").Text = "Edited";
+			Click(w, "pictureBoxFinish");
+			Assert.Equal(DialogResult.OK, w.DialogResult);
+		}
+		Assert.Equal("Edited", chart.ChartTitle.Text);
+		Assert.Equal(2, chart.GetSeriesCount());
+	}
+
+	[Fact]
+	public void W14_AutoRunAndWindowPositionAreKeptAcrossTwoStartsAndHelpIsOpened()
+	{
+		string autoRunKey = GlobalConstants.RegistryHKLMProductName + @"ChartWizard\";
+		object saved = Registry.CurrentUser.CreateSubKey(autoRunKey).GetValue("AutoRun");
+		try
+		{
+			bool autoRun;
+			using (RennoNix w = WizardHarness.Open())
+			{
+				CheckBox chk = WizardHarness.Get<CheckBox>(w, "chkAutoRun");
+				autoRun = chk.Checked;
+				Click(w, "chkAutoRun");
+				w.Location = new Point(37, 41);
+				Click(w, "pictureBoxClose");
+			}
+			using (RennoNix w = WizardHarness.Open())
+			{
+				Assert.Equal(new Point(37, 41), w.Location);
+				Assert.Equal(!autoRun, WizardHarness.Get<CheckBox>(w, "chkAutoRun").Checked);
+				// Mono answers with its own message when no help viewer is installed.
+				Driving(() => Click(w, "pictureBoxHelp"), box => box.Close());
+			}
+			Registry.CurrentUser.CreateSubKey(autoRunKey).SetValue("AutoRun", "sometimes");
+			using (RennoNix w = WizardHarness.Open())
+				Assert.True(WizardHarness.Get<CheckBox>(w, "chkAutoRun").Checked);    // not a boolean: the box keeps its default
+		}
+		finally
+		{
+			using (RegistryKey key = Registry.CurrentUser.CreateSubKey(autoRunKey))
+				if (saved == null) key.DeleteValue("AutoRun", false); else key.SetValue("AutoRun", saved);
+		}
+	}
+
+	[Fact]
+	public void TemplateDialogSavesATemplateTheGeneralPageListsAndLoadsItBack()
+	{
+		string name = "Test" + Guid.NewGuid().ToString("N").Substring(0, 8);
+		string file = Path.Combine(SaveOpenTemplateDialog.TemplateDirectory, name + ".xml");
+		try
+		{
+			using (RennoNix w = WizardHarness.Open())
+			{
+				Chart preview = WizardHarness.Preview(w);
+				Assert.Equal("Default", WizardHarness.Get<ComboBox>(w, "cboTemplates").SelectedItem);
+				Click(w, "chkLegendHorizontal");
+				Assert.True(preview.Legend.DisplayHorizontal);
+				Driving(() => Click(w, "pictureBoxTemplate"), dlg =>
+				{
+					WizardHarness.Get<TextBox>(dlg, "txtName").Text = name;
+					WizardHarness.Get<Button>(dlg, "btnSave").PerformClick();
+				});
+				Assert.True(File.Exists(file));
+				Click(w, "chkLegendHorizontal");
+				Assert.False(preview.Legend.DisplayHorizontal);
+				Form templates = null;
+				Driving(() => Click(w, "pictureBoxTemplate"), dlg =>
+				{
+					templates = dlg;
+					WizardHarness.Get<TextBox>(dlg, "txtName").Text = "";
+					WizardHarness.Get<Button>(dlg, "btnLoad").PerformClick();     // nothing chosen: a message
+				}, box =>
+				{
+					box.Close();
+					WizardHarness.Get<ListBox>(templates, "lstTemplates").SelectedItem = name;
+					WizardHarness.Get<Button>(templates, "btnLoad").PerformClick();
+				});
+				Assert.True(preview.Legend.DisplayHorizontal);
+			}
+			using (RennoNix w = WizardHarness.Open())
+			{
+				ComboBox list = WizardHarness.Get<ComboBox>(w, "cboTemplates");
+				Assert.Contains(name, list.Items.Cast<object>().Select(i => i.ToString()));
+				list.SelectedItem = name;
+				Assert.True(WizardHarness.Preview(w).Legend.DisplayHorizontal);
+			}
+		}
+		finally { File.Delete(file); }
+	}
+
+	[Fact]
+	public void TextFormatDialogChangesTheFontOfThePainterItWasGiven()
+	{
+		TextPainter painter = new TextPainter();
+		Font before = painter.Font;
+		using (TextFormatDlg dlg = new TextFormatDlg(painter))
+		{
+			dlg.Show();
+			Application.DoEvents();
+			Button font = WizardHarness.Get<Button>(dlg.editor, "fontBtn");
+			Driving(() => font.PerformClick(), f => Part<Button>(f, "cancelButton").PerformClick());
+			Assert.Same(before, painter.Font);                                 // Cancel leaves the painter alone
+			Driving(() => font.PerformClick(), f =>
+			{
+				ListBox sizes = Part<ListBox>(f, "fontsizeListBox");
+				sizes.SelectedItem = sizes.Items.Cast<object>().First(i => i.ToString() == "20");
+				Part<Button>(f, "okButton").PerformClick();
+			});
+		}
+		Assert.Equal(20f, painter.Font.Size);
+	}
+}
