@@ -17,9 +17,7 @@ public class WizardPageTests
 	/// <summary>Ticks or clears a box as a click does: Mono's Checked raises no CheckStateChanged, CheckState does.</summary>
 	private static void Tick(CheckBox box, bool on) { box.CheckState = on ? CheckState.Checked : CheckState.Unchecked; }
 
-	/// <summary>Runs a handler whose control event a test cannot raise (Leave, Scroll, a tab click). A handler that
-	/// rejects an entry shows a message box; Dismissed closes it (under Mono, once a wizard has been disposed the
-	/// boxes of later ones may not show at all, so the tests look at what the handler left, not at the box).</summary>
+	/// <summary>Runs a handler whose control event a test cannot raise (Leave, Scroll, a tab click).</summary>
 	private static void Raise(object o, string handler) { WizardHarness.Call(o, handler, null, EventArgs.Empty); }
 
 	private static double[] Ys(Chart c, int series)
@@ -97,7 +95,7 @@ public class WizardPageTests
 			Raise(w, "txtWallThickness_TextChanged");
 			Assert.Equal(12, c.Grid.Cage.WallThickness);
 			wall.Text = "thick";
-			WizardHarness.Dismissed(() => Raise(w, "txtWallThickness_TextChanged"));
+			Assert.NotNull(WizardHarness.Dismissed(() => Raise(w, "txtWallThickness_TextChanged")));
 			Assert.Equal(12, c.Grid.Cage.WallThickness);
 			Assert.Equal("12", wall.Text);
 		}
@@ -140,12 +138,11 @@ public class WizardPageTests
 			Assert.Equal(3, c.Grid.ErrorBarY.FixedValue);
 			Assert.True(c.Grid.ErrorBarY.DisplayPlusBar);
 			fixedValue.Text = "three";
-			WizardHarness.Dismissed(() => Raise(w, "txtErrorBarYFixedValue_Leave"));
+			Assert.NotNull(WizardHarness.Dismissed(() => Raise(w, "txtErrorBarYFixedValue_Leave")));
 			Assert.Equal(3, c.Grid.ErrorBarY.FixedValue);
 
 			// X error bars are for a numeric X axis, the mode the Axis page sets.
 			Raise(w, "picBoxAxisWhite_Click");
-			Application.DoEvents();
 			Get<RadioButton>(w, "radioButtonXAxisModeCategory").Checked = true;
 			Get<RadioButton>(w, "radioButtonXAxisModeNumeric").Checked = true;
 			Raise(w, "picBoxStatisticsWhite_Click");
@@ -177,7 +174,7 @@ public class WizardPageTests
 			Raise(w, "txtNoOfColumns_TextChanged");
 			Assert.Equal(2, c.Legend.NumberOfColumns);
 			columns.Text = "two";
-			WizardHarness.Dismissed(() => Raise(w, "txtNoOfColumns_TextChanged"));
+			Assert.NotNull(WizardHarness.Dismissed(() => Raise(w, "txtNoOfColumns_TextChanged")));
 			Assert.Equal(2, c.Legend.NumberOfColumns);
 
 			Tick(Get<CheckBox>(w, "chkLegendAutoTextColor"), false);
@@ -226,7 +223,7 @@ public class WizardPageTests
 			Assert.Equal(3f, c.SeriesDefaults.MarkerLineThickness);
 			TextBox thickness = Get<TextBox>(w, "txtMarkerLineThickness");
 			thickness.Text = "thin";
-			WizardHarness.Dismissed(() => Raise(w, "txtMarkerLineThickness_TextChanged"));
+			Assert.NotNull(WizardHarness.Dismissed(() => Raise(w, "txtMarkerLineThickness_TextChanged")));
 			Assert.Equal(3f, c.SeriesDefaults.MarkerLineThickness);
 			Assert.Equal("3", thickness.Text);
 
@@ -245,7 +242,8 @@ public class WizardPageTests
 	[Fact]
 	public void OpeningTheWizardKeepsTheEditedChartsSymbolType()
 	{
-		using (RennoNix w = new RennoNix { IsWizardAsApplication = true })
+		// Opened by a host on the chart it edits.
+		using (RennoNix w = new RennoNix())
 		{
 			w.Chart.SeriesDefaults.SymbolType = SymbolType.Symbol;
 			w.Show();

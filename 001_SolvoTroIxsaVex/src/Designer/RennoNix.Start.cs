@@ -50,6 +50,21 @@ namespace SolvoTro.IxsaVex.Designer
 			Chart = new Chart();
 			InitDefaultSeries(Chart);
 			Chart.Size = panelChart.Size;
+			// Mono draws the strips of side tabs that Wizard_Load moves onto the form only once they
+			// are added to it afresh, when they are first shown there.
+			foreach (System.Windows.Forms.Control tabs in new System.Windows.Forms.Control[] { panelStatisticsTab, panelBackgroundTab, panelTitlesTab })
+			{
+				bool added = false;
+				tabs.VisibleChanged += delegate
+				{
+					if (added || !tabs.Visible || tabs.Parent != this || !IsHandleCreated)
+						return;
+					added = true;
+					Controls.Remove(tabs);
+					Controls.Add(tabs);
+					tabs.BringToFront();
+				};
+			}
 		}
 	}
 }

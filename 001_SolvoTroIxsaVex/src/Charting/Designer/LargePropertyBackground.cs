@@ -6,6 +6,15 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 internal class LargePropertyBackground
 {
+	/// <summary>The wizard's colours: a light blue page with a caption box outlined in blue.</summary>
+	public LargePropertyBackground()
+	{
+		propBackColor = Color.FromArgb(176, 224, 255);
+		propFillColor = Color.FromArgb(159, 211, 255);
+		propBorderColor = Color.FromArgb(86, 148, 238);
+		propCornerWidth = propCornerHeight = 4;
+	}
+
 	internal Rectangle propRectangle;
 	internal Color propBackColor;
 	internal Color propFillColor;

@@ -10,6 +10,15 @@ namespace SolvoTro.IxsaVex.Charting.Designer
 	/// </summary>
 	internal class PropertyBackground
 	{
+		/// <summary>The wizard's colours: a light blue page with a caption box outlined in blue.</summary>
+		public PropertyBackground()
+		{
+			propBackColor = Color.FromArgb(176, 224, 255);
+			propFillColor = Color.FromArgb(159, 211, 255);
+			propBorderColor = Color.FromArgb(86, 148, 238);
+			propCornerWidth = propCornerHeight = 4;
+		}
+
 		/// <summary>
 		/// Rectangle bounds for the background.
 		/// </summary>

@@ -7,6 +7,14 @@ namespace SolvoTro.IxsaVex.Charting.Designer
 {
 	internal class RoundedBox
 	{
+		/// <summary>The wizard's colours: a light blue box outlined in blue.</summary>
+		public RoundedBox()
+		{
+			propFillColor = Color.FromArgb(176, 224, 255);
+			propBorderColor = Color.FromArgb(86, 148, 238);
+			propCornerWidth = propCornerHeight = 4;
+		}
+
 		/// <summary>
 		/// Rectangle bounds for the background.
 		/// </summary>

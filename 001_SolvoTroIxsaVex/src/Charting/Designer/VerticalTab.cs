@@ -10,6 +10,19 @@ namespace SolvoTro.IxsaVex.Charting.Designer
     /// </summary>
     internal class VerticalTab
     {
+        /// <summary>The wizard's look: blue tabs, the selected one the colour of its page, with a caption
+        /// read from bottom to top.</summary>
+        public VerticalTab()
+        {
+            propFillColor = Color.FromArgb(159, 211, 255);
+            propSelectedFillColor = Color.FromArgb(176, 224, 255);
+            propBorderColor = Color.FromArgb(86, 148, 238);
+            propCornerWidth = propCornerHeight = 4;
+            propRotationAngle = 90;
+            propTextColor = Color.Navy;
+            propTextFont = new Font("Arial", 8.25F);
+        }
+
         /// <summary>
         /// Rectangle bounds for the background.
         /// </summary>

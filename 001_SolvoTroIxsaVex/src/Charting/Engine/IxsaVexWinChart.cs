@@ -148,7 +148,7 @@ namespace SolvoTro.IxsaVex.Charting
 				float k = t.Vertical ? Math.Min(r.Height / m.Width, r.Width / m.Height) : Math.Min(r.Width / m.Width, r.Height / m.Height);
 				t.TextFormat.Font = new Font(font.FontFamily, Math.Max(1f, font.Size * k * 0.9f), font.Style, font.Unit);
 			}
-			t.TextFormat.DrawString(g, t.Text, r);
+			t.TextFormat.DrawCentered(g, t.Text, r);
 			if (t.TextFormat.Font != font) { t.TextFormat.Font.Dispose(); t.TextFormat.Font = font; }
 			t.TextFormat.RotateAngle = angle;
 		}
@@ -178,7 +178,7 @@ namespace SolvoTro.IxsaVex.Charting
 					double v = min + (max - min) * t / 4;
 					if (chart.Grid.AxisY.GridLinesOn && t > 0) using (Pen gp = chart.Grid.AxisY.GridLineProperties.CreatePen()) g.DrawLine(gp, r.Left + 1, y(v), r.Right, y(v));
 					g.DrawLine(axis, r.Left - 4, y(v), r.Left, y(v));
-					chart.Grid.AxisY.LabelProperties.DrawString(g, v.ToString("0.#"), new Rectangle(r.Left - 40, (int)y(v) - 7, 36, 16));
+					chart.Grid.AxisY.LabelProperties.DrawCentered(g, v.ToString("0.#"), new Rectangle(r.Left - 40, (int)y(v) - 7, 36, 16));
 				}
 			}
 			if (points == 0) return;
@@ -283,7 +283,7 @@ namespace SolvoTro.IxsaVex.Charting
 				int x = r.X + 4 + n % columns * itemWidth, y = r.Y + 4 + n / columns * rowHeight, gap = box.Width > 0 ? box.Width + 4 : 0;
 				n++;
 				if (gap > 0) using (Brush b = new SolidBrush(d.MarkerFill.Color)) g.FillRectangle(b, x, y + 2, box.Width, box.Height);
-				legend.TextFormat.DrawString(g, d.SeriesName, new Rectangle(x + gap, y, itemWidth - gap, rowHeight));
+				legend.TextFormat.DrawCentered(g, d.SeriesName, new Rectangle(x + gap, y, itemWidth - gap, rowHeight));
 			}
 		}
 	}

@@ -106,12 +106,19 @@ namespace SolvoTro.IxsaVex.Charting
 
 		internal static TextPainter Centered() { return new TextPainter { HorizontalAlignment = StringAlignment.Center, VerticalAlignment = StringAlignment.Center }; }
 
+		/// <summary>Draws text in rect, turned by RotateAngle about the drawing's origin.</summary>
 		public void DrawString(PaintEventArgs e, string text, Rectangle rect)
 		{
-			DrawString(e.Graphics, text, rect);
+			Draw(e.Graphics, text, rect, false);
 		}
 
-		public void DrawString(Graphics g, string text, Rectangle rect)
+		/// <summary>Draws text in rect, turned by RotateAngle about the rect's centre.</summary>
+		internal void DrawCentered(Graphics g, string text, Rectangle rect)
+		{
+			Draw(g, text, rect, true);
+		}
+
+		private void Draw(Graphics g, string text, Rectangle rect, bool aboutCentre)
 		{
 			if (string.IsNullOrEmpty(text))
 				return;
@@ -121,7 +128,7 @@ namespace SolvoTro.IxsaVex.Charting
 				g.TextRenderingHint = TextRenderingMode;
 				GraphicsState state = g.Save();
 				RectangleF r = rect;
-				if (RotateAngle != 0)
+				if (RotateAngle != 0 && aboutCentre)
 				{
 					g.TranslateTransform(rect.X + rect.Width / 2f, rect.Y + rect.Height / 2f);
 					g.RotateTransform(-RotateAngle);
@@ -129,6 +136,8 @@ namespace SolvoTro.IxsaVex.Charting
 					float w = upright ? rect.Height : rect.Width, h = upright ? rect.Width : rect.Height;
 					r = new RectangleF(-w / 2, -h / 2, w, h);
 				}
+				else if (RotateAngle != 0)
+					g.RotateTransform(-RotateAngle);
 				if (DrawShadow)
 					using (Brush s = new SolidBrush(Color.FromArgb(80, Color.Black)))
 						g.DrawString(text, Font, s, new RectangleF(r.X + 1, r.Y + 1, r.Width, r.Height), f);
