@@ -15,9 +15,16 @@ namespace SolvoTro.IxsaVex.Designer
 			InitializeResourceValues();
 			// The General page lists the templates of the folder named in the registry; where
 			// none is named, the Templates folder shipped beside the program.
-			using (RegistryKey templates = Registry.LocalMachine.CreateSubKey(WIZARD_REGKEY_TEMPLATES))
-				if (templates.GetValue("templateDirectory") == null)
-					templates.SetValue("templateDirectory", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Templates"));
+			// Like the other registry settings, it is skipped where the registry can't be written.
+			try
+			{
+				using (RegistryKey templates = Registry.LocalMachine.CreateSubKey(WIZARD_REGKEY_TEMPLATES))
+					if (templates.GetValue("templateDirectory") == null)
+						templates.SetValue("templateDirectory", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Templates"));
+			}
+			catch (Exception)
+			{
+			}
 			backgroundPageCtrl = new BackgroundStyle();
 			backgroundGridCtrl = new BackgroundStyle();
 			backgroundAxisCtrl = new BackgroundStyle();
