@@ -11,8 +11,6 @@ namespace SolvoTro.IxsaVex.Charting
 {
 	public partial class Chart
 	{
-		private static readonly Random random = new Random();
-
 		public ChartType ChartType { get; set; } = ChartType.Bar2D;
 		/// <summary>(-1, -1) until the chart is first sized.</summary>
 		public Size Size { get; set; } = new Size(-1, -1);

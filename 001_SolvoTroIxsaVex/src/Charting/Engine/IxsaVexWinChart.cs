@@ -153,20 +153,16 @@ namespace SolvoTro.IxsaVex.Charting
 			t.TextFormat.RotateAngle = angle;
 		}
 
-		private static double[] Values(SeriesDrawing d)
-		{
-			Series s = d.GetSeries();
-			double[] v = new double[s.DataPointCount(SeriesComponent.Y)];
-			for (int i = 0; i < v.Length; i++) v[i] = s.GetValue(SeriesComponent.Y, i);
-			return v;
-		}
-
 		private static void DrawSeries(Graphics g, Chart chart, List<SeriesDrawing> drawings, Rectangle r, Font font, bool lines)
 		{
 			double max = 0, min = 0;
 			int points = 0;
 			foreach (SeriesDrawing d in drawings)
-				foreach (double v in Values(d)) { max = Math.Max(max, v); min = Math.Min(min, v); points = Math.Max(points, Values(d).Length); }
+			{
+				double[] values = d.GetSeries().GetValues(SeriesComponent.Y);
+				foreach (double v in values) { max = Math.Max(max, v); min = Math.Min(min, v); }
+				points = Math.Max(points, values.Length);
+			}
 			if (max == min) max = min + 1;
 			Func<double, float> y = v => r.Bottom - (float)((v - min) / (max - min) * r.Height);
 			using (Pen axis = new Pen(chart.Grid.AxisY.Color))
@@ -186,7 +182,7 @@ namespace SolvoTro.IxsaVex.Charting
 			for (int si = 0; si < drawings.Count; si++)
 			{
 				SeriesDrawing d = drawings[si];
-				double[] v = Values(d);
+				double[] v = d.GetSeries().GetValues(SeriesComponent.Y);
 				float barWidth = slot * 0.8f / drawings.Count;
 				PointF[] line = new PointF[v.Length];
 				for (int i = 0; i < v.Length; i++)
@@ -253,7 +249,7 @@ namespace SolvoTro.IxsaVex.Charting
 
 		private static void DrawPie(Graphics g, SeriesDrawing d, Rectangle r, Font font)
 		{
-			double[] v = Values(d);
+			double[] v = d.GetSeries().GetValues(SeriesComponent.Y);
 			double sum = 0;
 			foreach (double x in v) sum += Math.Abs(x);
 			if (sum == 0) return;

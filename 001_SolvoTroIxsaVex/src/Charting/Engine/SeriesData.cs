@@ -87,10 +87,21 @@ namespace SolvoTro.IxsaVex.SeriesData
 		public double GetValue(SeriesComponent component, int index)
 		{
 			List<object> list = Values(component);
-			if (index < 0 || index >= list.Count || list[index] == null || list[index] is DBNull)
+			return index < 0 || index >= list.Count ? 0 : ToNumber(list[index]);
+		}
+
+		/// <summary>Every value of a component as a number, read from its provider once.</summary>
+		internal double[] GetValues(SeriesComponent component)
+		{
+			return Values(component).ConvertAll(ToNumber).ToArray();
+		}
+
+		private static double ToNumber(object value)
+		{
+			if (value == null || value is DBNull)
 				return 0;
 			double d;
-			return double.TryParse(Convert.ToString(list[index], System.Globalization.CultureInfo.InvariantCulture), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out d) ? d : 0;
+			return double.TryParse(Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out d) ? d : 0;
 		}
 
 		public object GetLabel(SeriesComponent component, int index)

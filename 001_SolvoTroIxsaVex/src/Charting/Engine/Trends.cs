@@ -15,14 +15,6 @@ namespace SolvoTro.IxsaVex.Charting
 		/// <summary>The lines to draw, each a value per data point.</summary>
 		public abstract List<double[]> Compute(Series series);
 
-		internal static double[] Data(Series series, SeriesComponent component)
-		{
-			double[] d = new double[series.DataPointCount(component)];
-			for (int i = 0; i < d.Length; i++)
-				d[i] = series.GetValue(component, i);
-			return d;
-		}
-
 		internal static double Mean(double[] d) { double s = 0; foreach (double v in d) s += v; return d.Length == 0 ? 0 : s / d.Length; }
 
 		internal static double StandardDeviation(double[] d)
@@ -41,7 +33,7 @@ namespace SolvoTro.IxsaVex.Charting
 		public TrendMean(SeriesComponent component) : base(component, TrendType.Mean) { }
 		public override List<double[]> Compute(Series series)
 		{
-			double[] d = Data(series, Component);
+			double[] d = series.GetValues(Component);
 			return new List<double[]> { Flat(d.Length, Mean(d)) };
 		}
 	}
@@ -51,7 +43,7 @@ namespace SolvoTro.IxsaVex.Charting
 		public TrendMinMax(SeriesComponent component) : base(component, TrendType.MinMax) { }
 		public override List<double[]> Compute(Series series)
 		{
-			double[] d = Data(series, Component);
+			double[] d = series.GetValues(Component);
 			if (d.Length == 0) return new List<double[]>();
 			double min = d[0], max = d[0];
 			foreach (double v in d) { min = Math.Min(min, v); max = Math.Max(max, v); }
@@ -66,7 +58,7 @@ namespace SolvoTro.IxsaVex.Charting
 		public int NumberOfDevs { get; set; } = 2;
 		public override List<double[]> Compute(Series series)
 		{
-			double[] d = Data(series, Component);
+			double[] d = series.GetValues(Component);
 			double m = Mean(d), s = StandardDeviation(d) * NumberOfDevs;
 			return new List<double[]> { Flat(d.Length, m - s), Flat(d.Length, m + s) };
 		}
@@ -79,7 +71,7 @@ namespace SolvoTro.IxsaVex.Charting
 		/// <summary>The average of the NumberPtsToAvg points centred on each point, fewer at the ends.</summary>
 		public override List<double[]> Compute(Series series)
 		{
-			double[] d = Data(series, Component), r = new double[d.Length];
+			double[] d = series.GetValues(Component), r = new double[d.Length];
 			int n = Math.Max(1, NumberPtsToAvg);
 			for (int i = 0; i < d.Length; i++)
 			{
