@@ -43,10 +43,7 @@ public class LedgerTests
 			+ "</day><item>" + item + "</item><amount>" + amount + "</amount></MainTable>";
 	}
 
-	static T Get<T>(object o, string name)
-	{
-		return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
-	}
+	static T Get<T>(object o, string name) { return WizardHarness.Get<T>(o, name); }
 
 	static void Click(object o, string button) { Get<Button>(o, button).PerformClick(); }
 

@@ -40,6 +40,9 @@ static class WizardHarness
 		throw new MissingFieldException(o.GetType().Name, name);
 	}
 
+	/// <summary>Runs a handler as its control's event would.</summary>
+	public static void Raise(object o, string handler) { Call(o, handler, null, EventArgs.Empty); }
+
 	public static object Call(object o, string method, params object[] args)
 	{
 		return o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, args);

@@ -18,7 +18,7 @@ public class WizardPageTests
 	private static void Tick(CheckBox box, bool on) { box.CheckState = on ? CheckState.Checked : CheckState.Unchecked; }
 
 	/// <summary>Runs a handler whose control event a test cannot raise (Leave, Scroll, a tab click).</summary>
-	private static void Raise(object o, string handler) { WizardHarness.Call(o, handler, null, EventArgs.Empty); }
+	private static void Raise(object o, string handler) { WizardHarness.Raise(o, handler); }
 
 	private static double[] Ys(Chart c, int series)
 	{

@@ -16,7 +16,7 @@ public class WizardStyleTests
 	private static void Tick(CheckBox box, bool on) { box.CheckState = on ? CheckState.Checked : CheckState.Unchecked; }
 
 	/// <summary>Runs a handler whose control event a test cannot raise (Leave, a tab click).</summary>
-	private static void Raise(object o, string handler) { WizardHarness.Call(o, handler, null, EventArgs.Empty); }
+	private static void Raise(object o, string handler) { WizardHarness.Raise(o, handler); }
 
 	/// <summary>Types text into a box and leaves it.</summary>
 	private static void Type(object owner, string box, string text, string leaveHandler)
