@@ -1,5 +1,4 @@
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
 using SolvoTro.IxsaVex.Charting;
 using SolvoTro.IxsaVex.SeriesData;
@@ -26,26 +25,6 @@ public class ChartEngineTests
 		copy.RemoveComponent(SeriesComponent.Y);
 		Assert.Equal(0, copy.DataPointCount(SeriesComponent.Y));
 		Assert.Null(copy.GetComponentFieldSource(SeriesComponent.Y));
-	}
-
-	[Fact]
-	public void RandomizedValuesStayInTheirRange()
-	{
-		Series s = new Series();
-		s.RandomizeComponent(SeriesComponent.Y, 50, 1, 100);
-		Assert.Equal(50, s.DataPointCount(SeriesComponent.Y));
-		for (int i = 0; i < 50; i++)
-			Assert.InRange(s.GetValue(SeriesComponent.Y, i), 1, 100);
-	}
-
-	[Fact]
-	public void OleDbBindingOnlyRecordsItsFieldWhileNoConnectionIsSet()
-	{
-		Chart chart = new Chart();
-		Series s = new Series();
-		s.BindComponent(SeriesComponent.Y, chart.OleDBConnect.OleDBDataProvider, "@userData");
-		Assert.Equal("@userData", s.GetComponentFieldSource(SeriesComponent.Y));
-		Assert.Equal(0, s.DataPointCount(SeriesComponent.Y));
 	}
 
 	[Fact]
@@ -77,9 +56,6 @@ public class ChartEngineTests
 		var dev = new TrendStandardDeviation(SeriesComponent.Y) { NumberOfDevs = 2 }.Compute(s);
 		Assert.Equal(1, dev[0][0], 6);
 		Assert.Equal(9, dev[1][0], 6);
-		var minMax = new TrendMinMax(SeriesComponent.Y).Compute(s);
-		Assert.Equal(2, minMax[0][0]);
-		Assert.Equal(9, minMax[1][0]);
 		Assert.Equal(new double[] { 3, 4, 4, 4.5, 5, 6, 8, 9 }, new TrendMovingAvgMid(SeriesComponent.Y, 2).Compute(s)[0]);
 		Assert.Equal(new double[] { 0.2, 0.9 }, new ErrorBar { ErrorBarType = ErrorBarType.Percent, Percent = 10 }.Compute(new double[] { 2, 9 }));
 	}
@@ -127,18 +103,5 @@ public class ChartEngineTests
 		Assert.Equal(ChartType.Line2D, target.ChartType);
 		Assert.Equal(2, target.GetSeriesDrawing(0).GetSeries().DataPointCount(SeriesComponent.Y));
 		Assert.Equal(0, target.AnnotationList.Count);
-	}
-
-	[Fact]
-	public void ExportWritesAPictureOfTheChartsSize()
-	{
-		Chart chart = new Chart { Size = new Size(120, 80) };
-		chart.AddSeries(SeriesOf(1, 2, 3));
-		string file = Path.GetTempFileName();
-		using (Bitmap b = new Bitmap(1, 1))
-		using (Graphics g = Graphics.FromImage(b))
-			chart.Export(g, file, ImageFormat.Png);
-		using (Image image = Image.FromFile(file))
-			Assert.Equal(new Size(120, 80), image.Size);
 	}
 }

@@ -83,6 +83,33 @@ public class LedgerTests
 	}
 
 	[Fact]
+	public void A1_WithoutPathIniAsksForTheFolderWritesPathIniAndKeepsTheBookThere()
+	{
+		dir = Path.Combine(Path.GetTempPath(), "ledger" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(Path.Combine(dir, "start"));
+		Environment.CurrentDirectory = Path.Combine(dir, "start");
+		var t = new Timer { Interval = 200 };
+		t.Tick += delegate
+		{
+			Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Modal);
+			object owner = box?.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(box);
+			if (!(owner is FolderBrowserDialog)) return;
+			typeof(FolderBrowserDialog).GetField("selectedPath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(owner, dir);
+			box.DialogResult = DialogResult.OK;
+		};
+		t.Start();
+		var f = new mainform();
+		f.Show();
+		t.Stop();
+		using (f)
+		{
+			Assert.Equal(dir, File.ReadAllLines("path.ini")[0]);
+			Add(f, "rent", "800", "buttonAdde");
+			Assert.Contains("<item>rent</item>", File.ReadAllText(Book));
+		}
+	}
+
+	[Fact]
 	public void A2_AddsAnExpenseAndRefusesABadAmount()
 	{
 		using (var f = Open())

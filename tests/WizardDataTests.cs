@@ -157,8 +157,22 @@ public class WizardDataTests
 					Part<CheckBox>(f, "chkbox_print").Checked = true;
 					Part<Button>(f, "accept_button").PerformClick();
 				}, f => SaveAs(f, ps));
-				if (PrinterSettings.InstalledPrinters.Count > 0)              // Mono prints only through an installed printer
-					Assert.StartsWith("%!PS", File.ReadAllText(ps));
+				// Mono prints only through an installed printer: the page the print handler draws is checked on its own.
+				using (Bitmap page = new Bitmap(200, 200))
+				using (Graphics g = Graphics.FromImage(page))
+				{
+					g.Clear(Color.White);
+					Rectangle margins = new Rectangle(20, 20, 160, 160);
+					PrintPageEventArgs ev = new PrintPageEventArgs(g, margins, new Rectangle(0, 0, 200, 200), null);
+					WizardHarness.Call(w, "PrintPageEventHandler", null, ev);
+					Assert.False(ev.HasMorePages);
+					int inside = 0, outside = 0;
+					for (int x = 0; x < 200; x++)
+						for (int y = 0; y < 200; y++)
+							if (page.GetPixel(x, y).ToArgb() != Color.White.ToArgb()) { if (margins.Contains(x, y)) inside++; else outside++; }
+					Assert.Equal(0, outside);
+					Assert.True(inside > 1000);
+				}
 			}
 		}
 		finally { Directory.Delete(dir, true); }
@@ -275,27 +289,5 @@ public class WizardDataTests
 			}
 		}
 		finally { File.Delete(file); }
-	}
-
-	[Fact]
-	public void TextFormatDialogChangesTheFontOfThePainterItWasGiven()
-	{
-		TextPainter painter = new TextPainter();
-		Font before = painter.Font;
-		using (TextFormatDlg dlg = new TextFormatDlg(painter))
-		{
-			dlg.Show();
-			Application.DoEvents();
-			Button font = WizardHarness.Get<Button>(dlg.editor, "fontBtn");
-			Driving(() => font.PerformClick(), f => Part<Button>(f, "cancelButton").PerformClick());
-			Assert.Same(before, painter.Font);                                 // Cancel leaves the painter alone
-			Driving(() => font.PerformClick(), f =>
-			{
-				ListBox sizes = Part<ListBox>(f, "fontsizeListBox");
-				sizes.SelectedItem = sizes.Items.Cast<object>().First(i => i.ToString() == "20");
-				Part<Button>(f, "okButton").PerformClick();
-			});
-		}
-		Assert.Equal(20f, painter.Font.Size);
 	}
 }

@@ -52,7 +52,7 @@ public class WizardPageTests
 			Assert.Equal(Palettes.GetColors(PaletteType.Water), c.SeriesDefaults.MarkerColorList.Cast<Color>().ToArray());
 
 			// A layout beyond the three the page names: the legend goes left of the grid.
-			Get<QuickLayoutTypeDropDown>(w, "cboQuickLayout").SelectedIndex = Array.IndexOf(Enum.GetValues(typeof(WizardQuickLayoutType)), WizardQuickLayoutType.LayoutGridRightTitleTopLegendLeft);
+			Get<ComboBox>(Get<QuickLayoutTypeDropDown>(w, "cboQuickLayout"), "cboLayouts").SelectedIndex = Array.IndexOf(Enum.GetValues(typeof(WizardQuickLayoutType)), WizardQuickLayoutType.LayoutGridRightTitleTopLegendLeft);
 			Assert.True(c.Legend.IsVisible);
 			Assert.Equal(0, c.Legend.Location.X);
 			Assert.True(c.Grid.Location.X >= c.Legend.Size.Width);

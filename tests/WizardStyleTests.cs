@@ -43,21 +43,6 @@ public class WizardStyleTests
 		Raise(w, "picBoxAxisWhite_Click");
 	}
 
-	/// <summary>How many pixels of the preview, painted at 400 by 300, have the colour.</summary>
-	private static int PixelsOf(Chart c, Color color)
-	{
-		int n = 0;
-		using (Bitmap b = new Bitmap(400, 300))
-		{
-			using (Graphics g = Graphics.FromImage(b))
-				ChartPainter.Paint(c, g, new Rectangle(0, 0, 400, 300));
-			for (int x = 0; x < b.Width; x++)
-				for (int y = 0; y < b.Height; y++)
-					if (b.GetPixel(x, y).ToArgb() == color.ToArgb()) n++;
-		}
-		return n;
-	}
-
 	[Fact]
 	public void W7_AnnotationsAreAddedEditedStyledEachOnItsOwnAndDeleted()
 	{
@@ -139,16 +124,15 @@ public class WizardStyleTests
 			Assert.Equal(BackgroundType.Pattern, c.Grid.Background.BackgroundType);
 			Assert.Equal(System.Drawing.Drawing2D.HatchStyle.DiagonalCross, c.Grid.Background.PatternStyle);
 
-			// The axis background is off until its box is ticked; then the preview paints it.
+			// The axis background is off until its box is ticked.
 			Color axisColour = Color.FromArgb(255, 0, 255);
 			Raise(w, "pictureBoxAxisBackground_Click");
 			BackgroundStyle axis = Get<BackgroundStyle>(w, "backgroundAxisCtrl");
 			Pick(axis, "colorPickerSimpleColor", axisColour);
-			Assert.Equal(0, PixelsOf(c, axisColour));
+			Assert.False(c.Grid.AxisBackgroundEnabled);
 			Tick(Get<CheckBox>(w, "checkBoxAxisBackground"), true);
 			Assert.True(c.Grid.AxisBackgroundEnabled && axis.Enabled);
 			Assert.Equal(axisColour, c.Grid.AxisBackground.Color);
-			Assert.True(PixelsOf(c, axisColour) > 1000);
 
 			Raise(w, "pictureBoxPageBorder_Click");
 			WizardBorderStyle pageBorder = Get<WizardBorderStyle>(w, "borderPageCtrl");

@@ -15,9 +15,6 @@ namespace SolvoTro.IxsaVex.Charting
 
 	public class TextChangedEventArgs : EventArgs
 	{
-		public TextChangedEventArgs(int row, string text) { Row = row; Text = text; }
-		public int Row { get; }
-		public string Text { get; }
 	}
 
 	/// <summary>A text column that reports each edit of its cells.</summary>
@@ -25,34 +22,20 @@ namespace SolvoTro.IxsaVex.Charting
 	{
 		public delegate void TextValueChangedHandler(object sender, TextChangedEventArgs e);
 		public event TextValueChangedHandler TextValueChangedEvent;
-		private int editRow = -1;
 
 		public DataGridTextBoxColumnStyle()
 		{
 			TextBox.TextChanged += delegate
 			{
-				if (editRow >= 0 && TextBox.Focused)
-					TextValueChangedEvent?.Invoke(this, new TextChangedEventArgs(editRow, TextBox.Text));
+				if (TextBox.Focused)
+					TextValueChangedEvent?.Invoke(this, new TextChangedEventArgs());
 			};
-		}
-
-		protected override void Edit(CurrencyManager source, int rowNum, Rectangle bounds, bool readOnly, string displayText, bool cellIsVisible)
-		{
-			editRow = rowNum;
-			base.Edit(source, rowNum, bounds, readOnly, displayText, cellIsVisible);
 		}
 	}
 
 	/// <summary>A text column for labels: the same, kept apart from the numeric value columns.</summary>
 	public class DataGridNonNumericTextBoxColumnStyle : DataGridTextBoxColumnStyle
 	{
-		public new delegate void TextValueChangedHandler(object sender, TextChangedEventArgs e);
-		public new event TextValueChangedHandler TextValueChangedEvent;
-
-		public DataGridNonNumericTextBoxColumnStyle()
-		{
-			base.TextValueChangedEvent += (s, e) => TextValueChangedEvent?.Invoke(s, e);
-		}
 	}
 
 	/// <summary>A column of colours: each cell shows its colour, and editing one opens the colour dialog.</summary>

@@ -44,8 +44,7 @@ namespace SolvoTro.IxsaVex.Charting
 		public Annotation GetAnnotation(string name)
 		{
 			if (name == GridLeftTitle.Name) return GridLeftTitle;
-			if (name == GridBottomTitle.Name) return GridBottomTitle;
-			return items.Find(a => a.Name == name);
+			return name == GridBottomTitle.Name ? GridBottomTitle : null;
 		}
 	}
 
