@@ -81,6 +81,8 @@ public class ChartEngineTests
 		Assert.Equal(2, minMax[0][0]);
 		Assert.Equal(9, minMax[1][0]);
 		Assert.Equal(new double[] { 3, 4, 4, 4.5, 5, 6, 8, 9 }, new TrendMovingAvgMid(SeriesComponent.Y, 2).Compute(s)[0]);
+		// Three points centred on each, fewer at both ends.
+		Assert.Equal(new[] { 87 / 2.0, 158 / 3.0, 149 / 3.0, 146 / 3.0, 75 / 2.0 }, new TrendMovingAvgMid(SeriesComponent.Y, 3).Compute(SeriesOf(78, 9, 71, 69, 6))[0]);
 		Assert.Equal(new double[] { 0.2, 0.9 }, new ErrorBar { ErrorBarType = ErrorBarType.Percent, Percent = 10 }.Compute(new double[] { 2, 9 }));
 	}
 

@@ -198,6 +198,39 @@ public class WizardDataTests
 	}
 
 	[Fact]
+	public void W13_FinishKeepsTheStatisticsPagesTrendsErrorBarsAndAnnotations()
+	{
+		Chart chart = HostChart();
+		chart.AnnotationList.Add(new Annotation("Note"));
+		using (RennoNix w = new RennoNix { Chart = chart })
+		{
+			w.Show();
+			Application.DoEvents();
+			WizardHarness.Raise(w, "picBoxStatisticsWhite_Click");
+			foreach (string box in new[] { "chkMATOn", "chkMinMaxOn", "chkStandardDeviationOn", "chkTrendMeanOn", "chkErrorBarYPlusBar" })
+				WizardHarness.Get<CheckBox>(w, box).CheckState = CheckState.Checked;
+			WizardHarness.Get<TextBox>(w, "txtMATPointToAvg").Text = "3";
+			WizardHarness.Raise(w, "txtMATPointToAvg_Leave");
+			WizardHarness.Get<ComboBox>(w, "cboMATLineDashStyle").SelectedItem = System.Drawing.Drawing2D.DashStyle.Dash;
+			WizardHarness.Get<ComboBox>(w, "cboErrorBarTypeY").SelectedItem = ErrorBarType.Fixed;
+			WizardHarness.Raise(w, "pictureBoxErrorBarX_Click");
+			Assert.True(WizardHarness.Get<Control>(w, "panelStatisticsErrorBarX").Enabled);    // a new chart's X axis is numeric
+			WizardHarness.Get<ComboBox>(w, "cboErrorBarXType").SelectedItem = ErrorBarType.Percent;
+			WizardHarness.Get<CheckBox>(w, "chkErrorBarXMinusBar").CheckState = CheckState.Checked;
+			Click(w, "pictureBoxFinish");
+		}
+		SeriesDrawing first = chart.GetSeriesDrawing(0);
+		Assert.Equal(new[] { TrendType.Moving_Avg_Mid, TrendType.MinMax, TrendType.StandardDeviation, TrendType.Mean }, Enumerable.Range(0, first.TrendCount).Select(i => first.GetTrend(i).Trendtype).ToArray());
+		TrendMovingAvgMid average = (TrendMovingAvgMid)first.GetTrend(0);
+		Assert.Equal(3, average.NumberPtsToAvg);
+		Assert.Equal(System.Drawing.Drawing2D.DashStyle.Dash, average.LineProperties.DashStyle);
+		Assert.Equal(2, ((TrendStandardDeviation)first.GetTrend(2)).NumberOfDevs);
+		Assert.True(chart.Grid.ErrorBarY.DisplayPlusBar && chart.Grid.ErrorBarY.ErrorBarType == ErrorBarType.Fixed);
+		Assert.True(chart.Grid.ErrorBarX.DisplayMinusBar && chart.Grid.ErrorBarX.ErrorBarType == ErrorBarType.Percent);
+		Assert.Equal("Note", chart.GetAnnotation(0).Text);
+	}
+
+	[Fact]
 	public void W14_AutoRunAndWindowPositionAreKeptAcrossTwoStartsAndHelpIsOpened()
 	{
 		string autoRunKey = GlobalConstants.RegistryHKLMProductName + @"ChartWizard\";

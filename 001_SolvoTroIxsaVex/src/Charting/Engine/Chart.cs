@@ -82,7 +82,7 @@ namespace SolvoTro.IxsaVex.Charting
 		public TextPainter LabelProperties { get; set; } = new TextPainter();
 	}
 
-	public class AxisX : AxisLinear { public AxisPositionType AxisPosition { get; set; } }
+	public class AxisX : AxisLinear { public AxisX() { AxisMode = AxisMode.Numeric; } public AxisPositionType AxisPosition { get; set; } }
 	public class AxisY : AxisLinear { public AxisPositionType AxisPosition { get; set; } }
 	public class AxisXPrime : AxisLinear { }
 	public class AxisYPrime : AxisLinear { }

@@ -1,4 +1,4 @@
-// Writing and reading every property of a chart's object graph as XML, for copies and templates.
+// Writing and reading a chart's object graph as XML (every property, and each series drawing's trends), for copies and templates.
 using System;
 using System.Collections;
 using System.ComponentModel;
@@ -86,6 +86,11 @@ namespace SolvoTro.IxsaVex.Charting
 		private static void WriteObject(XmlWriter w, string name, object obj)
 		{
 			w.WriteStartElement(name);
+			if (obj is Trend trend)
+			{
+				w.WriteAttributeString("Type", trend.Trendtype.ToString());
+				w.WriteAttributeString("Component", trend.Component.ToString());
+			}
 			if (obj is ColorList colors)
 				foreach (Color c in colors)
 					w.WriteElementString("Item", ToText(c));
@@ -109,6 +114,9 @@ namespace SolvoTro.IxsaVex.Charting
 					else
 						WriteObject(w, p.Name, v);
 				}
+			if (obj is SeriesDrawing drawing)
+				for (int t = 0; t < drawing.TrendCount; t++)
+					WriteObject(w, "Trend", drawing.GetTrend(t));
 			w.WriteEndElement();
 		}
 
@@ -146,6 +154,17 @@ namespace SolvoTro.IxsaVex.Charting
 			return s;
 		}
 
+		private static Trend NewTrend(TrendType type, SeriesComponent component)
+		{
+			switch (type)
+			{
+				case TrendType.Mean: return new TrendMean(component);
+				case TrendType.MinMax: return new TrendMinMax(component);
+				case TrendType.StandardDeviation: return new TrendStandardDeviation(component);
+				default: return new TrendMovingAvgMid(component, 2);
+			}
+		}
+
 		private static void ReadObject(XmlElement e, object target)
 		{
 			XmlNodeList items = e.SelectNodes("Item");
@@ -163,6 +182,12 @@ namespace SolvoTro.IxsaVex.Charting
 				{
 					SeriesDrawing d = new SeriesDrawing(ReadSeries((XmlElement)i.NextSibling));
 					ReadObject(i, d);
+					foreach (XmlElement t in i.SelectNodes("Trend"))
+					{
+						Trend trend = NewTrend((TrendType)Enum.Parse(typeof(TrendType), t.GetAttribute("Type")), (SeriesComponent)Enum.Parse(typeof(SeriesComponent), t.GetAttribute("Component")));
+						ReadObject(t, trend);
+						d.AddTrend(trend);
+					}
 					drawings.Add(d);
 				}
 				return;

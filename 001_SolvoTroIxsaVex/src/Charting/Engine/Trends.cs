@@ -75,7 +75,7 @@ namespace SolvoTro.IxsaVex.Charting
 			int n = Math.Max(1, NumberPtsToAvg);
 			for (int i = 0; i < d.Length; i++)
 			{
-				int from = Math.Max(0, i - (n - 1) / 2), to = Math.Min(d.Length - 1, from + n - 1);
+				int from = Math.Max(0, i - (n - 1) / 2), to = Math.Min(d.Length - 1, i + n / 2);
 				double s = 0;
 				for (int j = from; j <= to; j++) s += d[j];
 				r[i] = s / (to - from + 1);
