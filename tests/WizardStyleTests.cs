@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using SolvoTro.IxsaVex.Charting;
 using SolvoTro.IxsaVex.Charting.Designer;
@@ -327,6 +328,48 @@ public class WizardStyleTests
 			TextFormatStyle left = Get<TextFormatStyle>(w, "textFormatStyleLeftTitle");
 			Assert.Equal(Enum.GetValues(typeof(System.Drawing.Text.TextRenderingHint)).Length, Get<ComboBox>(left, "renderHintcombo").Items.Count);
 			Assert.Equal(6, Get<ComboBox>(left, "trimmingCombo").Items.Count);
+		}
+	}
+
+	[DllImport("libX11.so.6")] private static extern IntPtr XOpenDisplay(IntPtr name);
+	[DllImport("libX11.so.6")] private static extern int XCloseDisplay(IntPtr display);
+	[DllImport("libX11.so.6")] private static extern bool XTranslateCoordinates(IntPtr display, IntPtr from, IntPtr to, int x, int y, out int toX, out int toY, out IntPtr child);
+
+	/// <summary>True when a click at the middle of the page lands on it: the window the X server finds there is the
+	/// page or one of its controls. Mono stacks the windows as it maps and re-parents them, not by the Controls order.</summary>
+	private static bool OnTop(RennoNix w, string page)
+	{
+		Application.DoEvents();
+		Control p = Get<Control>(w, page);
+		Point at = w.PointToClient(p.PointToScreen(new Point(p.Width / 2, p.Height / 2)));
+		IntPtr display = XOpenDisplay(IntPtr.Zero), win = w.Handle, child;
+		int x, y;
+		while (XTranslateCoordinates(display, w.Handle, win, at.X, at.Y, out x, out y, out child) && child != IntPtr.Zero) win = child;
+		XCloseDisplay(display);
+		Control hit = Control.FromChildHandle(win);
+		return hit == p || p.Contains(hit);
+	}
+
+	[Fact]
+	public void SubPageShownIsTheOneOnTopAfterItsTabIsClicked()
+	{
+		using (RennoNix w = WizardHarness.Open())
+		{
+			Raise(w, "picBoxStatisticsWhite_Click");
+			Raise(w, "pictureBoxMinMax_Click");
+			Assert.True(OnTop(w, "panelStatisticsMinMax"));
+			Raise(w, "picBoxTitlesWhite_Click");
+			Raise(w, "pictureBoxBottomTitle_Click");
+			Assert.True(OnTop(w, "panelTitlesBottomTitle"));
+			Raise(w, "picBoxBackgroundWhite_Click");
+			Raise(w, "pictureBoxAxisBackground_Click");
+			Assert.True(OnTop(w, "panelBackgroundAxisBackground"));
+			// The clipping page, seen on a flat chart, leaves the axis pages of a 3D one free.
+			ChooseType(w, ChartType.Bar2D);
+			Raise(w, "pictureBoxAxisClipping_Click");
+			ChooseType(w, ChartType.BarSimple3D);
+			Raise(w, "picBoxZAxisWhite_Click");
+			Assert.True(OnTop(w, "panelZAxis"));
 		}
 	}
 }

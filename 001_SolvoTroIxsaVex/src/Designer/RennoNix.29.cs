@@ -224,9 +224,10 @@ namespace SolvoTro.IxsaVex.Designer
                 panelXAxisColor.Visible = false;
                 panelYAxisColor.Visible = false;
                 panelZAxisColor.Visible = false;
-                // The margins page is hidden in 3D because its tab image is also hidden below, so
-                // nothing could select it or close it.
+                // The margins and clipping pages are hidden in 3D because their tab images are also hidden
+                // below, so nothing could select or close them.
                 panelAxisMargins.Visible = false;
+                panelAxisClipping.Visible = false;
 
                 // The X-axis mode options apply only to flat charts, so they are disabled for 3D.
                 groupBoxXAxisMode.Enabled = false;

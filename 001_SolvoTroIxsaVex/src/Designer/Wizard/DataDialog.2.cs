@@ -1292,6 +1292,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 			this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
 			this.StartPosition = ((System.Windows.Forms.FormStartPosition)(resources.GetObject("$this.StartPosition")));
 			this.Text = resources.GetString("$this.Text");
+			this.ClientSize = ((System.Drawing.Size)(resources.GetObject("$this.ClientSize")));
 			this.TopMost = true;
 			this.Visible = ((bool)(resources.GetObject("$this.Visible")));
 			this.Load += new System.EventHandler(this.DataDialog_Load);
