@@ -265,6 +265,7 @@ public class WizardDataTests
 					WizardHarness.Get<Button>(templates, "btnLoad").PerformClick();
 				});
 				Assert.True(preview.Legend.DisplayHorizontal);
+				Assert.True(WizardHarness.Get<CheckBox>(w, "chkLegendHorizontal").Checked);     // the General page is read again
 			}
 			using (RennoNix w = WizardHarness.Open())
 			{

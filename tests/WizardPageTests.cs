@@ -210,7 +210,14 @@ public class WizardPageTests
 			Chart c = WizardHarness.Preview(w);
 			Raise(w, "picBoxMarkersWhite_Click");
 
-			WizardHarness.Call(w, "MarkerColorPickerValueChanged", null, new ColorChangedEventArgs(1, Color.Purple));
+			// A click on the second row's colour opens the colour dialog for it; purple is chosen there.
+			DataGrid colors = Get<DataGrid>(w, "dataGridMarkerColorList");
+			Rectangle row = colors.GetCellBounds(1, 0);
+			Timer pick = new Timer { Interval = 100 };
+			pick.Tick += delegate { Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal); if (box != null) Get<ColorDialog>(box, "owner").Color = Color.Purple; };
+			pick.Start();
+			Assert.NotNull(WizardHarness.Dismissed(() => WizardHarness.Call(colors, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, row.X + 5, row.Y + 5, 0)), DialogResult.OK));
+			pick.Stop();
 			Assert.Equal(Color.Purple, c.SeriesDefaults.MarkerColorList[1]);
 			Assert.Equal(Color.Purple, c.GetSeriesDrawing(1).MarkerFill.Color);
 

@@ -139,6 +139,7 @@ namespace SolvoTro.IxsaVex.Designer
                 gsWizardChart.Chart.GetSeriesDrawing(0).SeriesName = resourceManager.GetString("Chart_Series_1_Name_Text");
                 gsWizardChart.Chart.GetSeriesDrawing(1).SeriesName = resourceManager.GetString("Chart_Series_2_Name_Text");
                 gsWizardChart.Chart.GetSeriesDrawing(2).SeriesName = resourceManager.GetString("Chart_Series_3_Name_Text");
+                LoadGeneral();
             }
             #endregion
             #region calculate default location of gsWizardChart

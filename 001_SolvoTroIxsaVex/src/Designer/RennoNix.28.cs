@@ -286,6 +286,9 @@ namespace SolvoTro.IxsaVex.Designer
 				if (dlgTemplate.LoadDialogResult == DialogResult.Yes)
 				{
 					gsWizardChart.Chart.RecalcLayout();
+					ReLoadStyleControls();
+					LoadGeneral();
+					AddMarkerColorGridData();
 					SetIsDirty(true);
 				}
 			}
@@ -315,6 +318,7 @@ namespace SolvoTro.IxsaVex.Designer
 			}
 
 			gsWizardChart.Chart.RecalcLayout();
+			LoadGeneral();
 			SetIsDirty(true);
 		}
 

@@ -492,6 +492,9 @@ namespace SolvoTro.IxsaVex.Designer
 			txtNoOfColumns.Text = gsWizardChart.Chart.Legend.NumberOfColumns.ToString();
 			
 			chkLegendAutoTextColor.Checked = gsWizardChart.Chart.Legend.AutoTextColor;
+			// Mono raises no CheckStateChanged for Checked set in code, so the General page's boxes don't pass these on.
+			chkLegendOnCheck.Checked = gsWizardChart.Chart.Legend.IsVisible;
+			chkLegendHorizontalcheck.Checked = gsWizardChart.Chart.Legend.DisplayHorizontal;
 
 			// Radar and trajectory charts have no legend, so series text cannot be edited there.
 			if (gsWizardChart.Chart.ChartType == ChartType.Radar ||

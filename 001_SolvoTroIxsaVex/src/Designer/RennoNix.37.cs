@@ -396,8 +396,8 @@ namespace SolvoTro.IxsaVex.Designer
 			// and the list would always be reported dirty.
 			paletteColorList.Clear();
 
-			// There is no default branch. A palette type not listed here leaves paletteColorList
-			// empty, so the result is dirty unless MarkerColorList is empty too.
+			// A palette type not listed here, such as the General page's own, takes the engine's
+			// colours for it; one with none (Preset, CustomList) leaves paletteColorList empty.
 			switch (gsWizardChart.Chart.SeriesDefaults.PaletteType)
 			{
 				case PaletteType.System: SetDefaultColors(); break;
@@ -436,6 +436,7 @@ namespace SolvoTro.IxsaVex.Designer
 				case PaletteType.Earthtones: SetEarthtonesColors(); break;
 				case PaletteType.Produce: SetProduceColors(); break;
 				case PaletteType.Vibrant: SetVibrantColors(); break;
+				default: foreach (System.Drawing.Color c in Palettes.GetColors(gsWizardChart.Chart.SeriesDefaults.PaletteType) ?? new System.Drawing.Color[0]) paletteColorList.Add(c); break;
 			}
 
 			// The count check must come first. The loop indexes MarkerColorList with the palette's

@@ -79,20 +79,36 @@ namespace SolvoTro.IxsaVex.Charting
 				g.FillRectangle(b, bounds.X + 2, bounds.Y + 2, bounds.Width - 4, bounds.Height - 4);
 		}
 
+		/// <summary>Mono's grid edits its current row, which a read-only grid keeps at 0, not the row clicked: a click opens the dialog instead.</summary>
 		protected override void Edit(CurrencyManager source, int rowNum, Rectangle bounds, bool readOnly, string displayText, bool cellIsVisible)
 		{
-			if (readOnly)
-				return;
-			using (ColorDialog dlg = new ColorDialog { Color = ParseColor(GetColumnValueAtRow(source, rowNum)) })
-				if (dlg.ShowDialog() == DialogResult.OK)
-					SetColor(source, rowNum, dlg.Color);
 		}
 
-		/// <summary>Puts a colour into a row and reports it.</summary>
-		internal void SetColor(CurrencyManager source, int rowNum, Color color)
+		protected override void SetDataGridInColumn(DataGrid value)
 		{
-			SetColumnValueAtRow(source, rowNum, color.IsNamedColor ? color.Name : color.R + "," + color.G + "," + color.B);
-			ColorValueChangedEvent?.Invoke(this, new ColorChangedEventArgs(rowNum, color));
+			base.SetDataGridInColumn(value);
+			if (value != null)
+				value.MouseDown += GridMouseDown;
+		}
+
+		private void GridMouseDown(object sender, MouseEventArgs e)
+		{
+			DataGrid grid = (DataGrid)sender;
+			DataGrid.HitTestInfo hit = grid.HitTest(e.X, e.Y);
+			// A column of a style the grid has since replaced still listens: the wizard builds its list twice under Mono.
+			if (hit.Type != DataGrid.HitTestType.Cell || grid.TableStyles[grid.DataMember] != DataGridTableStyle)
+				return;
+			using (ColorDialog dlg = new ColorDialog { Color = ParseColor(grid[hit.Row, hit.Column]) })
+				if (dlg.ShowDialog() == DialogResult.OK)
+					SetColor(grid, hit, dlg.Color);
+		}
+
+		/// <summary>Puts a colour into a cell and reports it.</summary>
+		internal void SetColor(DataGrid grid, DataGrid.HitTestInfo cell, Color color)
+		{
+			grid[cell.Row, cell.Column] = color.IsNamedColor ? color.Name : color.R + "," + color.G + "," + color.B;
+			grid.Invalidate();
+			ColorValueChangedEvent?.Invoke(this, new ColorChangedEventArgs(cell.Row, color));
 		}
 	}
 }
