@@ -282,15 +282,18 @@ public class WizardDataTests
 	public void TemplateDialogSavesATemplateTheGeneralPageListsAndLoadsItBack()
 	{
 		string name = "Test" + Guid.NewGuid().ToString("N").Substring(0, 8);
-		string file = Path.Combine(SaveOpenTemplateDialog.TemplateDirectory, name + ".xml");
+		string file = null;
 		try
 		{
 			using (RennoNix w = WizardHarness.Open())
 			{
+				file = Path.Combine(SaveOpenTemplateDialog.TemplateDirectory, name + ".xml");     // the wizard sets the folder on a first start
 				Chart preview = WizardHarness.Preview(w);
 				Assert.Equal("Default", WizardHarness.Get<ComboBox>(w, "cboTemplates").SelectedItem);
 				Click(w, "chkLegendHorizontal");
 				Assert.True(preview.Legend.DisplayHorizontal);
+				ComboBox palettes = WizardHarness.Get<ComboBox>(w, "cboColors");
+				palettes.SelectedItem = PaletteType.TeaLeaves;
 				Driving(() => Click(w, "pictureBoxTemplate"), dlg =>
 				{
 					WizardHarness.Get<TextBox>(dlg, "txtName").Text = name;
@@ -299,6 +302,7 @@ public class WizardDataTests
 				Assert.True(File.Exists(file));
 				Click(w, "chkLegendHorizontal");
 				Assert.False(preview.Legend.DisplayHorizontal);
+				palettes.SelectedItem = PaletteType.Water;
 				Form templates = null;
 				Driving(() => Click(w, "pictureBoxTemplate"), dlg =>
 				{
@@ -313,6 +317,7 @@ public class WizardDataTests
 				});
 				Assert.True(preview.Legend.DisplayHorizontal);
 				Assert.True(WizardHarness.Get<CheckBox>(w, "chkLegendHorizontal").Checked);     // the General page is read again
+				Assert.Equal(PaletteType.TeaLeaves, palettes.SelectedItem);     // the colours read back are the palette's
 			}
 			using (RennoNix w = WizardHarness.Open())
 			{
@@ -320,8 +325,9 @@ public class WizardDataTests
 				Assert.Contains(name, list.Items.Cast<object>().Select(i => i.ToString()));
 				list.SelectedItem = name;
 				Assert.True(WizardHarness.Preview(w).Legend.DisplayHorizontal);
+				Assert.Equal(PaletteType.TeaLeaves, WizardHarness.Get<ComboBox>(w, "cboColors").SelectedItem);
 			}
 		}
-		finally { File.Delete(file); }
+		finally { if (file != null) File.Delete(file); }
 	}
 }

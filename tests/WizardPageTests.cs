@@ -220,6 +220,7 @@ public class WizardPageTests
 			pick.Stop();
 			Assert.Equal(Color.Purple, c.SeriesDefaults.MarkerColorList[1]);
 			Assert.Equal(Color.Purple, c.GetSeriesDrawing(1).MarkerFill.Color);
+			Assert.Equal("Custom", Get<ComboBox>(w, "cboColors").SelectedItem);
 
 			Tick(Get<CheckBox>(w, "chkMarkersOutlineOn"), true);
 			Tick(Get<CheckBox>(w, "chkMarkerLabelsOn"), true);

@@ -288,6 +288,8 @@ namespace SolvoTro.IxsaVex.Designer
 					gsWizardChart.Chart.RecalcLayout();
 					ReLoadStyleControls();
 					LoadGeneral();
+					if (cboColors.SelectedIndex != cboColors.Items.Count - 1 && (PaletteType)cboColors.SelectedItem != gsWizardChart.Chart.SeriesDefaults.PaletteType)
+						cboColors.SelectedItem = gsWizardChart.Chart.SeriesDefaults.PaletteType;
 					AddMarkerColorGridData();
 					SetIsDirty(true);
 				}

@@ -80,7 +80,9 @@ namespace SolvoTro.IxsaVex.Charting
 		{
 			if (t == typeof(float[]))
 				return Array.ConvertAll(text.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries), s => float.Parse(s, CultureInfo.InvariantCulture));
-			return TypeDescriptor.GetConverter(t).ConvertFromInvariantString(text);
+			object value = TypeDescriptor.GetConverter(t).ConvertFromInvariantString(text);
+			// Mono's converter reads "R, G, B" as a known colour where one has those values; a colour named by its values was written.
+			return value is Color c && text.Contains(",") ? Color.FromArgb(c.ToArgb()) : value;
 		}
 
 		private static void WriteObject(XmlWriter w, string name, object obj)
