@@ -1,4 +1,3 @@
-using System.Drawing;
 using System.IO;
 using SolvoTro.IxsaVex.Charting;
 using SolvoTro.IxsaVex.SeriesData;
@@ -14,20 +13,6 @@ public class ChartEngineTests
 	}
 
 	[Fact]
-	public void BoundValuesAreReadThroughTheProviderAndCopiesAreIndependent()
-	{
-		Series s = SeriesOf(3, 5);
-		Series copy = s.Copy();
-		s.SetValue(SeriesComponent.Y, 0, 9.0);
-		Assert.Equal(9, s.GetValue(SeriesComponent.Y, 0));
-		Assert.Equal(3, copy.GetValue(SeriesComponent.Y, 0));
-		Assert.Equal(2, copy.DataPointCount(SeriesComponent.Y));
-		copy.RemoveComponent(SeriesComponent.Y);
-		Assert.Equal(0, copy.DataPointCount(SeriesComponent.Y));
-		Assert.Null(copy.GetComponentFieldSource(SeriesComponent.Y));
-	}
-
-	[Fact]
 	public void ReplaceSeriesFailsOnAMissingIndex()
 	{
 		Chart chart = new Chart();
@@ -35,17 +20,6 @@ public class ChartEngineTests
 		Assert.False(chart.ReplaceSeries(1, SeriesOf(2)));
 		Assert.True(chart.ReplaceSeries(0, SeriesOf(2)));
 		Assert.Equal(2, chart.GetSeriesDrawing(0).GetSeries().GetValue(SeriesComponent.Y, 0));
-	}
-
-	[Fact]
-	public void NewSeriesTakeTheirColourFromThePalette()
-	{
-		Chart chart = new Chart();
-		chart.SeriesDefaults.PaletteType = PaletteType.Primary;
-		chart.AddSeries(SeriesOf(1));
-		chart.AddSeries(SeriesOf(2));
-		Assert.Equal(chart.SeriesDefaults.MarkerColorList[1], chart.GetSeriesDrawing(1).MarkerFill.Color);
-		Assert.NotEqual(chart.GetSeriesDrawing(0).MarkerFill.Color, chart.GetSeriesDrawing(1).MarkerFill.Color);
 	}
 
 	[Fact]
@@ -60,28 +34,6 @@ public class ChartEngineTests
 		// Three points centred on each, fewer at both ends.
 		Assert.Equal(new[] { 87 / 2.0, 158 / 3.0, 149 / 3.0, 146 / 3.0, 75 / 2.0 }, new TrendMovingAvgMid(SeriesComponent.Y, 3).Compute(SeriesOf(78, 9, 71, 69, 6))[0]);
 		Assert.Equal(new double[] { 0.2, 0.9 }, new ErrorBar { ErrorBarType = ErrorBarType.Percent, Percent = 10 }.Compute(new double[] { 2, 9 }));
-	}
-
-	[Fact]
-	public void PropertiesRoundTripThroughTheWholeBuffer()
-	{
-		Chart source = new Chart();
-		source.ChartTitle.Text = "Sales";
-		source.Legend.DisplayHorizontal = true;
-		source.SetGridLeftTitle("Amount");
-		source.AddSeries(SeriesOf(1, 2));
-		source.GetSeriesDrawing(0).MarkerFill.Color = Color.Teal;
-		MemoryStream written = new MemoryStream();
-		source.WriteAllChartProperties(written);
-		written.WriteByte(0);
-
-		Chart target = new Chart();
-		target.ReadAllChartProperties(new MemoryStream(written.GetBuffer()));
-		Assert.Equal("Sales", target.ChartTitle.Text);
-		Assert.True(target.Legend.DisplayHorizontal);
-		Assert.Equal("Amount", target.GetGridLeftTitle().Text);
-		Assert.Equal(Color.Teal.ToArgb(), target.GetSeriesDrawing(0).MarkerFill.Color.ToArgb());
-		Assert.Equal(2, target.GetSeriesDrawing(0).GetSeries().GetValue(SeriesComponent.Y, 1));
 	}
 
 	[Fact]

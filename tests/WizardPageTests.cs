@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -50,6 +51,15 @@ public class WizardPageTests
 			Get<ComboBox>(w, "cboColors").SelectedItem = PaletteType.Water;
 			Assert.Equal(PaletteType.Water, c.SeriesDefaults.PaletteType);
 			Assert.Equal(Palettes.GetColors(PaletteType.Water), c.SeriesDefaults.MarkerColorList.Cast<Color>().ToArray());
+			// The preview paints each series in its own colour of the palette.
+			IxsaVexWinChart view = Get<IxsaVexWinChart>(w, "gsWizardChart");
+			using (Bitmap shot = new Bitmap(view.Width, view.Height))
+			{
+				view.DrawToBitmap(shot, new Rectangle(Point.Empty, view.Size));
+				var painted = new HashSet<int>(from x in Enumerable.Range(0, shot.Width) from y in Enumerable.Range(0, shot.Height) select shot.GetPixel(x, y).ToArgb());
+				for (int i = 0; i < c.GetSeriesCount(); i++)
+					Assert.Contains(Palettes.GetColors(PaletteType.Water)[i].ToArgb(), painted);
+			}
 
 			// A layout beyond the three the page names: the legend goes left of the grid.
 			Get<ComboBox>(Get<QuickLayoutTypeDropDown>(w, "cboQuickLayout"), "cboLayouts").SelectedIndex = Array.IndexOf(Enum.GetValues(typeof(WizardQuickLayoutType)), WizardQuickLayoutType.LayoutGridRightTitleTopLegendLeft);
@@ -118,13 +128,19 @@ public class WizardPageTests
 			Assert.Equal(Ys(c, 1).Max(), minMax.Compute(c.GetSeriesDrawing(1).GetSeries())[1][0]);
 			Assert.Equal(0, c.GetSeriesDrawing(0).TrendCount);
 
+			// The moving average goes on the series its box names; the points and deviations typed reach their trends.
+			Get<ComboBox>(w, "cboMATSeries").SelectedIndex = 2;
 			Tick(Get<CheckBox>(w, "chkMATOn"), true);
+			Get<TextBox>(w, "txtMATPointToAvg").Text = "3";
+			Raise(w, "txtMATPointToAvg_Leave");
 			Tick(Get<CheckBox>(w, "chkStandardDeviationOn"), true);
+			Get<TextBox>(w, "txtStandardDeviationNoOfDeviation").Text = "3";
+			Raise(w, "txtStandardDeviationNoOfDeviation_Leave");
 			Tick(Get<CheckBox>(w, "chkTrendMeanOn"), true);
 			SeriesDrawing first = c.GetSeriesDrawing(0);
-			Assert.Equal(new[] { TrendType.Moving_Avg_Mid, TrendType.StandardDeviation, TrendType.Mean }, Enumerable.Range(0, first.TrendCount).Select(i => first.GetTrend(i).Trendtype).ToArray());
-			TrendStandardDeviation dev = (TrendStandardDeviation)first.GetTrend(1);
-			Assert.Equal(Get<TextBox>(w, "txtStandardDeviationNoOfDeviation").Text, dev.NumberOfDevs.ToString());
+			Assert.Equal(new[] { TrendType.StandardDeviation, TrendType.Mean }, Enumerable.Range(0, first.TrendCount).Select(i => first.GetTrend(i).Trendtype).ToArray());
+			Assert.Equal(3, ((TrendStandardDeviation)first.GetTrend(0)).NumberOfDevs);
+			Assert.Equal(3, ((TrendMovingAvgMid)c.GetSeriesDrawing(2).GetTrend(0)).NumberPtsToAvg);
 
 			Tick(Get<CheckBox>(w, "chkMinMaxOn"), false);
 			Assert.Equal(0, c.GetSeriesDrawing(1).TrendCount);
@@ -168,6 +184,8 @@ public class WizardPageTests
 			alignment.SelectedItem = "RightTop";
 			Assert.Equal(LegendBoxMode.TextOnly, c.Legend.BoxMode);
 			Assert.Equal(LegendBoxAlignment.TopRight, c.Legend.BoxAlignment);
+			icons.SelectedItem = "IconsOn";
+			Assert.Equal(LegendBoxMode.Char, c.Legend.BoxMode);
 
 			TextBox columns = Get<TextBox>(w, "txtNoOfColumns");
 			columns.Text = "2";

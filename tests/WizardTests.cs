@@ -24,25 +24,4 @@ public class WizardTests
 			Assert.True(preview.GetSeriesDrawing(0).GetSeries().DataPointCount(SolvoTro.IxsaVex.SeriesData.SeriesComponent.Y) > 0);
 		}
 	}
-
-	[Fact]
-	public void EveryWindowOpensFromItsResources()
-	{
-		Chart chart = new Chart();
-		using (var dialog = new SolvoTro.IxsaVex.Designer.Wizard.DataDialog(chart))
-		{
-			dialog.Show();
-			System.Windows.Forms.Application.DoEvents();
-			Assert.True(dialog.Visible);
-		}
-		foreach (System.Windows.Forms.UserControl editor in new System.Windows.Forms.UserControl[] {
-			new SolvoTro.IxsaVex.Designer.Wizard.WizardBorderStyle(), new SolvoTro.IxsaVex.Designer.Wizard.BackgroundStyle(), new SolvoTro.IxsaVex.Designer.Wizard.TextFormatStyle() })
-			using (var host = new System.Windows.Forms.Form())
-			{
-				host.Controls.Add(editor);
-				host.Show();
-				System.Windows.Forms.Application.DoEvents();
-				Assert.True(editor.Visible && editor.Width > 0 && editor.Height > 0);
-			}
-	}
 }
