@@ -23,6 +23,17 @@ public class ChartEngineTests
 	}
 
 	[Fact]
+	public void NewSeriesTakeTheirColourFromThePalette()
+	{
+		Chart chart = new Chart();
+		chart.SeriesDefaults.PaletteType = PaletteType.Primary;
+		chart.AddSeries(SeriesOf(1));
+		chart.AddSeries(SeriesOf(2));
+		Assert.Equal(chart.SeriesDefaults.MarkerColorList[1], chart.GetSeriesDrawing(1).MarkerFill.Color);
+		Assert.NotEqual(chart.GetSeriesDrawing(0).MarkerFill.Color, chart.GetSeriesDrawing(1).MarkerFill.Color);
+	}
+
+	[Fact]
 	public void TrendsComputeTheirLinesFromTheSeries()
 	{
 		Series s = SeriesOf(2, 4, 4, 4, 5, 5, 7, 9);

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -51,15 +50,6 @@ public class WizardPageTests
 			Get<ComboBox>(w, "cboColors").SelectedItem = PaletteType.Water;
 			Assert.Equal(PaletteType.Water, c.SeriesDefaults.PaletteType);
 			Assert.Equal(Palettes.GetColors(PaletteType.Water), c.SeriesDefaults.MarkerColorList.Cast<Color>().ToArray());
-			// The preview paints each series in its own colour of the palette.
-			IxsaVexWinChart view = Get<IxsaVexWinChart>(w, "gsWizardChart");
-			using (Bitmap shot = new Bitmap(view.Width, view.Height))
-			{
-				view.DrawToBitmap(shot, new Rectangle(Point.Empty, view.Size));
-				var painted = new HashSet<int>(from x in Enumerable.Range(0, shot.Width) from y in Enumerable.Range(0, shot.Height) select shot.GetPixel(x, y).ToArgb());
-				for (int i = 0; i < c.GetSeriesCount(); i++)
-					Assert.Contains(Palettes.GetColors(PaletteType.Water)[i].ToArgb(), painted);
-			}
 
 			// A layout beyond the three the page names: the legend goes left of the grid.
 			Get<ComboBox>(Get<QuickLayoutTypeDropDown>(w, "cboQuickLayout"), "cboLayouts").SelectedIndex = Array.IndexOf(Enum.GetValues(typeof(WizardQuickLayoutType)), WizardQuickLayoutType.LayoutGridRightTitleTopLegendLeft);
