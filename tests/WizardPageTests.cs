@@ -118,13 +118,19 @@ public class WizardPageTests
 			Assert.Equal(Ys(c, 1).Max(), minMax.Compute(c.GetSeriesDrawing(1).GetSeries())[1][0]);
 			Assert.Equal(0, c.GetSeriesDrawing(0).TrendCount);
 
+			// The moving average goes on the series its box names; the points and deviations typed reach their trends.
+			Get<ComboBox>(w, "cboMATSeries").SelectedIndex = 2;
 			Tick(Get<CheckBox>(w, "chkMATOn"), true);
+			Get<TextBox>(w, "txtMATPointToAvg").Text = "3";
+			Raise(w, "txtMATPointToAvg_Leave");
 			Tick(Get<CheckBox>(w, "chkStandardDeviationOn"), true);
+			Get<TextBox>(w, "txtStandardDeviationNoOfDeviation").Text = "3";
+			Raise(w, "txtStandardDeviationNoOfDeviation_Leave");
 			Tick(Get<CheckBox>(w, "chkTrendMeanOn"), true);
 			SeriesDrawing first = c.GetSeriesDrawing(0);
-			Assert.Equal(new[] { TrendType.Moving_Avg_Mid, TrendType.StandardDeviation, TrendType.Mean }, Enumerable.Range(0, first.TrendCount).Select(i => first.GetTrend(i).Trendtype).ToArray());
-			TrendStandardDeviation dev = (TrendStandardDeviation)first.GetTrend(1);
-			Assert.Equal(Get<TextBox>(w, "txtStandardDeviationNoOfDeviation").Text, dev.NumberOfDevs.ToString());
+			Assert.Equal(new[] { TrendType.StandardDeviation, TrendType.Mean }, Enumerable.Range(0, first.TrendCount).Select(i => first.GetTrend(i).Trendtype).ToArray());
+			Assert.Equal(3, ((TrendStandardDeviation)first.GetTrend(0)).NumberOfDevs);
+			Assert.Equal(3, ((TrendMovingAvgMid)c.GetSeriesDrawing(2).GetTrend(0)).NumberPtsToAvg);
 
 			Tick(Get<CheckBox>(w, "chkMinMaxOn"), false);
 			Assert.Equal(0, c.GetSeriesDrawing(1).TrendCount);
@@ -168,6 +174,8 @@ public class WizardPageTests
 			alignment.SelectedItem = "RightTop";
 			Assert.Equal(LegendBoxMode.TextOnly, c.Legend.BoxMode);
 			Assert.Equal(LegendBoxAlignment.TopRight, c.Legend.BoxAlignment);
+			icons.SelectedItem = "IconsOn";
+			Assert.Equal(LegendBoxMode.Char, c.Legend.BoxMode);
 
 			TextBox columns = Get<TextBox>(w, "txtNoOfColumns");
 			columns.Text = "2";
