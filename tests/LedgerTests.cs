@@ -151,26 +151,44 @@ public class LedgerTests
 	[Fact]
 	public void A5_DeletesTheSelectedEntryAndWarnsWithoutOne()
 	{
-		using (var f = Open(Row("e", Now.Day, "lunch", "10") + Row("e", Now.Day, "taxi", "20")))
+		// The same entries on another day come first in the book and must be left alone.
+		int other = Now.Day == 1 ? 2 : 1;
+		using (var f = Open(Row("e", other, "taxi", "20") + Row("i", other, "pay", "50")
+			+ Row("e", Now.Day, "lunch", "10") + Row("e", Now.Day, "taxi", "20") + Row("i", Now.Day, "pay", "50")))
 		{
 			var showe = Get<ListBox>(f, "textBoxshowe");
+			var showi = Get<ListBox>(f, "textBoxshowi");
 			showe.SelectedIndex = 1;
 			Click(f, "buttonDelete");
 			Assert.Equal(new[] { "lunch:10元" }, Items(showe));
-			Assert.DoesNotContain("taxi", File.ReadAllText(Book));
+			Assert.Single(File.ReadAllLines(Book), l => l.Contains("taxi"));
+			showi.SelectedIndex = 0;
+			Assert.Null(Dismissed(() => Click(f, "buttonDelete")));
+			Assert.Empty(showi.Items);
 			Assert.Equal("小心!", Dismissed(() => Click(f, "buttonDelete")));
 			Assert.Single(showe.Items);
+			Get<DateTimePicker>(f, "dateTimePicker1").Value = new DateTime(Now.Year, Now.Month, other);
+			Assert.Equal(new[] { "taxi:20元" }, Items(showe));
+			Assert.Equal(new[] { "pay:50元" }, Items(showi));
 		}
 	}
 
 	[Fact]
 	public void A6_TheDailyNoteIsSavedAndComesBackAfterARestart()
 	{
-		using (var f = Open())
+		int other = Now.Day == 1 ? 2 : 1;
+		using (var f = Open(Row("diary", other, "阴天", "")))
+		{
+			Assert.Equal("", Get<RichTextBox>(f, "textBoxdiary").Text);
 			Get<RichTextBox>(f, "textBoxdiary").Text = "晴天";
+		}
 		Assert.Contains("<item>晴天</item>", File.ReadAllText(Book));
 		using (var f = Open())
+		{
 			Assert.Equal("晴天", Get<RichTextBox>(f, "textBoxdiary").Text);
+			Get<DateTimePicker>(f, "dateTimePicker1").Value = new DateTime(Now.Year, Now.Month, other);
+			Assert.Equal("阴天", Get<RichTextBox>(f, "textBoxdiary").Text);
+		}
 	}
 
 	[Fact]
@@ -211,6 +229,13 @@ public class LedgerTests
 				foreach (string b in new[] { "button1", "button2", "buttonDot", "button5", "buttonMul", "button4", "buttonSub", "button8", "buttonEq" })
 					Click(c, b);
 				Assert.Equal("42", Get<TextBox>(c, "textBoxDisplay").Text);
+				// 7 + 3 ÷ 4 works left to right; dividing by zero shows 错误.
+				foreach (string b in new[] { "button7", "buttonAdd", "button3", "buttonDiv", "button4", "buttonEq" })
+					Click(c, b);
+				Assert.Equal("2.5", Get<TextBox>(c, "textBoxDisplay").Text);
+				foreach (string b in new[] { "buttonDiv", "button0", "buttonEq" })
+					Click(c, b);
+				Assert.Equal("错误", Get<TextBox>(c, "textBoxDisplay").Text);
 				Click(c, "buttonClear");
 				Assert.Equal("0", Get<TextBox>(c, "textBoxDisplay").Text);
 			}
