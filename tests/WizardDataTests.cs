@@ -182,10 +182,15 @@ public class WizardDataTests
 	public void W13_FinishWritesThePreviewBackAndCloseWithoutSavingLeavesTheChart()
 	{
 		Chart chart = HostChart();
+		chart.Size = new Size(600, 400);                                      // wider than the wizard's own preview
 		using (RennoNix w = new RennoNix { Chart = chart })
 		{
 			w.Show();
 			Application.DoEvents();
+			Control preview = WizardHarness.Get<Control>(w, "panelChart");      // each page beside the preview and whole
+			foreach (Control page in new[] { "panelGeneral", "panel3D", "panelStatistics", "panelBackground", "panelTitles" }.Select(n => WizardHarness.Get<Control>(w, n)))
+				Assert.True(page.Left >= preview.Right && page.Right <= w.ClientSize.Width && page.Width == 570, page.Name + " " + page.Bounds);
+			Assert.True(WizardHarness.Get<Control>(w, "pictureBoxSaveImage").Right <= WizardHarness.Get<Control>(w, "panelButtonArea").Width);
 			WizardHarness.Get<TextBox>(w, "txtChartTitle").Text = "Edited";
 			Click(w, "picBoxLegendsWhite");
 			ListBox names = WizardHarness.Get<ListBox>(w, "lbDataSeriesText");
@@ -199,15 +204,16 @@ public class WizardDataTests
 		}
 		Assert.Equal("Host", chart.ChartTitle.Text);
 		Assert.Equal("Series 1", chart.GetSeriesDrawing(0).SeriesName);
-		using (RennoNix w = new RennoNix { Chart = chart })
-		{
-			w.Show();
-			Application.DoEvents();
-			WizardHarness.Get<TextBox>(w, "txtChartTitle").Text = "Edited";
-			Click(w, "pictureBoxFinish");
-			Assert.Equal(DialogResult.OK, w.DialogResult);
-		}
-		Assert.Equal("Edited", chart.ChartTitle.Text);
+		foreach (string save in new[] { "pictureBoxFinish", "pictureBoxClose" })   // Close -> Yes saves as Finish does
+			using (RennoNix w = new RennoNix { Chart = chart })
+			{
+				w.Show();
+				Application.DoEvents();
+				WizardHarness.Get<TextBox>(w, "txtChartTitle").Text = save;
+				WizardHarness.Dismissed(() => Click(w, save), DialogResult.Yes);
+				Assert.Equal(DialogResult.OK, w.DialogResult);
+				Assert.Equal(save, chart.ChartTitle.Text);
+			}
 		Assert.Equal(2, chart.GetSeriesCount());
 	}
 

@@ -20,7 +20,7 @@ static class WizardHarness
 
 	public static RennoNix Open()
 	{
-		RennoNix w = new RennoNix { IsWizardAsApplication = true, DefaultLoad = true };
+		RennoNix w = new RennoNix { IsWizardAsApplication = true, DefaultLoad = true, ShowInTaskbar = true };
 		w.Show();
 		// A message box shows only while its owner is the active window.
 		w.Activate();

@@ -442,6 +442,7 @@ namespace SolvoTro.IxsaVex.Designer
 			this.AccessibleDescription = (string)(resources.GetObject("$this.AccessibleDescription"));
 			this.AccessibleName = (string)(resources.GetObject("$this.AccessibleName"));
 			this.Anchor = (System.Windows.Forms.AnchorStyles)(resources.GetObject("$this.Anchor"));
+			this.AutoScale = false;
 			this.AutoScaleBaseSize = (System.Drawing.Size)(resources.GetObject("$this.AutoScaleBaseSize"));
 			this.AutoScroll = (bool)(resources.GetObject("$this.AutoScroll"));
 			this.AutoScrollMargin = (System.Drawing.Size)(resources.GetObject("$this.AutoScrollMargin"));

@@ -121,8 +121,7 @@ namespace SolvoTro.IxsaVex.Designer
 			// 
 			this.panelGeneral.AccessibleDescription = null;
 			this.panelGeneral.AccessibleName = null;
-			this.panelGeneral.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
-																			 | System.Windows.Forms.AnchorStyles.Right)));
+			this.panelGeneral.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.panelGeneral.AutoScroll = false;
 			this.panelGeneral.AutoScrollMargin = new System.Drawing.Size(0, 0);
 			this.panelGeneral.AutoScrollMinSize = new System.Drawing.Size(0, 0);

@@ -45,7 +45,9 @@ namespace SolvoTro.IxsaVex.Designer
         [STAThread]
 		static void Main() 
 		{
-			Application.Run(new RennoNix { IsWizardAsApplication = true, DefaultLoad = true });
+			// In the taskbar before its window is made: under Mono, turning it on once the window is up
+			// makes the window again and leaves the first one's page windows drawn under the new ones.
+			Application.Run(new RennoNix { IsWizardAsApplication = true, DefaultLoad = true, ShowInTaskbar = true });
 		}
 #endregion
 	}
