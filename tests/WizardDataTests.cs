@@ -232,6 +232,8 @@ public class WizardDataTests
 			WizardHarness.Get<TextBox>(w, "txtMATPointToAvg").Text = "3";
 			WizardHarness.Raise(w, "txtMATPointToAvg_Leave");
 			WizardHarness.Get<ComboBox>(w, "cboMATLineDashStyle").SelectedItem = System.Drawing.Drawing2D.DashStyle.Dash;
+			WizardHarness.Get<TextBox>(w, "txtStandardDeviationNoOfDeviation").Text = "3";
+			WizardHarness.Raise(w, "txtStandardDeviationNoOfDeviation_Leave");
 			WizardHarness.Get<ComboBox>(w, "cboErrorBarTypeY").SelectedItem = ErrorBarType.Fixed;
 			WizardHarness.Raise(w, "pictureBoxErrorBarX_Click");
 			Assert.True(WizardHarness.Get<Control>(w, "panelStatisticsErrorBarX").Enabled);    // a new chart's X axis is numeric
@@ -244,10 +246,19 @@ public class WizardDataTests
 		TrendMovingAvgMid average = (TrendMovingAvgMid)first.GetTrend(0);
 		Assert.Equal(3, average.NumberPtsToAvg);
 		Assert.Equal(System.Drawing.Drawing2D.DashStyle.Dash, average.LineProperties.DashStyle);
-		Assert.Equal(2, ((TrendStandardDeviation)first.GetTrend(2)).NumberOfDevs);
+		Assert.Equal(3, ((TrendStandardDeviation)first.GetTrend(2)).NumberOfDevs);
 		Assert.True(chart.Grid.ErrorBarY.DisplayPlusBar && chart.Grid.ErrorBarY.ErrorBarType == ErrorBarType.Fixed);
 		Assert.True(chart.Grid.ErrorBarX.DisplayMinusBar && chart.Grid.ErrorBarX.ErrorBarType == ErrorBarType.Percent);
 		Assert.Equal("Note", chart.GetAnnotation(0).Text);
+		using (RennoNix w = new RennoNix { Chart = chart })       // the host's own trend, edited, then Close -> No
+		{
+			w.Show();
+			Application.DoEvents();
+			WizardHarness.Raise(w, "picBoxStatisticsWhite_Click");
+			WizardHarness.Get<ComboBox>(w, "cboMATLineDashStyle").SelectedItem = System.Drawing.Drawing2D.DashStyle.Solid;
+			WizardHarness.Dismissed(() => Click(w, "pictureBoxClose"), DialogResult.No);
+		}
+		Assert.Equal(System.Drawing.Drawing2D.DashStyle.Dash, ((TrendMovingAvgMid)chart.GetSeriesDrawing(0).GetTrend(0)).LineProperties.DashStyle);
 	}
 
 	[Fact]

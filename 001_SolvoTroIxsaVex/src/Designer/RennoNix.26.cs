@@ -383,7 +383,7 @@ namespace SolvoTro.IxsaVex.Designer
 			for (int i=0 ; i<Chart.GetSeriesCount() ; i++)
 			{
 				for (int j=0 ; j<Chart.GetSeriesDrawing(i).TrendCount ; j++)
-					gsWizardChart.Chart.GetSeriesDrawing(i).AddTrend(Chart.GetSeriesDrawing(i).GetTrend(j));
+					gsWizardChart.Chart.GetSeriesDrawing(i).AddTrend(Chart.GetSeriesDrawing(i).GetTrend(j).Copy());
 			}
 		}
 		protected virtual void SaveSettings()

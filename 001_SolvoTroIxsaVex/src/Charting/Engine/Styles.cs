@@ -155,6 +155,8 @@ namespace SolvoTro.IxsaVex.Charting
 		public float Thickness { get; set; } = 1F;
 		public int Transparency { get; set; }
 
+		internal Line Copy() { return (Line)MemberwiseClone(); }
+
 		public Pen CreatePen()
 		{
 			Pen p = new Pen(Color.FromArgb(255 * (100 - Transparency) / 100, Color), Math.Max(1F, Thickness));

@@ -12,6 +12,9 @@ namespace SolvoTro.IxsaVex.Charting
 		public TrendType Trendtype { get; }
 		public Line LineProperties { get; set; } = new Line();
 
+		/// <summary>A copy with its own line, so editing it leaves this trend as it was.</summary>
+		internal Trend Copy() { Trend t = (Trend)MemberwiseClone(); t.LineProperties = LineProperties.Copy(); return t; }
+
 		/// <summary>The lines to draw, each a value per data point.</summary>
 		public abstract List<double[]> Compute(Series series);
 
