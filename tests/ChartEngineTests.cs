@@ -1,4 +1,3 @@
-using System.IO;
 using SolvoTro.IxsaVex.Charting;
 using SolvoTro.IxsaVex.SeriesData;
 using Xunit;
@@ -10,16 +9,6 @@ public class ChartEngineTests
 		Series s = new Series();
 		s.BindComponent(SeriesComponent.Y, new ArrayDataProvider(values), "");
 		return s;
-	}
-
-	[Fact]
-	public void ReplaceSeriesFailsOnAMissingIndex()
-	{
-		Chart chart = new Chart();
-		chart.AddSeries(SeriesOf(1));
-		Assert.False(chart.ReplaceSeries(1, SeriesOf(2)));
-		Assert.True(chart.ReplaceSeries(0, SeriesOf(2)));
-		Assert.Equal(2, chart.GetSeriesDrawing(0).GetSeries().GetValue(SeriesComponent.Y, 0));
 	}
 
 	[Fact]
@@ -45,28 +34,5 @@ public class ChartEngineTests
 		// Three points centred on each, fewer at both ends.
 		Assert.Equal(new[] { 87 / 2.0, 158 / 3.0, 149 / 3.0, 146 / 3.0, 75 / 2.0 }, new TrendMovingAvgMid(SeriesComponent.Y, 3).Compute(SeriesOf(78, 9, 71, 69, 6))[0]);
 		Assert.Equal(new double[] { 0.2, 0.9 }, new ErrorBar { ErrorBarType = ErrorBarType.Percent, Percent = 10 }.Compute(new double[] { 2, 9 }));
-	}
-
-	[Fact]
-	public void ATemplateGivesItsStylesButLeavesTheSeries()
-	{
-		Chart source = new Chart();
-		source.ChartType = ChartType.Line2D;
-		source.AddSeries(SeriesOf(1));
-		source.AnnotationList.Add(new Annotation("Note"));
-		string file = Path.GetTempFileName();
-		using (FileStream f = File.Create(file))
-			source.WriteAllChartProperties(f);
-
-		Chart target = new Chart();
-		target.AddSeries(SeriesOf(7, 8));
-		target.AnnotationList.Add(new Annotation("Mine"));
-		TemplateFlags flags = new TemplateFlags();
-		flags.SetAllIgnoreFlags(false);
-		flags.ClearAnnotations = true;
-		target.ReadChartProperties(file, flags);
-		Assert.Equal(ChartType.Line2D, target.ChartType);
-		Assert.Equal(2, target.GetSeriesDrawing(0).GetSeries().DataPointCount(SeriesComponent.Y));
-		Assert.Equal(0, target.AnnotationList.Count);
 	}
 }

@@ -136,7 +136,7 @@ public class LedgerTests
 	public void A4_PickingADayShowsItsListsAndTotals()
 	{
 		int other = Now.Day == 1 ? 2 : 1;
-		using (var f = Open(Row("e", Now.Day, "lunch", "10") + Row("e", other, "taxi", "20") + Row("i", other, "gift", "50")))
+		using (var f = Open(Row("e", Now.Day, "lunch", "10") + Row("e", other, "taxi", "20") + Row("i", other, "gift", "50") + Row("i", Now.Day, "pay", "30")))
 		{
 			Get<DateTimePicker>(f, "dateTimePicker1").Value = new DateTime(Now.Year, Now.Month, other);
 			Assert.Equal(new[] { "taxi:20元" }, Items(Get<ListBox>(f, "textBoxshowe")));
@@ -145,6 +145,8 @@ public class LedgerTests
 			string info = Get<RichTextBox>(f, "textBoxinfor1").Text;
 			Assert.Contains(other + "日支出20元", info);
 			Assert.Contains(Now.Month + "月支出:30元", info);
+			Assert.Contains(Now.Month + "月收入:80元", info);
+			Assert.EndsWith(Now.Month + "月总计:50元", Get<RichTextBox>(f, "textBoxinfor2").Text);
 		}
 	}
 
@@ -291,7 +293,7 @@ public class LedgerTests
 	[Fact]
 	public void A12_KeywordAndIncomeSearchesSortByDate()
 	{
-		string rows = Row("e", 3, "book", "10") + Row("i", 8, "bonus", "5") + Row("e", 5, "taxi", "7") + Row("i", 4, "pay", "50");
+		string rows = Row("e", 3, "book", "10") + Row("i", 8, "bonus", "5") + Row("e", 5, "taxi", "7") + Row("i", 4, "pay", "50") + Row("diary", 6, "a note on books", "");
 		using (var f = Open(rows))
 		{
 			var text = Get<RichTextBox>(f, "textBox1");

@@ -340,8 +340,13 @@ public class WizardDataTests
 			{
 				ComboBox list = WizardHarness.Get<ComboBox>(w, "cboTemplates");
 				Assert.Contains(name, list.Items.Cast<object>().Select(i => i.ToString()));
+				Chart preview = WizardHarness.Preview(w);
+				preview.GetSeriesDrawing(0).GetSeries().SetValue(SeriesComponent.Y, 0, 1234.5);
+				preview.AnnotationList.Add(new Annotation("Mine"));
 				list.SelectedItem = name;
-				Assert.True(WizardHarness.Preview(w).Legend.DisplayHorizontal);
+				Assert.True(preview.Legend.DisplayHorizontal);
+				Assert.Equal(0, preview.AnnotationList.Count);      // the template's styles, not the preview's annotations or series
+				Assert.Equal(1234.5, preview.GetSeriesDrawing(0).GetSeries().GetValue(SeriesComponent.Y, 0));
 				Assert.Equal(PaletteType.TeaLeaves, WizardHarness.Get<ComboBox>(w, "cboColors").SelectedItem);
 			}
 		}

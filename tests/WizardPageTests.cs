@@ -86,6 +86,10 @@ public class WizardPageTests
 			Assert.Equal(30f, c.Grid.Cage.Rotation.XAxisRotation);
 			Assert.Equal(45f, c.Grid.Cage.Rotation.YAxisRotation);
 			Assert.Equal(60f, c.Grid.Cage.Rotation.ZAxisRotation);
+			Get<TextBox>(w, "txtYAxisRotation").Text = "400";
+			Assert.NotNull(WizardHarness.Dismissed(() => Raise(w, "txtYAxisRotation_TextChanged")));   // out of range: a message
+			Assert.Equal(45f, c.Grid.Cage.Rotation.YAxisRotation);
+			Assert.Equal("45", Get<TextBox>(w, "txtYAxisRotation").Text);
 
 			Get<ComboBox>(w, "cboProjectionType").SelectedItem = Projection.Perspective;
 			Assert.Equal(Projection.Perspective, c.Grid.Cage.Rotation.ProjectionType);
