@@ -32,6 +32,8 @@ public class WizardPageTests
 		using (RennoNix w = WizardHarness.Open())
 		{
 			Chart c = WizardHarness.Preview(w);
+			ChartTypeDropDown type = Get<ChartTypeDropDown>(w, "cboChartType");
+			Assert.True(Get<Button>(type, "btnArrow").Bounds.Contains(Get<PictureBox>(type, "pictureBoxArrow").Bounds));   // the arrow on its button
 			Get<ChartTypeDropDown>(w, "cboChartType").SelectedChartType = ChartType.BarStacked2D;
 			Assert.Equal(ChartType.BarStacked2D, c.ChartType);
 
@@ -220,6 +222,7 @@ public class WizardPageTests
 
 			// A click on the second row's colour opens the colour dialog for it; purple is chosen there.
 			DataGrid colors = Get<DataGrid>(w, "dataGridMarkerColorList");
+			Assert.Equal(0, colors.HitTest(5, 5).Row);                          // the first series' colour at the top
 			Rectangle row = colors.GetCellBounds(1, 0);
 			Timer pick = new Timer { Interval = 100 };
 			pick.Tick += delegate { Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal); if (box != null) Get<ColorDialog>(box, "owner").Color = Color.Purple; };

@@ -110,7 +110,6 @@ namespace SolvoTro.IxsaVex.Designer
 			if (gsWizardChart.Chart.SeriesDefaults.PaletteType == PaletteType.CustomList && gsWizardChart.Chart.SeriesDefaults.MarkerColorList.Count == 0)
 				gsWizardChart.Chart.SeriesDefaults.PaletteType= PaletteType.CustomList;
 
-			AddMarkerColorGridStyle();
 			AddMarkerColorGridData();
 		}
 
@@ -205,6 +204,7 @@ namespace SolvoTro.IxsaVex.Designer
 
 		private void AddMarkerColorGridData()
 		{
+			AddMarkerColorGridStyle();
 			markerColorNamesDataTable.Rows.Clear();
 
 			//"MarkerColorList" is the ArrayList for listing Marker colors

@@ -453,6 +453,7 @@ namespace SolvoTro.IxsaVex.Charting.Designer
             // 
             // pictureBoxArrow
             // 
+            this.pictureBoxArrow.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.pictureBoxArrow.Image = ((System.Drawing.Image)(resources.GetObject("btnArrow.Image")));
             this.pictureBoxArrow.Location = new System.Drawing.Point(104, 7);
             this.pictureBoxArrow.Name = "pictureBoxArrow";

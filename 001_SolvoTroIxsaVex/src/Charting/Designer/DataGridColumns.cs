@@ -78,7 +78,7 @@ namespace SolvoTro.IxsaVex.Charting
 		{
 			DataGrid grid = (DataGrid)sender;
 			DataGrid.HitTestInfo hit = grid.HitTest(e.X, e.Y);
-			// A column of a style the grid has since replaced still listens: the wizard builds its list twice under Mono.
+			// A column of a style the grid has since replaced still listens: the wizard builds the list's style anew each time it fills it.
 			if (hit.Type != DataGrid.HitTestType.Cell || grid.TableStyles[grid.DataMember] != DataGridTableStyle)
 				return;
 			using (ColorDialog dlg = new ColorDialog { Color = ParseColor(grid[hit.Row, hit.Column]) })
