@@ -34,7 +34,7 @@ public class WizardPageTests
 			Chart c = WizardHarness.Preview(w);
 			ChartTypeDropDown type = Get<ChartTypeDropDown>(w, "cboChartType");
 			Assert.True(Get<Button>(type, "btnArrow").Bounds.Contains(Get<PictureBox>(type, "pictureBoxArrow").Bounds));   // the arrow on its button
-			Get<ChartTypeDropDown>(w, "cboChartType").SelectedChartType = ChartType.BarStacked2D;
+			type.SelectedChartType = ChartType.BarStacked2D;
 			Assert.Equal(ChartType.BarStacked2D, c.ChartType);
 
 			Get<TextBox>(w, "txtChartTitle").Text = "Sales";

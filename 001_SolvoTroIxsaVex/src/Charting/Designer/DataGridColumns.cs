@@ -77,9 +77,14 @@ namespace SolvoTro.IxsaVex.Charting
 		private void GridMouseDown(object sender, MouseEventArgs e)
 		{
 			DataGrid grid = (DataGrid)sender;
+			// A column of a style the grid has since replaced stops listening: the wizard builds the list's style anew each time it fills it.
+			if (grid.TableStyles[grid.DataMember] != DataGridTableStyle)
+			{
+				grid.MouseDown -= GridMouseDown;
+				return;
+			}
 			DataGrid.HitTestInfo hit = grid.HitTest(e.X, e.Y);
-			// A column of a style the grid has since replaced still listens: the wizard builds the list's style anew each time it fills it.
-			if (hit.Type != DataGrid.HitTestType.Cell || grid.TableStyles[grid.DataMember] != DataGridTableStyle)
+			if (hit.Type != DataGrid.HitTestType.Cell)
 				return;
 			using (ColorDialog dlg = new ColorDialog { Color = ParseColor(grid[hit.Row, hit.Column]) })
 				if (dlg.ShowDialog() == DialogResult.OK)
