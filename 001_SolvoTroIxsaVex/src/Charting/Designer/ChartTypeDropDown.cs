@@ -26,6 +26,7 @@ namespace SolvoTro.IxsaVex.Charting.Designer
         private System.Windows.Forms.ListBox lstPopup;
 
         private ChartType selectedChartType = ChartType.Impulse;
+        private bool popupClosedByClick = false;
 
         internal ChartType SelectedChartType
         {
@@ -257,6 +258,10 @@ namespace SolvoTro.IxsaVex.Charting.Designer
 
         private void frmPopup_Deactivate(object sender, EventArgs e)
         {
+            // Notes whether a press on this control took activation away, so the click that
+            // follows does not open the popup again.
+            popupClosedByClick = (Control.MouseButtons & MouseButtons.Left) != 0 &&
+                RectangleToScreen(ClientRectangle).Contains(Control.MousePosition);
             this.hidePopup();
         }
 
@@ -334,7 +339,9 @@ namespace SolvoTro.IxsaVex.Charting.Designer
 
         private void lblCurrent_Click(object sender, System.EventArgs e)
         {
-            if (frmPopup.Visible)
+            if (popupClosedByClick)
+                popupClosedByClick = false;
+            else if (frmPopup.Visible)
                 this.hidePopup();
             else
                 this.openPopup();
@@ -342,7 +349,9 @@ namespace SolvoTro.IxsaVex.Charting.Designer
 
         private void btnArrow_Click(object sender, System.EventArgs e)
         {
-            if (frmPopup.Visible)
+            if (popupClosedByClick)
+                popupClosedByClick = false;
+            else if (frmPopup.Visible)
                 this.hidePopup();
             else
                 this.openPopup();
@@ -350,7 +359,9 @@ namespace SolvoTro.IxsaVex.Charting.Designer
 
         private void pictureBoxArrow_Click(object sender, EventArgs e)
         {
-            if (frmPopup.Visible)
+            if (popupClosedByClick)
+                popupClosedByClick = false;
+            else if (frmPopup.Visible)
                 this.hidePopup();
             else
                 this.openPopup();
@@ -385,8 +396,7 @@ namespace SolvoTro.IxsaVex.Charting.Designer
         }
 
         /// <summary>
-        /// Arrow keys move the selection by one. Every other key is reported as unhandled and is
-        /// not passed to the base class.
+        /// Arrow keys move the selection by one. Every other key is passed to the base class.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
@@ -405,7 +415,7 @@ namespace SolvoTro.IxsaVex.Charting.Designer
                     handled = true;
                     break;
             }
-            return handled;
+            return handled || base.ProcessDialogKey(keyData);
         }
 
         #endregion
@@ -483,7 +493,6 @@ namespace SolvoTro.IxsaVex.Charting.Designer
             this.Load += new System.EventHandler(this.ChartTypeDropDown_Load);
             this.Enter += new System.EventHandler(this.ChartTypeDropDown_Enter);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChartTypeDropDown_KeyDown);
-            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.ChartTypeDropDown_KeyDown);
             this.Leave += new System.EventHandler(this.ChartTypeDropDown_Leave);
             this.pnlBorder.ResumeLayout(false);
             this.ResumeLayout(false);
