@@ -10,7 +10,7 @@ namespace SolvoTro.IxsaVex.Charting.Designer
     /// </summary>
     class UxThemeStyle
     {
-        [DllImport("UxTheme", EntryPoint = "SetWindowTheme", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("UxTheme", EntryPoint = "SetWindowTheme", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Unicode)]
         static extern int SetWindowTheme(IntPtr hwnd, String pszSubAppName,
               String pszSubIdList);
         public void DisableVisualStyles(Control window)
