@@ -283,10 +283,12 @@ namespace SolvoTro.IxsaVex.Charting
 
 		/// <summary>
 		/// Clearing the list in FillGalleryList can raise this event with SelectedIndex at -1, in
-		/// which case the lookup below throws.
+		/// which case nothing is changed.
 		/// </summary>
 		private void galleryList_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
+			if (galleryList.SelectedIndex < 0)
+				return;
 			WizardGalleryItem wgi = (WizardGalleryItem) galleryList.Items[galleryList.SelectedIndex];
 
 			// The chart and the other pages change only on a real change of type, so reselecting
