@@ -309,8 +309,8 @@ namespace SolvoTro.IxsaVex.Designer
             cboTemplates.Items.Clear();
 
             RegistryKey wizardKey = Registry.LocalMachine;
-            RegistryKey wizardSubKey = wizardKey.CreateSubKey(WIZARD_REGKEY_TEMPLATES);
-            if (wizardSubKey.GetValue("templateDirectory") != null)
+            RegistryKey wizardSubKey = wizardKey.OpenSubKey(WIZARD_REGKEY_TEMPLATES, false);
+            if (wizardSubKey != null && wizardSubKey.GetValue("templateDirectory") != null)
             {
                 string sPath = System.IO.Path.GetFullPath(Convert.ToString(wizardSubKey.GetValue("templateDirectory")));
                 DirectoryInfo dirInfo = null;
