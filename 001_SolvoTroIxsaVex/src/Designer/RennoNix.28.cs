@@ -280,7 +280,7 @@ namespace SolvoTro.IxsaVex.Designer
 		private void btnTemplate_Click(object sender, System.EventArgs e)
 		{
 			dlgTemplate = new Wizard.SaveOpenTemplateDialog(gsWizardChart.Chart);
-			dlgTemplate.Show();
+			dlgTemplate.ShowDialog();
 			if (dlgTemplate.DialogResult == DialogResult.Yes)
 			{
 				if (dlgTemplate.LoadDialogResult == DialogResult.Yes)
@@ -386,7 +386,7 @@ namespace SolvoTro.IxsaVex.Designer
 				if(cboTemplates.SelectedIndex != 0)
 				{
 					RegistryKey key1 = Registry.LocalMachine;
-					RegistryKey key2 = key1.CreateSubKey(WIZARD_REGKEY_TEMPLATES);
+					RegistryKey key2 = key1.OpenSubKey(WIZARD_REGKEY_TEMPLATES);
 					string fileName =
 						(string)Path.GetFullPath((key2.GetValue("templateDirectory") +
 						"//" + cboTemplates.SelectedItem.ToString() + ".xml"));
@@ -505,8 +505,9 @@ namespace SolvoTro.IxsaVex.Designer
 					gsWizardChart.Chart.Export(gr, dlgFile.FileName, fileFormat);
 				}
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				MessageBox.Show(ex.Message);
 			}
 			gr.Dispose();
 			Cursor.Current = cur;

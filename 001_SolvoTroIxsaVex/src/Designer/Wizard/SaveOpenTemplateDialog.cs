@@ -41,13 +41,10 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 		{
 			get
 			{
-				using (RegistryKey key = Registry.LocalMachine.CreateSubKey(GlobalConstants.RegistryHKLMProductName + @"Designers\ChartTemplateSelector\"))
-					return Convert.ToString(key.GetValue("templateDirectory"));
+				using (RegistryKey key = Registry.LocalMachine.OpenSubKey(GlobalConstants.RegistryHKLMProductName + @"Designers\ChartTemplateSelector\"))
+					return Convert.ToString(key?.GetValue("templateDirectory"));
 			}
 		}
-
-		/// <summary>Shown modally: the caller reads DialogResult as soon as it returns.</summary>
-		public new void Show() { ShowDialog(); }
 
 		internal void SaveTemplate(string name)
 		{
