@@ -292,6 +292,7 @@ namespace SolvoTro.IxsaVex.Designer
 					gsWizardChart.Chart.SeriesDefaults.MarkerLineThickness = sliderMarkerLineThickness.Value;
 
 					gsWizardChart.Chart.RecalcLayout();
+					SetIsDirty(true);
 				}
 				else
 				{
