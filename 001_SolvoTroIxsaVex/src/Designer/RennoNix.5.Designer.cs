@@ -83,8 +83,9 @@ namespace SolvoTro.IxsaVex.Designer
             Bitmap bmpImage = null;
             if (str != null)
             {
-                bmpImage = new Bitmap(str);
-                e.Graphics.DrawImage(bmpImage, ((Panel)sender).ClientRectangle);
+                using (str)
+                using (bmpImage = new Bitmap(str))
+                    e.Graphics.DrawImage(bmpImage, ((Panel)sender).ClientRectangle);
             }
         }
 
@@ -171,7 +172,7 @@ namespace SolvoTro.IxsaVex.Designer
                     if (cboTemplates.SelectedItem.ToString() != "None")
                     {
                         RegistryKey rk = Registry.LocalMachine;
-                        RegistryKey sk = rk.CreateSubKey(WIZARD_REGKEY_TEMPLATES);
+                        RegistryKey sk = rk.OpenSubKey(WIZARD_REGKEY_TEMPLATES);
 
                         string tDir = Path.GetFullPath(sk.GetValue("templateDirectory") + "//" + cboTemplates.SelectedItem.ToString() + ".xml");
 
