@@ -101,7 +101,8 @@ namespace SolvoTro.IxsaVex.Designer
 		/// </summary>
 		private void lbDataSeriesText_SelectedIndexChanged(object sender, System.EventArgs e) 
 		{
-			txtDataSeriesText.Text = gsWizardChart.Chart.SeriesDrawingList.GetSeriesDrawing(lbDataSeriesText.SelectedIndex).SeriesName;
+			if(lbDataSeriesText.SelectedIndex >= 0)
+				txtDataSeriesText.Text = gsWizardChart.Chart.SeriesDrawingList.GetSeriesDrawing(lbDataSeriesText.SelectedIndex).SeriesName;
 		}
 
 		private void txtDataSeriesText_TextChanged(object sender, System.EventArgs e) 
@@ -189,6 +190,7 @@ namespace SolvoTro.IxsaVex.Designer
 				txtLagendIconWidth.Focus();
 			}
 			gsWizardChart.Chart.RecalcLayout();
+			SetIsDirty(true);
 		}
 
 		private void txtLegendIconHeight_TextChanged(object sender, System.EventArgs e) 
