@@ -520,15 +520,15 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 
             try
             {
-                // The dataset field is replaced even if Fill then fails. This leaves
-                // SaveDataConnectionAndSeriesSettings with an empty DataSet, which has no
-                // Tables[0].
-                dataset = new DataSet();
+                // The dataset field is replaced only after Fill succeeds. A failed test keeps
+                // the rows that match the column lists still shown in the combos.
+                DataSet filledDataSet = new DataSet();
 
                 OleDbConnection connection = OleDBConnect.CreateConnection(txtConnectionString.Text);
                 OleDbDataAdapter myCommand = new OleDbDataAdapter();
                 myCommand.SelectCommand = new OleDbCommand(txtQueryStatement.Text, connection);
-                myCommand.Fill(dataset);
+                myCommand.Fill(filledDataSet);
+                dataset = filledDataSet;
 
                 // Every list starts with a blank entry at index 0. FillComboBox and the save code
                 // treat that index as "no field".
