@@ -303,8 +303,9 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 
             if (iconStream != null)
             {
-                bitMap = new Bitmap(iconStream);
-                e.Graphics.DrawImage(bitMap, ((System.Windows.Forms.Panel)sender).ClientRectangle);
+                using (iconStream)
+                using (bitMap = new Bitmap(iconStream))
+                    e.Graphics.DrawImage(bitMap, ((System.Windows.Forms.Panel)sender).ClientRectangle);
             }
         }
 	}
