@@ -34,6 +34,11 @@ public class WizardPageTests
 			Chart c = WizardHarness.Preview(w);
 			ChartTypeDropDown type = Get<ChartTypeDropDown>(w, "cboChartType");
 			Assert.True(Get<Button>(type, "btnArrow").Bounds.Contains(Get<PictureBox>(type, "pictureBoxArrow").Bounds));   // the arrow on its button
+			int at = type.SelectedIndex;
+			WizardHarness.Call(type, "OnKeyDown", new KeyEventArgs(Keys.Down));
+			WizardHarness.Call(type, "OnKeyUp", new KeyEventArgs(Keys.Down));
+			Assert.Equal(at + 1, type.SelectedIndex);                                 // one press of Down, one type on
+			Assert.True((bool)WizardHarness.Call(type, "ProcessDialogKey", Keys.Tab));   // Tab goes on to the form
 			type.SelectedChartType = ChartType.BarStacked2D;
 			Assert.Equal(ChartType.BarStacked2D, c.ChartType);
 
@@ -223,6 +228,9 @@ public class WizardPageTests
 		{
 			Chart c = WizardHarness.Preview(w);
 			Raise(w, "picBoxMarkersWhite_Click");
+			Get<TextBox>(w, "txtMarkerLineThickness").Text = "2";
+			Raise(w, "txtMarkerLineThickness_TextChanged");
+			Assert.True(Get<bool>(w, "IsDirty"));                               // a typed thickness is an edit Close asks to keep
 
 			// A click on the second row's colour opens the colour dialog for it; purple is chosen there.
 			DataGrid colors = Get<DataGrid>(w, "dataGridMarkerColorList");
