@@ -772,10 +772,10 @@ else this.mysort(comboBox2.Text);
             textBoxshowi.Items.Clear();
             int i;
             int diaryflag = 0;
-            Double mye = 0;
-            Double myi = 0;
-            Double mye1 = 0;
-            Double myi1 = 0;
+            Double dayExpense = 0;
+            Double dayIncome = 0;
+            Double monthExpense = 0;
+            Double monthIncome = 0;
             for (i = 0; i < mt.Rows.Count; i++)
             {
                 String tyear = mt.Rows[i]["year"].ToString();
@@ -788,26 +788,26 @@ else this.mysort(comboBox2.Text);
                     // "item:amount元" text must stay identical to the string buttonDelete_Click
                     // builds to find the row.
                     textBoxshowe.Items.Add(mt.Rows[i]["Item"] + ":" + mt.Rows[i]["amount"] + "元");
-                    mye += Convert.ToDouble(mt.Rows[i]["amount"]);
+                    dayExpense += Convert.ToDouble(mt.Rows[i]["amount"]);
                 }
 
-                if (tyear == thisYear.ToString() && tmonth == thisMonth.ToString() && mt.Rows[i]["property"].ToString() == "e") mye1 += Convert.ToDouble(mt.Rows[i]["amount"]);
+                if (tyear == thisYear.ToString() && tmonth == thisMonth.ToString() && mt.Rows[i]["property"].ToString() == "e") monthExpense += Convert.ToDouble(mt.Rows[i]["amount"]);
 
                 if (tyear == thisYear.ToString() && tmonth == thisMonth.ToString() && tday == thisDay.ToString() && mt.Rows[i]["property"].ToString() == "i")
                 {
                     textBoxshowi.Items.Add(mt.Rows[i]["Item"] + ":" + mt.Rows[i]["amount"] + "元");
-                    myi += Convert.ToDouble(mt.Rows[i]["amount"]);
+                    dayIncome += Convert.ToDouble(mt.Rows[i]["amount"]);
                 }
 
-                if (tyear == thisYear.ToString() && tmonth == thisMonth.ToString() && mt.Rows[i]["property"].ToString() == "i") myi1 += Convert.ToDouble(mt.Rows[i]["amount"]);
+                if (tyear == thisYear.ToString() && tmonth == thisMonth.ToString() && mt.Rows[i]["property"].ToString() == "i") monthIncome += Convert.ToDouble(mt.Rows[i]["amount"]);
             }
 
-            this.textBoxinfor1.Text = thisDay.ToString() + "日支出" + mye.ToString() + "元\r\n" + thisDay.ToString() + "日收入" + myi.ToString() + "元\r\n\r\n" + thisMonth.ToString() + "月支出:" + mye1.ToString() + "元\r\n" + thisMonth.ToString() + "月收入:" + myi1.ToString() + "元";
+            this.textBoxinfor1.Text = thisDay.ToString() + "日支出" + dayExpense.ToString() + "元\r\n" + thisDay.ToString() + "日收入" + dayIncome.ToString() + "元\r\n\r\n" + thisMonth.ToString() + "月支出:" + monthExpense.ToString() + "元\r\n" + thisMonth.ToString() + "月收入:" + monthIncome.ToString() + "元";
             // Day and month net figures are income minus expense, e.g. expenses 12.5 and 30 with
             // income 100 give a day total of 57.5.
-            Double mys = myi - mye;
-            Double mys1 = myi1 - mye1;
-            this.textBoxinfor2.Text = thisDay.ToString() + "日总计：" + mys.ToString() + "元\r\n\r\n\r\n" + thisMonth.ToString() + "月总计:" + mys1.ToString() + "元";
+            Double dayTotal = dayIncome - dayExpense;
+            Double monthTotal = monthIncome - monthExpense;
+            this.textBoxinfor2.Text = thisDay.ToString() + "日总计：" + dayTotal.ToString() + "元\r\n\r\n\r\n" + thisMonth.ToString() + "月总计:" + monthTotal.ToString() + "元";
 
             for (i = 0; i < mt.Rows.Count; i++)
             {
