@@ -446,44 +446,44 @@ namespace accountdataset {
 
         private void buttonDelete_Click(object sender, System.EventArgs e)
         {
-            int myi;
-            int myflag = 0;
+            int i;
+            int deleted = 0;
 
             try
             {
                 String myyear;
                 String mymonth;
                 String myday;
-                String myselectitem = "";
+                String rowText = "";
 
                 // Entries are identified by date, kind and the displayed "item:amount元" text,
                 // since the list boxes hold only that text. Two identical entries on one day are
                 // indistinguishable, so the break below deletes only the first match per click.
-                for (myi = 0; myi < mt.Rows.Count; myi++)
+                for (i = 0; i < mt.Rows.Count; i++)
                 {
-                    myyear = mt.Rows[myi]["year"].ToString();
-                    mymonth = mt.Rows[myi]["month"].ToString();
-                    myday = mt.Rows[myi]["day"].ToString();
-                    myselectitem = mt.Rows[myi]["item"] + ":" + mt.Rows[myi]["amount"] + "元";
-                    if (textBoxshowe.SelectedItem != null && myyear == thisYear.ToString() && mymonth == thisMonth.ToString() && myday == thisDay.ToString() && mt.Rows[myi]["property"].ToString() == "e" && myselectitem == textBoxshowe.SelectedItem.ToString())
+                    myyear = mt.Rows[i]["year"].ToString();
+                    mymonth = mt.Rows[i]["month"].ToString();
+                    myday = mt.Rows[i]["day"].ToString();
+                    rowText = mt.Rows[i]["item"] + ":" + mt.Rows[i]["amount"] + "元";
+                    if (textBoxshowe.SelectedItem != null && myyear == thisYear.ToString() && mymonth == thisMonth.ToString() && myday == thisDay.ToString() && mt.Rows[i]["property"].ToString() == "e" && rowText == textBoxshowe.SelectedItem.ToString())
                     {
 
-                        mt.Rows[myi].Delete();
-                        myflag = 1;
+                        mt.Rows[i].Delete();
+                        deleted = 1;
 
                     }
-                    if (textBoxshowi.SelectedItem != null && myyear == thisYear.ToString() && mymonth == thisMonth.ToString() && myday == thisDay.ToString() && mt.Rows[myi]["property"].ToString() == "i" && myselectitem == textBoxshowi.SelectedItem.ToString())
+                    if (textBoxshowi.SelectedItem != null && myyear == thisYear.ToString() && mymonth == thisMonth.ToString() && myday == thisDay.ToString() && mt.Rows[i]["property"].ToString() == "i" && rowText == textBoxshowi.SelectedItem.ToString())
                     {
-                        mt.Rows[myi].Delete();
-                        myflag = 1;
+                        mt.Rows[i].Delete();
+                        deleted = 1;
                     }
 
                     // Stops after one deletion.
-                    if (myflag == 1) break;
+                    if (deleted == 1) break;
                 }
 
                 showEandI();
-                if (myflag == 0) MessageBox.Show("请选择要删除的项", "小心!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                if (deleted == 0) MessageBox.Show("请选择要删除的项", "小心!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             catch
             {
@@ -615,7 +615,7 @@ else this.mysort(comboBox2.Text);
         private void mysort(String sortmode)
         {
             int i, j;
-            String mytt = "";
+            String resultText = "";
             // Later days come first: the swap happens when row i's day is smaller, so days 3, 15,
             // 8 end up as 15, 8, 3. Amount mode orders the same way, largest first. Any other mode
             // leaves the order unchanged and only rebuilds the list.
@@ -688,9 +688,9 @@ else this.mysort(comboBox2.Text);
 
                 // All rows in tt belong to thisMonth, so the month is taken from the field rather
                 // than the row.
-                mytt += thisMonth.ToString() + "月" + tt.Rows[i]["day"] + "日 " + tt.Rows[i]["item"].ToString() + ":" + tt.Rows[i]["amount"].ToString() + "元\r\n";
+                resultText += thisMonth.ToString() + "月" + tt.Rows[i]["day"] + "日 " + tt.Rows[i]["item"].ToString() + ":" + tt.Rows[i]["amount"].ToString() + "元\r\n";
             }
-            textBox1.Text = mytt;
+            textBox1.Text = resultText;
             // drowchart merges and reorders tt in place, so this must run after the text list is
             // built. The list shows individual entries; the chart shows per-item totals.
             drowchart();
