@@ -275,10 +275,10 @@ public class LedgerTests
 			+ Row("e", 7, "D", "2") + Row("e", 8, "E", "4") + Row("e", 9, "F", "6") + Row("i", 9, "G", "99");
 		using (var f = Open(rows))
 		{
-			Get<ComboBox>(f, "comboBox1").Text = Now.Month + "月所有支出";
-			Get<ComboBox>(f, "comboBox2").Text = "按金额大小排";
+			Get<ComboBox>(f, "comboBoxSearch").Text = Now.Month + "月所有支出";
+			Get<ComboBox>(f, "comboBoxSort").Text = "按金额大小排";
 			Click(f, "buttonSearch");
-			string[] lines = Get<RichTextBox>(f, "textBox1").Text.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+			string[] lines = Get<RichTextBox>(f, "textBoxResult").Text.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
 			Assert.Equal(7, lines.Length);
 			Assert.Equal(Now.Month + "月3日 A:10元", lines[0]);
 			var chart = Get<SolvoTro.IxsaVex.Charting.IxsaVexWinChart>(f, "mychart").Chart;
@@ -296,11 +296,11 @@ public class LedgerTests
 		string rows = Row("e", 3, "book", "10") + Row("i", 8, "bonus", "5") + Row("e", 5, "taxi", "7") + Row("i", 4, "pay", "50") + Row("diary", 6, "a note on books", "");
 		using (var f = Open(rows))
 		{
-			var text = Get<RichTextBox>(f, "textBox1");
-			Get<ComboBox>(f, "comboBox1").Text = "o";
+			var text = Get<RichTextBox>(f, "textBoxResult");
+			Get<ComboBox>(f, "comboBoxSearch").Text = "o";
 			Click(f, "buttonSearch");
 			Assert.Equal(Now.Month + "月8日 bonus:5元\n" + Now.Month + "月3日 book:10元", text.Text.Trim().Replace("\r", ""));
-			Get<ComboBox>(f, "comboBox1").Text = Now.Month + "月所有收入";
+			Get<ComboBox>(f, "comboBoxSearch").Text = Now.Month + "月所有收入";
 			Click(f, "buttonSearch");
 			Assert.Equal(Now.Month + "月8日 bonus:5元\n" + Now.Month + "月4日 pay:50元", text.Text.Trim().Replace("\r", ""));
 			Assert.Equal(2, Get<SolvoTro.IxsaVex.Charting.IxsaVexWinChart>(f, "mychart").Chart.GetSeriesCount());

@@ -50,13 +50,13 @@ namespace accountdataset {
         private System.Windows.Forms.Button buttonCal;
         private System.Windows.Forms.Button buttonDelete;
         private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.ComboBox comboBox1;
+        private System.Windows.Forms.ComboBox comboBoxSearch;
         private System.Windows.Forms.Button buttonSearch;
         private System.Windows.Forms.Label label9;
         public System.Windows.Forms.ListBox listBox1;
         private System.Windows.Forms.Button buttonSetitems;
         private System.Windows.Forms.RichTextBox textBoxinfor1;
-        private System.Windows.Forms.RichTextBox textBox1;
+        private System.Windows.Forms.RichTextBox textBoxResult;
         private System.Windows.Forms.Timer timer1;
         private System.Windows.Forms.Button buttonMinimize;
         private System.Windows.Forms.Button buttonExit;
@@ -69,7 +69,7 @@ namespace accountdataset {
         private System.Windows.Forms.PictureBox pictureBox5;
         private System.Windows.Forms.ListBox textBoxshowe;
         private System.Windows.Forms.ListBox textBoxshowi;
-        private System.Windows.Forms.ComboBox comboBox2;
+        private System.Windows.Forms.ComboBox comboBoxSort;
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.RichTextBox textBoxinfor2;
         private System.Windows.Forms.GroupBox groupBox1;
@@ -141,8 +141,8 @@ namespace accountdataset {
         private void drowchart()
         {
             // The heading depends on the same combo texts that buttonSearch_Click branches on.
-            if (comboBox1.Text == thisMonth + "月所有支出") label7.Text = "本月单项支出排名:";
-            else if (comboBox1.Text == thisMonth + "月所有收入") label7.Text = "本月单项收入排名:";
+            if (comboBoxSearch.Text == thisMonth + "月所有支出") label7.Text = "本月单项支出排名:";
+            else if (comboBoxSearch.Text == thisMonth + "月所有收入") label7.Text = "本月单项收入排名:";
             else label7.Text = "自定义搜索单项排名:";
             
             // Rows sharing an item name are merged so each bar shows that item's total, e.g. A 10,
@@ -355,8 +355,8 @@ namespace accountdataset {
             setlabel();
             // These texts must match the comparisons in buttonSearch_Click and drowchart exactly,
             // including the month number.
-            comboBox1.Items.Add(thisMonth + "月所有支出");
-            comboBox1.Items.Add(thisMonth + "月所有收入");
+            comboBoxSearch.Items.Add(thisMonth + "月所有支出");
+            comboBoxSearch.Items.Add(thisMonth + "月所有收入");
             mychart.Visible = false;
             pictureBox1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseDown);
             pictureBox1.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseMove);
@@ -380,10 +380,10 @@ namespace accountdataset {
             setlabel();
             // With the text empty, a search takes the keyword branch, where Contains with an empty
             // string matches every non-diary entry of the month.
-            comboBox1.Items.Clear();
-            comboBox1.Text = "";
-            comboBox1.Items.Add(thisMonth + "月所有支出");
-            comboBox1.Items.Add(thisMonth + "月所有收入");
+            comboBoxSearch.Items.Clear();
+            comboBoxSearch.Text = "";
+            comboBoxSearch.Items.Add(thisMonth + "月所有支出");
+            comboBoxSearch.Items.Add(thisMonth + "月所有收入");
             showEandI();
 
 
@@ -530,14 +530,14 @@ namespace accountdataset {
         private void buttonSearch_Click(object sender, System.EventArgs e)
         {
             tt.Clear();
-            textBox1.Text = "";
+            textBoxResult.Text = "";
             int i;
             String tyear;
             String tmonth;
 
             // tt is rebuilt from mt for the selected year and month. If the sort choice is not one
             // of the two known texts, date order is used.
-            if (comboBox1.Text == thisMonth + "月所有支出")
+            if (comboBoxSearch.Text == thisMonth + "月所有支出")
             {
 
 
@@ -557,12 +557,12 @@ namespace accountdataset {
                         tt.Rows.Add(_e);
                     }
                 }
-                if (comboBox2.Text != "按日期先后排" && comboBox2.Text != "按金额大小排") this.mysort("按日期先后排");
-                else this.mysort(comboBox2.Text);
+                if (comboBoxSort.Text != "按日期先后排" && comboBoxSort.Text != "按金额大小排") this.mysort("按日期先后排");
+                else this.mysort(comboBoxSort.Text);
 
             }
 
-            else if (comboBox1.Text == thisMonth + "月所有收入")
+            else if (comboBoxSearch.Text == thisMonth + "月所有收入")
             {
                 for (i = 0; i < mt.Rows.Count; i++)
                 {
@@ -581,8 +581,8 @@ namespace accountdataset {
                     }
                 }
 
-                if (comboBox2.Text != "按日期先后排" && comboBox2.Text != "按金额大小排") this.mysort("按日期先后排");
-else this.mysort(comboBox2.Text);
+                if (comboBoxSort.Text != "按日期先后排" && comboBoxSort.Text != "按金额大小排") this.mysort("按日期先后排");
+else this.mysort(comboBoxSort.Text);
             }
 
             else
@@ -593,7 +593,7 @@ else this.mysort(comboBox2.Text);
                     tmonth = mt.Rows[i]["month"].ToString();
                     // Keyword search covers both expenses and income but skips diary rows.
                     // Contains is case-sensitive.
-                    if (tyear == thisYear.ToString() && tmonth == thisMonth.ToString() && mt.Rows[i]["property"].ToString() != "diary" && mt.Rows[i]["item"].ToString().Contains(comboBox1.Text))
+                    if (tyear == thisYear.ToString() && tmonth == thisMonth.ToString() && mt.Rows[i]["property"].ToString() != "diary" && mt.Rows[i]["item"].ToString().Contains(comboBoxSearch.Text))
                     {
                         DataRow _e = tt.NewRow();
                         _e["year"] = mt.Rows[i]["year"];
@@ -605,8 +605,8 @@ else this.mysort(comboBox2.Text);
                         tt.Rows.Add(_e);
                     }
                 }
-                if (comboBox2.Text != "按日期先后排" && comboBox2.Text != "按金额大小排") this.mysort("按日期先后排");
-                else this.mysort(comboBox2.Text);
+                if (comboBoxSort.Text != "按日期先后排" && comboBoxSort.Text != "按金额大小排") this.mysort("按日期先后排");
+                else this.mysort(comboBoxSort.Text);
             }
 
 
@@ -690,7 +690,7 @@ else this.mysort(comboBox2.Text);
                 // than the row.
                 resultText += thisMonth.ToString() + "月" + tt.Rows[i]["day"] + "日 " + tt.Rows[i]["item"].ToString() + ":" + tt.Rows[i]["amount"].ToString() + "元\r\n";
             }
-            textBox1.Text = resultText;
+            textBoxResult.Text = resultText;
             // drowchart merges and reorders tt in place, so this must run after the text list is
             // built. The list shows individual entries; the chart shows per-item totals.
             drowchart();
@@ -749,7 +749,7 @@ else this.mysort(comboBox2.Text);
 
         private void buttonSort_Click(object sender, System.EventArgs e)
         {
-            this.mysort(comboBox2.Text);
+            this.mysort(comboBoxSort.Text);
         }
 
         /// <summary>
@@ -899,12 +899,12 @@ else this.mysort(comboBox2.Text);
             this.buttonCal = new System.Windows.Forms.Button();
             this.buttonDelete = new System.Windows.Forms.Button();
             this.label3 = new System.Windows.Forms.Label();
-            this.comboBox1 = new System.Windows.Forms.ComboBox();
+            this.comboBoxSearch = new System.Windows.Forms.ComboBox();
             this.buttonSearch = new System.Windows.Forms.Button();
             this.label9 = new System.Windows.Forms.Label();
             this.listBox1 = new System.Windows.Forms.ListBox();
             this.textBoxinfor1 = new System.Windows.Forms.RichTextBox();
-            this.textBox1 = new System.Windows.Forms.RichTextBox();
+            this.textBoxResult = new System.Windows.Forms.RichTextBox();
             this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.buttonMinimize = new System.Windows.Forms.Button();
             this.buttonExit = new System.Windows.Forms.Button();
@@ -912,7 +912,7 @@ else this.mysort(comboBox2.Text);
             this.label10 = new System.Windows.Forms.Label();
             this.textBoxshowe = new System.Windows.Forms.ListBox();
             this.textBoxshowi = new System.Windows.Forms.ListBox();
-            this.comboBox2 = new System.Windows.Forms.ComboBox();
+            this.comboBoxSort = new System.Windows.Forms.ComboBox();
             this.label8 = new System.Windows.Forms.Label();
             this.textBoxinfor2 = new System.Windows.Forms.RichTextBox();
             this.pictureBox5 = new System.Windows.Forms.PictureBox();
@@ -1062,15 +1062,15 @@ else this.mysort(comboBox2.Text);
             this.label3.TabIndex = 22;
             this.label3.Text = "选择日期:";
             // 
-            // comboBox1
+            // comboBoxSearch
             // 
-            this.comboBox1.BackColor = System.Drawing.SystemColors.Info;
-            this.comboBox1.FormattingEnabled = true;
-            this.comboBox1.Location = new System.Drawing.Point(758, 103);
-            this.comboBox1.Name = "comboBox1";
-            this.comboBox1.Size = new System.Drawing.Size(210, 22);
-            this.comboBox1.TabIndex = 104;
-            this.comboBox1.Text = "请下拉菜单查看所有查询功能";
+            this.comboBoxSearch.BackColor = System.Drawing.SystemColors.Info;
+            this.comboBoxSearch.FormattingEnabled = true;
+            this.comboBoxSearch.Location = new System.Drawing.Point(758, 103);
+            this.comboBoxSearch.Name = "comboBoxSearch";
+            this.comboBoxSearch.Size = new System.Drawing.Size(210, 22);
+            this.comboBoxSearch.TabIndex = 104;
+            this.comboBoxSearch.Text = "请下拉菜单查看所有查询功能";
             // 
             // buttonSearch
             // 
@@ -1117,16 +1117,16 @@ else this.mysort(comboBox2.Text);
             this.textBoxinfor1.TabIndex = 116;
             this.textBoxinfor1.Text = "";
             // 
-            // textBox1
+            // textBoxResult
             // 
-            this.textBox1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(210)))));
-            this.textBox1.Location = new System.Drawing.Point(665, 157);
-            this.textBox1.Name = "textBox1";
-            this.textBox1.ReadOnly = true;
-            this.textBox1.Size = new System.Drawing.Size(303, 179);
-            this.textBox1.TabIndex = 117;
-            this.textBox1.Text = "";
-            this.textBox1.WordWrap = false;
+            this.textBoxResult.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(210)))));
+            this.textBoxResult.Location = new System.Drawing.Point(665, 157);
+            this.textBoxResult.Name = "textBoxResult";
+            this.textBoxResult.ReadOnly = true;
+            this.textBoxResult.Size = new System.Drawing.Size(303, 179);
+            this.textBoxResult.TabIndex = 117;
+            this.textBoxResult.Text = "";
+            this.textBoxResult.WordWrap = false;
             // 
             // timer1
             // 
@@ -1205,17 +1205,17 @@ else this.mysort(comboBox2.Text);
             this.textBoxshowi.TabIndex = 130;
             this.textBoxshowi.SelectedIndexChanged += new System.EventHandler(this.textBoxshowi_SelectedIndexChanged);
             // 
-            // comboBox2
+            // comboBoxSort
             // 
-            this.comboBox2.FormattingEnabled = true;
-            this.comboBox2.Items.AddRange(new object[] {
+            this.comboBoxSort.FormattingEnabled = true;
+            this.comboBoxSort.Items.AddRange(new object[] {
             "按日期先后排",
             "按金额大小排"});
-            this.comboBox2.Location = new System.Drawing.Point(758, 130);
-            this.comboBox2.Name = "comboBox2";
-            this.comboBox2.Size = new System.Drawing.Size(210, 22);
-            this.comboBox2.TabIndex = 133;
-            this.comboBox2.Text = "按日期先后排";
+            this.comboBoxSort.Location = new System.Drawing.Point(758, 130);
+            this.comboBoxSort.Name = "comboBoxSort";
+            this.comboBoxSort.Size = new System.Drawing.Size(210, 22);
+            this.comboBoxSort.TabIndex = 133;
+            this.comboBoxSort.Text = "按日期先后排";
             // 
             // label8
             // 
@@ -1593,7 +1593,7 @@ else this.mysort(comboBox2.Text);
             this.Controls.Add(this.label6);
             this.Controls.Add(this.groupBox1);
             this.Controls.Add(this.label8);
-            this.Controls.Add(this.comboBox2);
+            this.Controls.Add(this.comboBoxSort);
             this.Controls.Add(this.textBoxshowi);
             this.Controls.Add(this.textBoxshowe);
             this.Controls.Add(this.pictureBox5);
@@ -1605,12 +1605,12 @@ else this.mysort(comboBox2.Text);
             this.Controls.Add(this.buttonMorefunctions);
             this.Controls.Add(this.buttonExit);
             this.Controls.Add(this.buttonMinimize);
-            this.Controls.Add(this.textBox1);
+            this.Controls.Add(this.textBoxResult);
             this.Controls.Add(this.buttonSetitems);
             this.Controls.Add(this.listBox1);
             this.Controls.Add(this.label9);
             this.Controls.Add(this.buttonSearch);
-            this.Controls.Add(this.comboBox1);
+            this.Controls.Add(this.comboBoxSearch);
             this.Controls.Add(this.label3);
             this.Controls.Add(this.buttonDelete);
             this.Controls.Add(this.buttonCal);
