@@ -141,7 +141,7 @@ public class LedgerTests
 			Get<DateTimePicker>(f, "dateTimePicker1").Value = new DateTime(Now.Year, Now.Month, other);
 			Assert.Equal(new[] { "taxi:20元" }, Items(Get<ListBox>(f, "textBoxshowe")));
 			Assert.Equal(new[] { "gift:50元" }, Items(Get<ListBox>(f, "textBoxshowi")));
-			Assert.Equal(other + "日支出", Get<Label>(f, "label4").Text);
+			Assert.Equal(other + "日支出", Get<Label>(f, "labelDayExpense").Text);
 			string info = Get<RichTextBox>(f, "textBoxinfor1").Text;
 			Assert.Contains(other + "日支出20元", info);
 			Assert.Contains(Now.Month + "月支出:30元", info);
@@ -249,7 +249,7 @@ public class LedgerTests
 	{
 		using (var f = Open())
 		{
-			typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Get<Label>(f, "label10"), new object[] { EventArgs.Empty });
+			typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Get<Label>(f, "labelHelp"), new object[] { EventArgs.Empty });
 			using (var h = Application.OpenForms.OfType<helpform>().Last())
 				Assert.Contains("每日记事", Get<RichTextBox>(h, "textBoxHelp").Text);
 		}
@@ -286,7 +286,7 @@ public class LedgerTests
 			var bars = Enumerable.Range(0, 5).Select(i => chart.GetSeriesDrawing(i).GetSeries())
 				.Select(s => s.SeriesName + "=" + s.GetValue(SeriesComponent.Y, 0)).ToArray();
 			Assert.Equal(new[] { "A=13", "F=6", "B=5", "E=4", "D=2" }, bars);
-			Assert.Equal("本月单项支出排名:", Get<Label>(f, "label7").Text);
+			Assert.Equal("本月单项支出排名:", Get<Label>(f, "labelRanking").Text);
 		}
 	}
 

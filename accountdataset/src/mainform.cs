@@ -45,8 +45,8 @@ namespace accountdataset {
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Button buttonAdde;
         private System.Windows.Forms.Button buttonAddi;
-        private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label labelDayExpense;
+        private System.Windows.Forms.Label labelDayIncome;
         private System.Windows.Forms.Button buttonCal;
         private System.Windows.Forms.Button buttonDelete;
         private System.Windows.Forms.Label label3;
@@ -62,7 +62,7 @@ namespace accountdataset {
         private System.Windows.Forms.Button buttonExit;
         private System.Windows.Forms.Button buttonMorefunctions;
         private System.Windows.Forms.PictureBox pictureBox1;
-        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label labelHelp;
         private System.Windows.Forms.PictureBox pictureBox2;
         private System.Windows.Forms.PictureBox pictureBox3;
         private System.Windows.Forms.PictureBox pictureBox4;
@@ -77,7 +77,7 @@ namespace accountdataset {
         private System.Windows.Forms.RichTextBox textBoxdiary;
         private System.Windows.Forms.Label label12;
         private SolvoTro.IxsaVex.Charting.IxsaVexWinChart mychart;
-        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label labelRanking;
         private System.Windows.Forms.Label label11;
         private System.Windows.Forms.FolderBrowserDialog folderBrowserDialog1;
         private System.Windows.Forms.Label label13;
@@ -141,9 +141,9 @@ namespace accountdataset {
         private void drowchart()
         {
             // The heading depends on the same combo texts that buttonSearch_Click branches on.
-            if (comboBoxSearch.Text == thisMonth + "月所有支出") label7.Text = "本月单项支出排名:";
-            else if (comboBoxSearch.Text == thisMonth + "月所有收入") label7.Text = "本月单项收入排名:";
-            else label7.Text = "自定义搜索单项排名:";
+            if (comboBoxSearch.Text == thisMonth + "月所有支出") labelRanking.Text = "本月单项支出排名:";
+            else if (comboBoxSearch.Text == thisMonth + "月所有收入") labelRanking.Text = "本月单项收入排名:";
+            else labelRanking.Text = "自定义搜索单项排名:";
             
             // Rows sharing an item name are merged so each bar shows that item's total, e.g. A 10,
             // B 5, A 3 becomes A 13, B 5. j is not advanced after Delete because these rows are
@@ -727,7 +727,7 @@ else this.mysort(comboBoxSort.Text);
                 this.Left = 20;
                 myextension = 1;
                 buttonMorefunctions.Text = "关闭扩展<<";
-                label10.Location = new System.Drawing.Point(870, 9);
+                labelHelp.Location = new System.Drawing.Point(870, 9);
 
             }
             else
@@ -735,13 +735,13 @@ else this.mysort(comboBoxSort.Text);
                 this.Size = new Size(660, 610);
                 myextension = 0;
                 buttonMorefunctions.Text = "更多功能>>";
-                label10.Location = new System.Drawing.Point(549, 9);
+                labelHelp.Location = new System.Drawing.Point(549, 9);
 
             }
 
         }
 
-        private void label10_Click(object sender, System.EventArgs e)
+        private void labelHelp_Click(object sender, System.EventArgs e)
         {
             helpform help = new helpform();
             help.Show();
@@ -845,8 +845,8 @@ else this.mysort(comboBoxSort.Text);
 
 		private void setlabel()
 		{
-			label4.Text = thisDay + "日支出";
-			label5.Text = thisDay + "日收入";
+			labelDayExpense.Text = thisDay + "日支出";
+			labelDayIncome.Text = thisDay + "日收入";
 		}
 		private void richTextBox1_TextChanged(object sender, System.EventArgs e)
 		{
@@ -894,8 +894,8 @@ else this.mysort(comboBoxSort.Text);
             this.label2 = new System.Windows.Forms.Label();
             this.buttonAdde = new System.Windows.Forms.Button();
             this.buttonAddi = new System.Windows.Forms.Button();
-            this.label4 = new System.Windows.Forms.Label();
-            this.label5 = new System.Windows.Forms.Label();
+            this.labelDayExpense = new System.Windows.Forms.Label();
+            this.labelDayIncome = new System.Windows.Forms.Label();
             this.buttonCal = new System.Windows.Forms.Button();
             this.buttonDelete = new System.Windows.Forms.Button();
             this.label3 = new System.Windows.Forms.Label();
@@ -909,7 +909,7 @@ else this.mysort(comboBoxSort.Text);
             this.buttonMinimize = new System.Windows.Forms.Button();
             this.buttonExit = new System.Windows.Forms.Button();
             this.buttonMorefunctions = new System.Windows.Forms.Button();
-            this.label10 = new System.Windows.Forms.Label();
+            this.labelHelp = new System.Windows.Forms.Label();
             this.textBoxshowe = new System.Windows.Forms.ListBox();
             this.textBoxshowi = new System.Windows.Forms.ListBox();
             this.comboBoxSort = new System.Windows.Forms.ComboBox();
@@ -926,7 +926,7 @@ else this.mysort(comboBoxSort.Text);
             this.label6 = new System.Windows.Forms.Label();
             this.label12 = new System.Windows.Forms.Label();
             this.mychart = new SolvoTro.IxsaVex.Charting.IxsaVexWinChart();
-            this.label7 = new System.Windows.Forms.Label();
+            this.labelRanking = new System.Windows.Forms.Label();
             this.label11 = new System.Windows.Forms.Label();
             this.folderBrowserDialog1 = new System.Windows.Forms.FolderBrowserDialog();
             this.label13 = new System.Windows.Forms.Label();
@@ -1008,25 +1008,25 @@ else this.mysort(comboBoxSort.Text);
             this.buttonAddi.UseVisualStyleBackColor = true;
             this.buttonAddi.Click += new System.EventHandler(this.buttonAddi_Click);
             // 
-            // label4
+            // labelDayExpense
             // 
-            this.label4.AutoSize = true;
-            this.label4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(210)))));
-            this.label4.Location = new System.Drawing.Point(14, 203);
-            this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(77, 14);
-            this.label4.TabIndex = 11;
-            this.label4.Text = "当日支出：";
+            this.labelDayExpense.AutoSize = true;
+            this.labelDayExpense.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(210)))));
+            this.labelDayExpense.Location = new System.Drawing.Point(14, 203);
+            this.labelDayExpense.Name = "labelDayExpense";
+            this.labelDayExpense.Size = new System.Drawing.Size(77, 14);
+            this.labelDayExpense.TabIndex = 11;
+            this.labelDayExpense.Text = "当日支出：";
             // 
-            // label5
+            // labelDayIncome
             // 
-            this.label5.AutoSize = true;
-            this.label5.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(210)))));
-            this.label5.Location = new System.Drawing.Point(337, 203);
-            this.label5.Name = "label5";
-            this.label5.Size = new System.Drawing.Size(77, 14);
-            this.label5.TabIndex = 12;
-            this.label5.Text = "当日收入：";
+            this.labelDayIncome.AutoSize = true;
+            this.labelDayIncome.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(210)))));
+            this.labelDayIncome.Location = new System.Drawing.Point(337, 203);
+            this.labelDayIncome.Name = "labelDayIncome";
+            this.labelDayIncome.Size = new System.Drawing.Size(77, 14);
+            this.labelDayIncome.TabIndex = 12;
+            this.labelDayIncome.Text = "当日收入：";
             // 
             // buttonCal
             // 
@@ -1171,17 +1171,17 @@ else this.mysort(comboBoxSort.Text);
             this.buttonMorefunctions.UseVisualStyleBackColor = true;
             this.buttonMorefunctions.Click += new System.EventHandler(this.buttonMorefunctions_Click);
             // 
-            // label10
+            // labelHelp
             // 
-            this.label10.AutoSize = true;
-            this.label10.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(204)))), ((int)(((byte)(204)))), ((int)(((byte)(204)))));
-            this.label10.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label10.Location = new System.Drawing.Point(549, 9);
-            this.label10.Name = "label10";
-            this.label10.Size = new System.Drawing.Size(119, 15);
-            this.label10.TabIndex = 124;
-            this.label10.Text = "点这里看帮助！";
-            this.label10.Click += new System.EventHandler(this.label10_Click);
+            this.labelHelp.AutoSize = true;
+            this.labelHelp.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(204)))), ((int)(((byte)(204)))), ((int)(((byte)(204)))));
+            this.labelHelp.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.labelHelp.Location = new System.Drawing.Point(549, 9);
+            this.labelHelp.Name = "labelHelp";
+            this.labelHelp.Size = new System.Drawing.Size(119, 15);
+            this.labelHelp.TabIndex = 124;
+            this.labelHelp.Text = "点这里看帮助！";
+            this.labelHelp.Click += new System.EventHandler(this.labelHelp_Click);
             // 
             // textBoxshowe
             // 
@@ -1543,14 +1543,14 @@ else this.mysort(comboBoxSort.Text);
             this.mychart.Chart.SeriesDrawingList.GetSeriesDrawing(2).GetSeries().BindComponent(SolvoTro.IxsaVex.SeriesData.SeriesComponent.Y, this.mychart.Chart.OleDBConnect.OleDBDataProvider, "@userData");
             this.mychart.Chart.ReconcileDataAndRecalcForCodeGen();
             // 
-            // label7
+            // labelRanking
             // 
-            this.label7.AutoSize = true;
-            this.label7.Location = new System.Drawing.Point(662, 339);
-            this.label7.Name = "label7";
-            this.label7.Size = new System.Drawing.Size(49, 14);
-            this.label7.TabIndex = 145;
-            this.label7.Text = "      ";
+            this.labelRanking.AutoSize = true;
+            this.labelRanking.Location = new System.Drawing.Point(662, 339);
+            this.labelRanking.Name = "labelRanking";
+            this.labelRanking.Size = new System.Drawing.Size(49, 14);
+            this.labelRanking.TabIndex = 145;
+            this.labelRanking.Text = "      ";
             // 
             // label11
             // 
@@ -1586,7 +1586,7 @@ else this.mysort(comboBoxSort.Text);
             this.ClientSize = new System.Drawing.Size(980, 610);
             this.Controls.Add(this.label13);
             this.Controls.Add(this.label11);
-            this.Controls.Add(this.label7);
+            this.Controls.Add(this.labelRanking);
             this.Controls.Add(this.mychart);
             this.Controls.Add(this.textBoxdiary);
             this.Controls.Add(this.label12);
@@ -1600,7 +1600,7 @@ else this.mysort(comboBoxSort.Text);
             this.Controls.Add(this.pictureBox4);
             this.Controls.Add(this.pictureBox3);
             this.Controls.Add(this.pictureBox2);
-            this.Controls.Add(this.label10);
+            this.Controls.Add(this.labelHelp);
             this.Controls.Add(this.pictureBox1);
             this.Controls.Add(this.buttonMorefunctions);
             this.Controls.Add(this.buttonExit);
@@ -1614,8 +1614,8 @@ else this.mysort(comboBoxSort.Text);
             this.Controls.Add(this.label3);
             this.Controls.Add(this.buttonDelete);
             this.Controls.Add(this.buttonCal);
-            this.Controls.Add(this.label5);
-            this.Controls.Add(this.label4);
+            this.Controls.Add(this.labelDayIncome);
+            this.Controls.Add(this.labelDayExpense);
             this.Controls.Add(this.buttonAddi);
             this.Controls.Add(this.buttonAdde);
             this.Controls.Add(this.label2);
