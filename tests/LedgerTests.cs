@@ -198,7 +198,7 @@ public class LedgerTests
 	{
 		using (var f = Open("", "早饭\n车费\n"))
 		{
-			f.listBox1.SelectedIndex = 1;
+			f.listBoxItems.SelectedIndex = 1;
 			Assert.Equal("车费", Get<TextBox>(f, "textBoxItem").Text);
 		}
 	}
@@ -216,7 +216,7 @@ public class LedgerTests
 			Click(s, "buttonRemove");
 			Click(s, "buttonSave");
 			Assert.Equal(new[] { "车费", "房租" }, File.ReadAllLines(dir + "\\items.txt"));
-			Assert.Equal(new[] { "车费", "房租" }, Items(f.listBox1));
+			Assert.Equal(new[] { "车费", "房租" }, Items(f.listBoxItems));
 		}
 	}
 

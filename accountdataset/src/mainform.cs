@@ -53,7 +53,7 @@ namespace accountdataset {
         private System.Windows.Forms.ComboBox comboBoxSearch;
         private System.Windows.Forms.Button buttonSearch;
         private System.Windows.Forms.Label label9;
-        public System.Windows.Forms.ListBox listBox1;
+        public System.Windows.Forms.ListBox listBoxItems;
         private System.Windows.Forms.Button buttonSetitems;
         private System.Windows.Forms.RichTextBox textBoxinfor1;
         private System.Windows.Forms.RichTextBox textBoxResult;
@@ -136,7 +136,7 @@ namespace accountdataset {
         {
             textBoxshowi.SelectedItem = null;
             textBoxshowe.SelectedItem = null;
-            listBox1.SelectedItem = null;
+            listBoxItems.SelectedItem = null;
         }
         private void drowchart()
         {
@@ -341,7 +341,7 @@ namespace accountdataset {
             System.IO.StreamReader sr2 = new System.IO.StreamReader(path + "\\items.txt");
             while ((line = sr2.ReadLine()) != null)
             {
-                listBox1.Items.Add(line);
+                listBoxItems.Items.Add(line);
 
             }
             sr2.Close();
@@ -499,13 +499,13 @@ namespace accountdataset {
             calc.Show();
         }
 
-        private void listBox1_SelectedIndexChanged(object sender, System.EventArgs e)
+        private void listBoxItems_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             try
             {
                 // With no selection SelectedItem is null and ToString throws, which the empty
                 // catch swallows.
-                textBoxItem.Text = listBox1.SelectedItem.ToString();
+                textBoxItem.Text = listBoxItems.SelectedItem.ToString();
                 textBoxshowi.SelectedItem = null;
                 textBoxshowe.SelectedItem = null;
             }
@@ -902,7 +902,7 @@ else this.mysort(comboBoxSort.Text);
             this.comboBoxSearch = new System.Windows.Forms.ComboBox();
             this.buttonSearch = new System.Windows.Forms.Button();
             this.label9 = new System.Windows.Forms.Label();
-            this.listBox1 = new System.Windows.Forms.ListBox();
+            this.listBoxItems = new System.Windows.Forms.ListBox();
             this.textBoxinfor1 = new System.Windows.Forms.RichTextBox();
             this.textBoxResult = new System.Windows.Forms.RichTextBox();
             this.timer1 = new System.Windows.Forms.Timer(this.components);
@@ -1094,17 +1094,17 @@ else this.mysort(comboBoxSort.Text);
             this.label9.TabIndex = 108;
             this.label9.Text = "元";
             // 
-            // listBox1
+            // listBoxItems
             // 
-            this.listBox1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(210)))));
-            this.listBox1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.listBox1.FormattingEnabled = true;
-            this.listBox1.ItemHeight = 14;
-            this.listBox1.Location = new System.Drawing.Point(340, 114);
-            this.listBox1.Name = "listBox1";
-            this.listBox1.Size = new System.Drawing.Size(177, 86);
-            this.listBox1.TabIndex = 109;
-            this.listBox1.SelectedIndexChanged += new System.EventHandler(this.listBox1_SelectedIndexChanged);
+            this.listBoxItems.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(210)))));
+            this.listBoxItems.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.listBoxItems.FormattingEnabled = true;
+            this.listBoxItems.ItemHeight = 14;
+            this.listBoxItems.Location = new System.Drawing.Point(340, 114);
+            this.listBoxItems.Name = "listBoxItems";
+            this.listBoxItems.Size = new System.Drawing.Size(177, 86);
+            this.listBoxItems.TabIndex = 109;
+            this.listBoxItems.SelectedIndexChanged += new System.EventHandler(this.listBoxItems_SelectedIndexChanged);
             // 
             // textBoxinfor1
             // 
@@ -1607,7 +1607,7 @@ else this.mysort(comboBoxSort.Text);
             this.Controls.Add(this.buttonMinimize);
             this.Controls.Add(this.textBoxResult);
             this.Controls.Add(this.buttonSetitems);
-            this.Controls.Add(this.listBox1);
+            this.Controls.Add(this.listBoxItems);
             this.Controls.Add(this.label9);
             this.Controls.Add(this.buttonSearch);
             this.Controls.Add(this.comboBoxSearch);

@@ -57,11 +57,11 @@ namespace accountdataset {
         private void buttonSave_Click(object sender, System.EventArgs e)
         {
             System.IO.StreamWriter sw = System.IO.File.CreateText(path + "\\items.txt");
-            mymainForm.listBox1.Items.Clear();
+            mymainForm.listBoxItems.Items.Clear();
             foreach (object item in listBoxItems.Items)
             {
                 sw.WriteLine(item.ToString());
-                mymainForm.listBox1.Items.Add(item.ToString());
+                mymainForm.listBoxItems.Items.Add(item.ToString());
             }
             sw.Close();
             this.Close();
