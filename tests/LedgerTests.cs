@@ -314,7 +314,7 @@ public class LedgerTests
 		{
 			var down = typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance);
 			var move = typeof(Control).GetMethod("OnMouseMove", BindingFlags.NonPublic | BindingFlags.Instance);
-			var title = Get<PictureBox>(f, "pictureBox1");
+			var title = Get<PictureBox>(f, "pictureBoxTitle");
 			down.Invoke(title, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 30, 40, 0) });
 			move.Invoke(title, new object[] { new MouseEventArgs(MouseButtons.Left, 0, 31, 41, 0) });
 			var at = Control.MousePosition;

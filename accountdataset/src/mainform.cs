@@ -61,7 +61,7 @@ namespace accountdataset {
         private System.Windows.Forms.Button buttonMinimize;
         private System.Windows.Forms.Button buttonExit;
         private System.Windows.Forms.Button buttonMorefunctions;
-        private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.PictureBox pictureBoxTitle;
         private System.Windows.Forms.Label labelHelp;
         private System.Windows.Forms.PictureBox pictureBox2;
         private System.Windows.Forms.PictureBox pictureBox3;
@@ -93,7 +93,7 @@ namespace accountdataset {
         // 鼠标设置
         private Point mouseOffset;
         private bool isMouseDown = false;
-        private void pictureBox1_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+        private void pictureBoxTitle_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
         {
 
             if (e.Button == MouseButtons.Left)
@@ -109,7 +109,7 @@ namespace accountdataset {
             }
         }
 
-        private void pictureBox1_MouseUp(object sender, MouseEventArgs e)
+        private void pictureBoxTitle_MouseUp(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
@@ -117,7 +117,7 @@ namespace accountdataset {
             }
         }
 
-        private void pictureBox1_MouseMove(object sender, MouseEventArgs e)
+        private void pictureBoxTitle_MouseMove(object sender, MouseEventArgs e)
         {
             if (isMouseDown)
             {
@@ -358,9 +358,9 @@ namespace accountdataset {
             comboBoxSearch.Items.Add(thisMonth + "月所有支出");
             comboBoxSearch.Items.Add(thisMonth + "月所有收入");
             mychart.Visible = false;
-            pictureBox1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseDown);
-            pictureBox1.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseMove);
-            pictureBox1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseUp);
+            pictureBoxTitle.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pictureBoxTitle_MouseDown);
+            pictureBoxTitle.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pictureBoxTitle_MouseMove);
+            pictureBoxTitle.MouseUp += new System.Windows.Forms.MouseEventHandler(this.pictureBoxTitle_MouseUp);
             this.MouseClick += new System.Windows.Forms.MouseEventHandler(this.mainform_MouseClick);
 
             // This first refresh also saves the file and creates today's diary row.
@@ -919,7 +919,7 @@ else this.mysort(comboBoxSort.Text);
             this.pictureBox4 = new System.Windows.Forms.PictureBox();
             this.pictureBox3 = new System.Windows.Forms.PictureBox();
             this.pictureBox2 = new System.Windows.Forms.PictureBox();
-            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.pictureBoxTitle = new System.Windows.Forms.PictureBox();
             this.buttonSetitems = new System.Windows.Forms.Button();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.textBoxdiary = new System.Windows.Forms.RichTextBox();
@@ -934,7 +934,7 @@ else this.mysort(comboBoxSort.Text);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox4)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox3)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxTitle)).BeginInit();
             this.groupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.mychart)).BeginInit();
             this.SuspendLayout();
@@ -1277,16 +1277,16 @@ else this.mysort(comboBoxSort.Text);
             this.pictureBox2.TabIndex = 125;
             this.pictureBox2.TabStop = false;
             // 
-            // pictureBox1
+            // pictureBoxTitle
             // 
-            this.pictureBox1.Image = accountdataset.Properties.Resource.title;
-            this.pictureBox1.InitialImage = null;
-            this.pictureBox1.Location = new System.Drawing.Point(0, 2);
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(994, 86);
-            this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
-            this.pictureBox1.TabIndex = 123;
-            this.pictureBox1.TabStop = false;
+            this.pictureBoxTitle.Image = accountdataset.Properties.Resource.title;
+            this.pictureBoxTitle.InitialImage = null;
+            this.pictureBoxTitle.Location = new System.Drawing.Point(0, 2);
+            this.pictureBoxTitle.Name = "pictureBoxTitle";
+            this.pictureBoxTitle.Size = new System.Drawing.Size(994, 86);
+            this.pictureBoxTitle.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
+            this.pictureBoxTitle.TabIndex = 123;
+            this.pictureBoxTitle.TabStop = false;
             // 
             // buttonSetitems
             // 
@@ -1601,7 +1601,7 @@ else this.mysort(comboBoxSort.Text);
             this.Controls.Add(this.pictureBox3);
             this.Controls.Add(this.pictureBox2);
             this.Controls.Add(this.labelHelp);
-            this.Controls.Add(this.pictureBox1);
+            this.Controls.Add(this.pictureBoxTitle);
             this.Controls.Add(this.buttonMorefunctions);
             this.Controls.Add(this.buttonExit);
             this.Controls.Add(this.buttonMinimize);
@@ -1638,7 +1638,7 @@ else this.mysort(comboBoxSort.Text);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox4)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox3)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxTitle)).EndInit();
             this.groupBox1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.mychart)).EndInit();
             this.ResumeLayout(false);
