@@ -276,7 +276,7 @@ namespace accountdataset {
         /// by name. Columns added without a type hold strings, so dates are compared through
         /// ToString.
         /// </summary>
-        private void Form1_Load(object sender, System.EventArgs e)
+        private void mainform_Load(object sender, System.EventArgs e)
         {
 
             mt = mds.Tables.Add("MainTable");
@@ -848,7 +848,7 @@ else this.mysort(comboBoxSort.Text);
 			labelDayExpense.Text = thisDay + "日支出";
 			labelDayIncome.Text = thisDay + "日收入";
 		}
-		private void richTextBox1_TextChanged(object sender, System.EventArgs e)
+		private void textBoxdiary_TextChanged(object sender, System.EventArgs e)
 		{
             // Runs on every keystroke in the note box, writing the file each time.
             mt.Rows[diarypoint]["item"] = this.textBoxdiary.Text;
@@ -1318,7 +1318,7 @@ else this.mysort(comboBoxSort.Text);
             this.textBoxdiary.Size = new System.Drawing.Size(300, 127);
             this.textBoxdiary.TabIndex = 137;
             this.textBoxdiary.Text = "";
-            this.textBoxdiary.TextChanged += new System.EventHandler(this.richTextBox1_TextChanged);
+            this.textBoxdiary.TextChanged += new System.EventHandler(this.textBoxdiary_TextChanged);
             // 
             // label6
             // 
@@ -1633,7 +1633,7 @@ else this.mysort(comboBoxSort.Text);
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "我的记账本";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.mainform_Load);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox5)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox4)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox3)).EndInit();
