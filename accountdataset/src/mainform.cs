@@ -336,8 +336,7 @@ namespace accountdataset {
 
             // Opening for append and closing at once creates items.txt if it is absent, without
             // touching existing lines, so the reader below cannot fail on a missing file.
-            System.IO.StreamWriter sw2 = System.IO.File.AppendText(path + "\\items.txt");
-            sw2.Close();
+            System.IO.File.AppendText(path + "\\items.txt").Close();
             System.IO.StreamReader sr2 = new System.IO.StreamReader(path + "\\items.txt");
             while ((line = sr2.ReadLine()) != null)
             {
@@ -520,8 +519,7 @@ namespace accountdataset {
         {
             // Creates items.txt if missing before the settings form opens. That form receives this
             // form through mymainForm.
-            System.IO.StreamWriter sw1 = System.IO.File.AppendText(path + "\\items.txt");
-            sw1.Close();
+            System.IO.File.AppendText(path + "\\items.txt").Close();
             setItemsform sitform = new setItemsform();
             sitform.mymainForm = this;
             sitform.Show();
