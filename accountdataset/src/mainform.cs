@@ -337,13 +337,13 @@ namespace accountdataset {
             // Opening for append and closing at once creates items.txt if it is absent, without
             // touching existing lines, so the reader below cannot fail on a missing file.
             System.IO.File.AppendText(path + "\\items.txt").Close();
-            System.IO.StreamReader sr2 = new System.IO.StreamReader(path + "\\items.txt");
-            while ((line = sr2.ReadLine()) != null)
+            System.IO.StreamReader items_reader = new System.IO.StreamReader(path + "\\items.txt");
+            while ((line = items_reader.ReadLine()) != null)
             {
                 listBoxItems.Items.Add(line);
 
             }
-            sr2.Close();
+            items_reader.Close();
 
             // 660 wide hides the search and chart panel, whose controls sit at x 658 and beyond.
             // buttonMorefunctions_Click switches to 980 to show it.
