@@ -207,8 +207,7 @@ namespace accountdataset {
                 SolvoTro.IxsaVex.SeriesData.Series mySeries = new SolvoTro.IxsaVex.SeriesData.Series();
                 mySeries.SeriesName = tt.Rows[m]["item"].ToString();
                 arrData[0] = Convert.ToDouble(tt.Rows[m]["amount"]);
-                SolvoTro.IxsaVex.SeriesData.ArrayDataProvider adp = new SolvoTro.IxsaVex.SeriesData.ArrayDataProvider(arrData);
-                mySeries.BindComponent(SolvoTro.IxsaVex.SeriesData.SeriesComponent.Y, adp, String.Empty);
+                mySeries.BindComponent(SolvoTro.IxsaVex.SeriesData.SeriesComponent.Y, new SolvoTro.IxsaVex.SeriesData.ArrayDataProvider(arrData), String.Empty);
                 mychart0.AddSeries(mySeries);
 
             }
@@ -221,8 +220,7 @@ namespace accountdataset {
                 SolvoTro.IxsaVex.SeriesData.Series mySeries = new SolvoTro.IxsaVex.SeriesData.Series();
                 mySeries.SeriesName = tt.Rows[m]["item"].ToString();
                 arrData[0] = Convert.ToDouble(tt.Rows[m]["amount"]);
-                SolvoTro.IxsaVex.SeriesData.ArrayDataProvider adp = new SolvoTro.IxsaVex.SeriesData.ArrayDataProvider(arrData);
-                mySeries.BindComponent(SolvoTro.IxsaVex.SeriesData.SeriesComponent.Y, adp, String.Empty);
+                mySeries.BindComponent(SolvoTro.IxsaVex.SeriesData.SeriesComponent.Y, new SolvoTro.IxsaVex.SeriesData.ArrayDataProvider(arrData), String.Empty);
                 mychart0.AddSeries(mySeries);
             }
             if (m + 1 <= tt.Rows.Count - 1)
@@ -234,8 +232,7 @@ namespace accountdataset {
                 SolvoTro.IxsaVex.SeriesData.Series mySeries = new SolvoTro.IxsaVex.SeriesData.Series();
                 mySeries.SeriesName = tt.Rows[m]["item"].ToString();
                 arrData[0] = Convert.ToDouble(tt.Rows[m]["amount"]);
-                SolvoTro.IxsaVex.SeriesData.ArrayDataProvider adp = new SolvoTro.IxsaVex.SeriesData.ArrayDataProvider(arrData);
-                mySeries.BindComponent(SolvoTro.IxsaVex.SeriesData.SeriesComponent.Y, adp, String.Empty);
+                mySeries.BindComponent(SolvoTro.IxsaVex.SeriesData.SeriesComponent.Y, new SolvoTro.IxsaVex.SeriesData.ArrayDataProvider(arrData), String.Empty);
                 mychart0.AddSeries(mySeries);
             }
 
@@ -248,8 +245,7 @@ namespace accountdataset {
                 SolvoTro.IxsaVex.SeriesData.Series mySeries = new SolvoTro.IxsaVex.SeriesData.Series();
                 mySeries.SeriesName = tt.Rows[m]["item"].ToString();
                 arrData[0] = Convert.ToDouble(tt.Rows[m]["amount"]);
-                SolvoTro.IxsaVex.SeriesData.ArrayDataProvider adp = new SolvoTro.IxsaVex.SeriesData.ArrayDataProvider(arrData);
-                mySeries.BindComponent(SolvoTro.IxsaVex.SeriesData.SeriesComponent.Y, adp, String.Empty);
+                mySeries.BindComponent(SolvoTro.IxsaVex.SeriesData.SeriesComponent.Y, new SolvoTro.IxsaVex.SeriesData.ArrayDataProvider(arrData), String.Empty);
                 mychart0.AddSeries(mySeries);
 
             }
@@ -263,8 +259,7 @@ namespace accountdataset {
                 SolvoTro.IxsaVex.SeriesData.Series mySeries = new SolvoTro.IxsaVex.SeriesData.Series();
                 mySeries.SeriesName = tt.Rows[m]["item"].ToString();
                 arrData[0] = Convert.ToDouble(tt.Rows[m]["amount"]);
-                SolvoTro.IxsaVex.SeriesData.ArrayDataProvider adp = new SolvoTro.IxsaVex.SeriesData.ArrayDataProvider(arrData);
-                mySeries.BindComponent(SolvoTro.IxsaVex.SeriesData.SeriesComponent.Y, adp, String.Empty);
+                mySeries.BindComponent(SolvoTro.IxsaVex.SeriesData.SeriesComponent.Y, new SolvoTro.IxsaVex.SeriesData.ArrayDataProvider(arrData), String.Empty);
                 mychart0.AddSeries(mySeries);
             }
             mychart0.RecalcLayout();
