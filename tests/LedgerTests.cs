@@ -141,7 +141,7 @@ public class LedgerTests
 			Get<DateTimePicker>(f, "dateTimePicker1").Value = new DateTime(Now.Year, Now.Month, other);
 			Assert.Equal(new[] { "taxi:20元" }, Items(Get<ListBox>(f, "textBoxshowe")));
 			Assert.Equal(new[] { "gift:50元" }, Items(Get<ListBox>(f, "textBoxshowi")));
-			Assert.Equal(other + "日支出", Get<Label>(f, "label4").Text);
+			Assert.Equal(other + "日支出", Get<Label>(f, "labelDayExpense").Text);
 			string info = Get<RichTextBox>(f, "textBoxinfor1").Text;
 			Assert.Contains(other + "日支出20元", info);
 			Assert.Contains(Now.Month + "月支出:30元", info);
@@ -198,7 +198,7 @@ public class LedgerTests
 	{
 		using (var f = Open("", "早饭\n车费\n"))
 		{
-			f.listBox1.SelectedIndex = 1;
+			f.listBoxItems.SelectedIndex = 1;
 			Assert.Equal("车费", Get<TextBox>(f, "textBoxItem").Text);
 		}
 	}
@@ -216,7 +216,7 @@ public class LedgerTests
 			Click(s, "buttonRemove");
 			Click(s, "buttonSave");
 			Assert.Equal(new[] { "车费", "房租" }, File.ReadAllLines(dir + "\\items.txt"));
-			Assert.Equal(new[] { "车费", "房租" }, Items(f.listBox1));
+			Assert.Equal(new[] { "车费", "房租" }, Items(f.listBoxItems));
 		}
 	}
 
@@ -249,7 +249,7 @@ public class LedgerTests
 	{
 		using (var f = Open())
 		{
-			typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Get<Label>(f, "label10"), new object[] { EventArgs.Empty });
+			typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Get<Label>(f, "labelHelp"), new object[] { EventArgs.Empty });
 			using (var h = Application.OpenForms.OfType<helpform>().Last())
 				Assert.Contains("每日记事", Get<RichTextBox>(h, "textBoxHelp").Text);
 		}
@@ -275,10 +275,10 @@ public class LedgerTests
 			+ Row("e", 7, "D", "2") + Row("e", 8, "E", "4") + Row("e", 9, "F", "6") + Row("i", 9, "G", "99");
 		using (var f = Open(rows))
 		{
-			Get<ComboBox>(f, "comboBox1").Text = Now.Month + "月所有支出";
-			Get<ComboBox>(f, "comboBox2").Text = "按金额大小排";
+			Get<ComboBox>(f, "comboBoxSearch").Text = Now.Month + "月所有支出";
+			Get<ComboBox>(f, "comboBoxSort").Text = "按金额大小排";
 			Click(f, "buttonSearch");
-			string[] lines = Get<RichTextBox>(f, "textBox1").Text.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+			string[] lines = Get<RichTextBox>(f, "textBoxResult").Text.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
 			Assert.Equal(7, lines.Length);
 			Assert.Equal(Now.Month + "月3日 A:10元", lines[0]);
 			var chart = Get<SolvoTro.IxsaVex.Charting.IxsaVexWinChart>(f, "mychart").Chart;
@@ -286,7 +286,7 @@ public class LedgerTests
 			var bars = Enumerable.Range(0, 5).Select(i => chart.GetSeriesDrawing(i).GetSeries())
 				.Select(s => s.SeriesName + "=" + s.GetValue(SeriesComponent.Y, 0)).ToArray();
 			Assert.Equal(new[] { "A=13", "F=6", "B=5", "E=4", "D=2" }, bars);
-			Assert.Equal("本月单项支出排名:", Get<Label>(f, "label7").Text);
+			Assert.Equal("本月单项支出排名:", Get<Label>(f, "labelRanking").Text);
 		}
 	}
 
@@ -296,11 +296,11 @@ public class LedgerTests
 		string rows = Row("e", 3, "book", "10") + Row("i", 8, "bonus", "5") + Row("e", 5, "taxi", "7") + Row("i", 4, "pay", "50") + Row("diary", 6, "a note on books", "");
 		using (var f = Open(rows))
 		{
-			var text = Get<RichTextBox>(f, "textBox1");
-			Get<ComboBox>(f, "comboBox1").Text = "o";
+			var text = Get<RichTextBox>(f, "textBoxResult");
+			Get<ComboBox>(f, "comboBoxSearch").Text = "o";
 			Click(f, "buttonSearch");
 			Assert.Equal(Now.Month + "月8日 bonus:5元\n" + Now.Month + "月3日 book:10元", text.Text.Trim().Replace("\r", ""));
-			Get<ComboBox>(f, "comboBox1").Text = Now.Month + "月所有收入";
+			Get<ComboBox>(f, "comboBoxSearch").Text = Now.Month + "月所有收入";
 			Click(f, "buttonSearch");
 			Assert.Equal(Now.Month + "月8日 bonus:5元\n" + Now.Month + "月4日 pay:50元", text.Text.Trim().Replace("\r", ""));
 			Assert.Equal(2, Get<SolvoTro.IxsaVex.Charting.IxsaVexWinChart>(f, "mychart").Chart.GetSeriesCount());
@@ -314,7 +314,7 @@ public class LedgerTests
 		{
 			var down = typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance);
 			var move = typeof(Control).GetMethod("OnMouseMove", BindingFlags.NonPublic | BindingFlags.Instance);
-			var title = Get<PictureBox>(f, "pictureBox1");
+			var title = Get<PictureBox>(f, "pictureBoxTitle");
 			down.Invoke(title, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 30, 40, 0) });
 			move.Invoke(title, new object[] { new MouseEventArgs(MouseButtons.Left, 0, 31, 41, 0) });
 			var at = Control.MousePosition;

@@ -45,31 +45,31 @@ namespace accountdataset {
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Button buttonAdde;
         private System.Windows.Forms.Button buttonAddi;
-        private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label labelDayExpense;
+        private System.Windows.Forms.Label labelDayIncome;
         private System.Windows.Forms.Button buttonCal;
         private System.Windows.Forms.Button buttonDelete;
         private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.ComboBox comboBox1;
+        private System.Windows.Forms.ComboBox comboBoxSearch;
         private System.Windows.Forms.Button buttonSearch;
         private System.Windows.Forms.Label label9;
-        public System.Windows.Forms.ListBox listBox1;
+        public System.Windows.Forms.ListBox listBoxItems;
         private System.Windows.Forms.Button buttonSetitems;
         private System.Windows.Forms.RichTextBox textBoxinfor1;
-        private System.Windows.Forms.RichTextBox textBox1;
+        private System.Windows.Forms.RichTextBox textBoxResult;
         private System.Windows.Forms.Timer timer1;
         private System.Windows.Forms.Button buttonMinimize;
         private System.Windows.Forms.Button buttonExit;
         private System.Windows.Forms.Button buttonMorefunctions;
-        private System.Windows.Forms.PictureBox pictureBox1;
-        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.PictureBox pictureBoxTitle;
+        private System.Windows.Forms.Label labelHelp;
         private System.Windows.Forms.PictureBox pictureBox2;
         private System.Windows.Forms.PictureBox pictureBox3;
         private System.Windows.Forms.PictureBox pictureBox4;
         private System.Windows.Forms.PictureBox pictureBox5;
         private System.Windows.Forms.ListBox textBoxshowe;
         private System.Windows.Forms.ListBox textBoxshowi;
-        private System.Windows.Forms.ComboBox comboBox2;
+        private System.Windows.Forms.ComboBox comboBoxSort;
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.RichTextBox textBoxinfor2;
         private System.Windows.Forms.GroupBox groupBox1;
@@ -77,7 +77,7 @@ namespace accountdataset {
         private System.Windows.Forms.RichTextBox textBoxdiary;
         private System.Windows.Forms.Label label12;
         private SolvoTro.IxsaVex.Charting.IxsaVexWinChart mychart;
-        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label labelRanking;
         private System.Windows.Forms.Label label11;
         private System.Windows.Forms.FolderBrowserDialog folderBrowserDialog1;
         private System.Windows.Forms.Label label13;
@@ -93,7 +93,7 @@ namespace accountdataset {
         // 鼠标设置
         private Point mouseOffset;
         private bool isMouseDown = false;
-        private void pictureBox1_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+        private void pictureBoxTitle_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
         {
 
             if (e.Button == MouseButtons.Left)
@@ -109,7 +109,7 @@ namespace accountdataset {
             }
         }
 
-        private void pictureBox1_MouseUp(object sender, MouseEventArgs e)
+        private void pictureBoxTitle_MouseUp(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
@@ -117,7 +117,7 @@ namespace accountdataset {
             }
         }
 
-        private void pictureBox1_MouseMove(object sender, MouseEventArgs e)
+        private void pictureBoxTitle_MouseMove(object sender, MouseEventArgs e)
         {
             if (isMouseDown)
             {
@@ -136,14 +136,14 @@ namespace accountdataset {
         {
             textBoxshowi.SelectedItem = null;
             textBoxshowe.SelectedItem = null;
-            listBox1.SelectedItem = null;
+            listBoxItems.SelectedItem = null;
         }
         private void drowchart()
         {
             // The heading depends on the same combo texts that buttonSearch_Click branches on.
-            if (comboBox1.Text == thisMonth + "月所有支出") label7.Text = "本月单项支出排名:";
-            else if (comboBox1.Text == thisMonth + "月所有收入") label7.Text = "本月单项收入排名:";
-            else label7.Text = "自定义搜索单项排名:";
+            if (comboBoxSearch.Text == thisMonth + "月所有支出") labelRanking.Text = "本月单项支出排名:";
+            else if (comboBoxSearch.Text == thisMonth + "月所有收入") labelRanking.Text = "本月单项收入排名:";
+            else labelRanking.Text = "自定义搜索单项排名:";
             
             // Rows sharing an item name are merged so each bar shows that item's total, e.g. A 10,
             // B 5, A 3 becomes A 13, B 5. j is not advanced after Delete because these rows are
@@ -207,8 +207,7 @@ namespace accountdataset {
                 SolvoTro.IxsaVex.SeriesData.Series mySeries = new SolvoTro.IxsaVex.SeriesData.Series();
                 mySeries.SeriesName = tt.Rows[m]["item"].ToString();
                 arrData[0] = Convert.ToDouble(tt.Rows[m]["amount"]);
-                SolvoTro.IxsaVex.SeriesData.ArrayDataProvider adp = new SolvoTro.IxsaVex.SeriesData.ArrayDataProvider(arrData);
-                mySeries.BindComponent(SolvoTro.IxsaVex.SeriesData.SeriesComponent.Y, adp, String.Empty);
+                mySeries.BindComponent(SolvoTro.IxsaVex.SeriesData.SeriesComponent.Y, new SolvoTro.IxsaVex.SeriesData.ArrayDataProvider(arrData), String.Empty);
                 mychart0.AddSeries(mySeries);
 
             }
@@ -221,8 +220,7 @@ namespace accountdataset {
                 SolvoTro.IxsaVex.SeriesData.Series mySeries = new SolvoTro.IxsaVex.SeriesData.Series();
                 mySeries.SeriesName = tt.Rows[m]["item"].ToString();
                 arrData[0] = Convert.ToDouble(tt.Rows[m]["amount"]);
-                SolvoTro.IxsaVex.SeriesData.ArrayDataProvider adp = new SolvoTro.IxsaVex.SeriesData.ArrayDataProvider(arrData);
-                mySeries.BindComponent(SolvoTro.IxsaVex.SeriesData.SeriesComponent.Y, adp, String.Empty);
+                mySeries.BindComponent(SolvoTro.IxsaVex.SeriesData.SeriesComponent.Y, new SolvoTro.IxsaVex.SeriesData.ArrayDataProvider(arrData), String.Empty);
                 mychart0.AddSeries(mySeries);
             }
             if (m + 1 <= tt.Rows.Count - 1)
@@ -234,8 +232,7 @@ namespace accountdataset {
                 SolvoTro.IxsaVex.SeriesData.Series mySeries = new SolvoTro.IxsaVex.SeriesData.Series();
                 mySeries.SeriesName = tt.Rows[m]["item"].ToString();
                 arrData[0] = Convert.ToDouble(tt.Rows[m]["amount"]);
-                SolvoTro.IxsaVex.SeriesData.ArrayDataProvider adp = new SolvoTro.IxsaVex.SeriesData.ArrayDataProvider(arrData);
-                mySeries.BindComponent(SolvoTro.IxsaVex.SeriesData.SeriesComponent.Y, adp, String.Empty);
+                mySeries.BindComponent(SolvoTro.IxsaVex.SeriesData.SeriesComponent.Y, new SolvoTro.IxsaVex.SeriesData.ArrayDataProvider(arrData), String.Empty);
                 mychart0.AddSeries(mySeries);
             }
 
@@ -248,8 +245,7 @@ namespace accountdataset {
                 SolvoTro.IxsaVex.SeriesData.Series mySeries = new SolvoTro.IxsaVex.SeriesData.Series();
                 mySeries.SeriesName = tt.Rows[m]["item"].ToString();
                 arrData[0] = Convert.ToDouble(tt.Rows[m]["amount"]);
-                SolvoTro.IxsaVex.SeriesData.ArrayDataProvider adp = new SolvoTro.IxsaVex.SeriesData.ArrayDataProvider(arrData);
-                mySeries.BindComponent(SolvoTro.IxsaVex.SeriesData.SeriesComponent.Y, adp, String.Empty);
+                mySeries.BindComponent(SolvoTro.IxsaVex.SeriesData.SeriesComponent.Y, new SolvoTro.IxsaVex.SeriesData.ArrayDataProvider(arrData), String.Empty);
                 mychart0.AddSeries(mySeries);
 
             }
@@ -263,8 +259,7 @@ namespace accountdataset {
                 SolvoTro.IxsaVex.SeriesData.Series mySeries = new SolvoTro.IxsaVex.SeriesData.Series();
                 mySeries.SeriesName = tt.Rows[m]["item"].ToString();
                 arrData[0] = Convert.ToDouble(tt.Rows[m]["amount"]);
-                SolvoTro.IxsaVex.SeriesData.ArrayDataProvider adp = new SolvoTro.IxsaVex.SeriesData.ArrayDataProvider(arrData);
-                mySeries.BindComponent(SolvoTro.IxsaVex.SeriesData.SeriesComponent.Y, adp, String.Empty);
+                mySeries.BindComponent(SolvoTro.IxsaVex.SeriesData.SeriesComponent.Y, new SolvoTro.IxsaVex.SeriesData.ArrayDataProvider(arrData), String.Empty);
                 mychart0.AddSeries(mySeries);
             }
             mychart0.RecalcLayout();
@@ -276,7 +271,7 @@ namespace accountdataset {
         /// by name. Columns added without a type hold strings, so dates are compared through
         /// ToString.
         /// </summary>
-        private void Form1_Load(object sender, System.EventArgs e)
+        private void mainform_Load(object sender, System.EventArgs e)
         {
 
             mt = mds.Tables.Add("MainTable");
@@ -336,15 +331,14 @@ namespace accountdataset {
 
             // Opening for append and closing at once creates items.txt if it is absent, without
             // touching existing lines, so the reader below cannot fail on a missing file.
-            System.IO.StreamWriter sw2 = System.IO.File.AppendText(path + "\\items.txt");
-            sw2.Close();
-            System.IO.StreamReader sr2 = new System.IO.StreamReader(path + "\\items.txt");
-            while ((line = sr2.ReadLine()) != null)
+            System.IO.File.AppendText(path + "\\items.txt").Close();
+            System.IO.StreamReader items_reader = new System.IO.StreamReader(path + "\\items.txt");
+            while ((line = items_reader.ReadLine()) != null)
             {
-                listBox1.Items.Add(line);
+                listBoxItems.Items.Add(line);
 
             }
-            sr2.Close();
+            items_reader.Close();
 
             // 660 wide hides the search and chart panel, whose controls sit at x 658 and beyond.
             // buttonMorefunctions_Click switches to 980 to show it.
@@ -355,12 +349,12 @@ namespace accountdataset {
             setlabel();
             // These texts must match the comparisons in buttonSearch_Click and drowchart exactly,
             // including the month number.
-            comboBox1.Items.Add(thisMonth + "月所有支出");
-            comboBox1.Items.Add(thisMonth + "月所有收入");
+            comboBoxSearch.Items.Add(thisMonth + "月所有支出");
+            comboBoxSearch.Items.Add(thisMonth + "月所有收入");
             mychart.Visible = false;
-            pictureBox1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseDown);
-            pictureBox1.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseMove);
-            pictureBox1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseUp);
+            pictureBoxTitle.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pictureBoxTitle_MouseDown);
+            pictureBoxTitle.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pictureBoxTitle_MouseMove);
+            pictureBoxTitle.MouseUp += new System.Windows.Forms.MouseEventHandler(this.pictureBoxTitle_MouseUp);
             this.MouseClick += new System.Windows.Forms.MouseEventHandler(this.mainform_MouseClick);
 
             // This first refresh also saves the file and creates today's diary row.
@@ -380,10 +374,10 @@ namespace accountdataset {
             setlabel();
             // With the text empty, a search takes the keyword branch, where Contains with an empty
             // string matches every non-diary entry of the month.
-            comboBox1.Items.Clear();
-            comboBox1.Text = "";
-            comboBox1.Items.Add(thisMonth + "月所有支出");
-            comboBox1.Items.Add(thisMonth + "月所有收入");
+            comboBoxSearch.Items.Clear();
+            comboBoxSearch.Text = "";
+            comboBoxSearch.Items.Add(thisMonth + "月所有支出");
+            comboBoxSearch.Items.Add(thisMonth + "月所有收入");
             showEandI();
 
 
@@ -446,44 +440,44 @@ namespace accountdataset {
 
         private void buttonDelete_Click(object sender, System.EventArgs e)
         {
-            int myi;
-            int myflag = 0;
+            int i;
+            int deleted = 0;
 
             try
             {
                 String myyear;
                 String mymonth;
                 String myday;
-                String myselectitem = "";
+                String rowText = "";
 
                 // Entries are identified by date, kind and the displayed "item:amount元" text,
                 // since the list boxes hold only that text. Two identical entries on one day are
                 // indistinguishable, so the break below deletes only the first match per click.
-                for (myi = 0; myi < mt.Rows.Count; myi++)
+                for (i = 0; i < mt.Rows.Count; i++)
                 {
-                    myyear = mt.Rows[myi]["year"].ToString();
-                    mymonth = mt.Rows[myi]["month"].ToString();
-                    myday = mt.Rows[myi]["day"].ToString();
-                    myselectitem = mt.Rows[myi]["item"] + ":" + mt.Rows[myi]["amount"] + "元";
-                    if (textBoxshowe.SelectedItem != null && myyear == thisYear.ToString() && mymonth == thisMonth.ToString() && myday == thisDay.ToString() && mt.Rows[myi]["property"].ToString() == "e" && myselectitem == textBoxshowe.SelectedItem.ToString())
+                    myyear = mt.Rows[i]["year"].ToString();
+                    mymonth = mt.Rows[i]["month"].ToString();
+                    myday = mt.Rows[i]["day"].ToString();
+                    rowText = mt.Rows[i]["item"] + ":" + mt.Rows[i]["amount"] + "元";
+                    if (textBoxshowe.SelectedItem != null && myyear == thisYear.ToString() && mymonth == thisMonth.ToString() && myday == thisDay.ToString() && mt.Rows[i]["property"].ToString() == "e" && rowText == textBoxshowe.SelectedItem.ToString())
                     {
 
-                        mt.Rows[myi].Delete();
-                        myflag = 1;
+                        mt.Rows[i].Delete();
+                        deleted = 1;
 
                     }
-                    if (textBoxshowi.SelectedItem != null && myyear == thisYear.ToString() && mymonth == thisMonth.ToString() && myday == thisDay.ToString() && mt.Rows[myi]["property"].ToString() == "i" && myselectitem == textBoxshowi.SelectedItem.ToString())
+                    if (textBoxshowi.SelectedItem != null && myyear == thisYear.ToString() && mymonth == thisMonth.ToString() && myday == thisDay.ToString() && mt.Rows[i]["property"].ToString() == "i" && rowText == textBoxshowi.SelectedItem.ToString())
                     {
-                        mt.Rows[myi].Delete();
-                        myflag = 1;
+                        mt.Rows[i].Delete();
+                        deleted = 1;
                     }
 
                     // Stops after one deletion.
-                    if (myflag == 1) break;
+                    if (deleted == 1) break;
                 }
 
                 showEandI();
-                if (myflag == 0) MessageBox.Show("请选择要删除的项", "小心!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                if (deleted == 0) MessageBox.Show("请选择要删除的项", "小心!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             catch
             {
@@ -499,13 +493,13 @@ namespace accountdataset {
             calc.Show();
         }
 
-        private void listBox1_SelectedIndexChanged(object sender, System.EventArgs e)
+        private void listBoxItems_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             try
             {
                 // With no selection SelectedItem is null and ToString throws, which the empty
                 // catch swallows.
-                textBoxItem.Text = listBox1.SelectedItem.ToString();
+                textBoxItem.Text = listBoxItems.SelectedItem.ToString();
                 textBoxshowi.SelectedItem = null;
                 textBoxshowe.SelectedItem = null;
             }
@@ -520,8 +514,7 @@ namespace accountdataset {
         {
             // Creates items.txt if missing before the settings form opens. That form receives this
             // form through mymainForm.
-            System.IO.StreamWriter sw1 = System.IO.File.AppendText(path + "\\items.txt");
-            sw1.Close();
+            System.IO.File.AppendText(path + "\\items.txt").Close();
             setItemsform sitform = new setItemsform();
             sitform.mymainForm = this;
             sitform.Show();
@@ -530,14 +523,14 @@ namespace accountdataset {
         private void buttonSearch_Click(object sender, System.EventArgs e)
         {
             tt.Clear();
-            textBox1.Text = "";
+            textBoxResult.Text = "";
             int i;
             String tyear;
             String tmonth;
 
             // tt is rebuilt from mt for the selected year and month. If the sort choice is not one
             // of the two known texts, date order is used.
-            if (comboBox1.Text == thisMonth + "月所有支出")
+            if (comboBoxSearch.Text == thisMonth + "月所有支出")
             {
 
 
@@ -557,12 +550,12 @@ namespace accountdataset {
                         tt.Rows.Add(_e);
                     }
                 }
-                if (comboBox2.Text != "按日期先后排" && comboBox2.Text != "按金额大小排") this.mysort("按日期先后排");
-                else this.mysort(comboBox2.Text);
+                if (comboBoxSort.Text != "按日期先后排" && comboBoxSort.Text != "按金额大小排") this.mysort("按日期先后排");
+                else this.mysort(comboBoxSort.Text);
 
             }
 
-            else if (comboBox1.Text == thisMonth + "月所有收入")
+            else if (comboBoxSearch.Text == thisMonth + "月所有收入")
             {
                 for (i = 0; i < mt.Rows.Count; i++)
                 {
@@ -581,8 +574,8 @@ namespace accountdataset {
                     }
                 }
 
-                if (comboBox2.Text != "按日期先后排" && comboBox2.Text != "按金额大小排") this.mysort("按日期先后排");
-else this.mysort(comboBox2.Text);
+                if (comboBoxSort.Text != "按日期先后排" && comboBoxSort.Text != "按金额大小排") this.mysort("按日期先后排");
+else this.mysort(comboBoxSort.Text);
             }
 
             else
@@ -593,7 +586,7 @@ else this.mysort(comboBox2.Text);
                     tmonth = mt.Rows[i]["month"].ToString();
                     // Keyword search covers both expenses and income but skips diary rows.
                     // Contains is case-sensitive.
-                    if (tyear == thisYear.ToString() && tmonth == thisMonth.ToString() && mt.Rows[i]["property"].ToString() != "diary" && mt.Rows[i]["item"].ToString().Contains(comboBox1.Text))
+                    if (tyear == thisYear.ToString() && tmonth == thisMonth.ToString() && mt.Rows[i]["property"].ToString() != "diary" && mt.Rows[i]["item"].ToString().Contains(comboBoxSearch.Text))
                     {
                         DataRow _e = tt.NewRow();
                         _e["year"] = mt.Rows[i]["year"];
@@ -605,8 +598,8 @@ else this.mysort(comboBox2.Text);
                         tt.Rows.Add(_e);
                     }
                 }
-                if (comboBox2.Text != "按日期先后排" && comboBox2.Text != "按金额大小排") this.mysort("按日期先后排");
-                else this.mysort(comboBox2.Text);
+                if (comboBoxSort.Text != "按日期先后排" && comboBoxSort.Text != "按金额大小排") this.mysort("按日期先后排");
+                else this.mysort(comboBoxSort.Text);
             }
 
 
@@ -615,7 +608,7 @@ else this.mysort(comboBox2.Text);
         private void mysort(String sortmode)
         {
             int i, j;
-            String mytt = "";
+            String resultText = "";
             // Later days come first: the swap happens when row i's day is smaller, so days 3, 15,
             // 8 end up as 15, 8, 3. Amount mode orders the same way, largest first. Any other mode
             // leaves the order unchanged and only rebuilds the list.
@@ -688,9 +681,9 @@ else this.mysort(comboBox2.Text);
 
                 // All rows in tt belong to thisMonth, so the month is taken from the field rather
                 // than the row.
-                mytt += thisMonth.ToString() + "月" + tt.Rows[i]["day"] + "日 " + tt.Rows[i]["item"].ToString() + ":" + tt.Rows[i]["amount"].ToString() + "元\r\n";
+                resultText += thisMonth.ToString() + "月" + tt.Rows[i]["day"] + "日 " + tt.Rows[i]["item"].ToString() + ":" + tt.Rows[i]["amount"].ToString() + "元\r\n";
             }
-            textBox1.Text = mytt;
+            textBoxResult.Text = resultText;
             // drowchart merges and reorders tt in place, so this must run after the text list is
             // built. The list shows individual entries; the chart shows per-item totals.
             drowchart();
@@ -727,7 +720,7 @@ else this.mysort(comboBox2.Text);
                 this.Left = 20;
                 myextension = 1;
                 buttonMorefunctions.Text = "关闭扩展<<";
-                label10.Location = new System.Drawing.Point(870, 9);
+                labelHelp.Location = new System.Drawing.Point(870, 9);
 
             }
             else
@@ -735,13 +728,13 @@ else this.mysort(comboBox2.Text);
                 this.Size = new Size(660, 610);
                 myextension = 0;
                 buttonMorefunctions.Text = "更多功能>>";
-                label10.Location = new System.Drawing.Point(549, 9);
+                labelHelp.Location = new System.Drawing.Point(549, 9);
 
             }
 
         }
 
-        private void label10_Click(object sender, System.EventArgs e)
+        private void labelHelp_Click(object sender, System.EventArgs e)
         {
             helpform help = new helpform();
             help.Show();
@@ -749,7 +742,7 @@ else this.mysort(comboBox2.Text);
 
         private void buttonSort_Click(object sender, System.EventArgs e)
         {
-            this.mysort(comboBox2.Text);
+            this.mysort(comboBoxSort.Text);
         }
 
         /// <summary>
@@ -772,10 +765,10 @@ else this.mysort(comboBox2.Text);
             textBoxshowi.Items.Clear();
             int i;
             int diaryflag = 0;
-            Double mye = 0;
-            Double myi = 0;
-            Double mye1 = 0;
-            Double myi1 = 0;
+            Double dayExpense = 0;
+            Double dayIncome = 0;
+            Double monthExpense = 0;
+            Double monthIncome = 0;
             for (i = 0; i < mt.Rows.Count; i++)
             {
                 String tyear = mt.Rows[i]["year"].ToString();
@@ -788,26 +781,26 @@ else this.mysort(comboBox2.Text);
                     // "item:amount元" text must stay identical to the string buttonDelete_Click
                     // builds to find the row.
                     textBoxshowe.Items.Add(mt.Rows[i]["Item"] + ":" + mt.Rows[i]["amount"] + "元");
-                    mye += Convert.ToDouble(mt.Rows[i]["amount"]);
+                    dayExpense += Convert.ToDouble(mt.Rows[i]["amount"]);
                 }
 
-                if (tyear == thisYear.ToString() && tmonth == thisMonth.ToString() && mt.Rows[i]["property"].ToString() == "e") mye1 += Convert.ToDouble(mt.Rows[i]["amount"]);
+                if (tyear == thisYear.ToString() && tmonth == thisMonth.ToString() && mt.Rows[i]["property"].ToString() == "e") monthExpense += Convert.ToDouble(mt.Rows[i]["amount"]);
 
                 if (tyear == thisYear.ToString() && tmonth == thisMonth.ToString() && tday == thisDay.ToString() && mt.Rows[i]["property"].ToString() == "i")
                 {
                     textBoxshowi.Items.Add(mt.Rows[i]["Item"] + ":" + mt.Rows[i]["amount"] + "元");
-                    myi += Convert.ToDouble(mt.Rows[i]["amount"]);
+                    dayIncome += Convert.ToDouble(mt.Rows[i]["amount"]);
                 }
 
-                if (tyear == thisYear.ToString() && tmonth == thisMonth.ToString() && mt.Rows[i]["property"].ToString() == "i") myi1 += Convert.ToDouble(mt.Rows[i]["amount"]);
+                if (tyear == thisYear.ToString() && tmonth == thisMonth.ToString() && mt.Rows[i]["property"].ToString() == "i") monthIncome += Convert.ToDouble(mt.Rows[i]["amount"]);
             }
 
-            this.textBoxinfor1.Text = thisDay.ToString() + "日支出" + mye.ToString() + "元\r\n" + thisDay.ToString() + "日收入" + myi.ToString() + "元\r\n\r\n" + thisMonth.ToString() + "月支出:" + mye1.ToString() + "元\r\n" + thisMonth.ToString() + "月收入:" + myi1.ToString() + "元";
+            this.textBoxinfor1.Text = thisDay.ToString() + "日支出" + dayExpense.ToString() + "元\r\n" + thisDay.ToString() + "日收入" + dayIncome.ToString() + "元\r\n\r\n" + thisMonth.ToString() + "月支出:" + monthExpense.ToString() + "元\r\n" + thisMonth.ToString() + "月收入:" + monthIncome.ToString() + "元";
             // Day and month net figures are income minus expense, e.g. expenses 12.5 and 30 with
             // income 100 give a day total of 57.5.
-            Double mys = myi - mye;
-            Double mys1 = myi1 - mye1;
-            this.textBoxinfor2.Text = thisDay.ToString() + "日总计：" + mys.ToString() + "元\r\n\r\n\r\n" + thisMonth.ToString() + "月总计:" + mys1.ToString() + "元";
+            Double dayTotal = dayIncome - dayExpense;
+            Double monthTotal = monthIncome - monthExpense;
+            this.textBoxinfor2.Text = thisDay.ToString() + "日总计：" + dayTotal.ToString() + "元\r\n\r\n\r\n" + thisMonth.ToString() + "月总计:" + monthTotal.ToString() + "元";
 
             for (i = 0; i < mt.Rows.Count; i++)
             {
@@ -845,10 +838,10 @@ else this.mysort(comboBox2.Text);
 
 		private void setlabel()
 		{
-			label4.Text = thisDay + "日支出";
-			label5.Text = thisDay + "日收入";
+			labelDayExpense.Text = thisDay + "日支出";
+			labelDayIncome.Text = thisDay + "日收入";
 		}
-		private void richTextBox1_TextChanged(object sender, System.EventArgs e)
+		private void textBoxdiary_TextChanged(object sender, System.EventArgs e)
 		{
             // Runs on every keystroke in the note box, writing the file each time.
             mt.Rows[diarypoint]["item"] = this.textBoxdiary.Text;
@@ -894,39 +887,39 @@ else this.mysort(comboBox2.Text);
             this.label2 = new System.Windows.Forms.Label();
             this.buttonAdde = new System.Windows.Forms.Button();
             this.buttonAddi = new System.Windows.Forms.Button();
-            this.label4 = new System.Windows.Forms.Label();
-            this.label5 = new System.Windows.Forms.Label();
+            this.labelDayExpense = new System.Windows.Forms.Label();
+            this.labelDayIncome = new System.Windows.Forms.Label();
             this.buttonCal = new System.Windows.Forms.Button();
             this.buttonDelete = new System.Windows.Forms.Button();
             this.label3 = new System.Windows.Forms.Label();
-            this.comboBox1 = new System.Windows.Forms.ComboBox();
+            this.comboBoxSearch = new System.Windows.Forms.ComboBox();
             this.buttonSearch = new System.Windows.Forms.Button();
             this.label9 = new System.Windows.Forms.Label();
-            this.listBox1 = new System.Windows.Forms.ListBox();
+            this.listBoxItems = new System.Windows.Forms.ListBox();
             this.textBoxinfor1 = new System.Windows.Forms.RichTextBox();
-            this.textBox1 = new System.Windows.Forms.RichTextBox();
+            this.textBoxResult = new System.Windows.Forms.RichTextBox();
             this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.buttonMinimize = new System.Windows.Forms.Button();
             this.buttonExit = new System.Windows.Forms.Button();
             this.buttonMorefunctions = new System.Windows.Forms.Button();
-            this.label10 = new System.Windows.Forms.Label();
+            this.labelHelp = new System.Windows.Forms.Label();
             this.textBoxshowe = new System.Windows.Forms.ListBox();
             this.textBoxshowi = new System.Windows.Forms.ListBox();
-            this.comboBox2 = new System.Windows.Forms.ComboBox();
+            this.comboBoxSort = new System.Windows.Forms.ComboBox();
             this.label8 = new System.Windows.Forms.Label();
             this.textBoxinfor2 = new System.Windows.Forms.RichTextBox();
             this.pictureBox5 = new System.Windows.Forms.PictureBox();
             this.pictureBox4 = new System.Windows.Forms.PictureBox();
             this.pictureBox3 = new System.Windows.Forms.PictureBox();
             this.pictureBox2 = new System.Windows.Forms.PictureBox();
-            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.pictureBoxTitle = new System.Windows.Forms.PictureBox();
             this.buttonSetitems = new System.Windows.Forms.Button();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.textBoxdiary = new System.Windows.Forms.RichTextBox();
             this.label6 = new System.Windows.Forms.Label();
             this.label12 = new System.Windows.Forms.Label();
             this.mychart = new SolvoTro.IxsaVex.Charting.IxsaVexWinChart();
-            this.label7 = new System.Windows.Forms.Label();
+            this.labelRanking = new System.Windows.Forms.Label();
             this.label11 = new System.Windows.Forms.Label();
             this.folderBrowserDialog1 = new System.Windows.Forms.FolderBrowserDialog();
             this.label13 = new System.Windows.Forms.Label();
@@ -934,7 +927,7 @@ else this.mysort(comboBox2.Text);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox4)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox3)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxTitle)).BeginInit();
             this.groupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.mychart)).BeginInit();
             this.SuspendLayout();
@@ -1008,25 +1001,25 @@ else this.mysort(comboBox2.Text);
             this.buttonAddi.UseVisualStyleBackColor = true;
             this.buttonAddi.Click += new System.EventHandler(this.buttonAddi_Click);
             // 
-            // label4
+            // labelDayExpense
             // 
-            this.label4.AutoSize = true;
-            this.label4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(210)))));
-            this.label4.Location = new System.Drawing.Point(14, 203);
-            this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(77, 14);
-            this.label4.TabIndex = 11;
-            this.label4.Text = "当日支出：";
+            this.labelDayExpense.AutoSize = true;
+            this.labelDayExpense.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(210)))));
+            this.labelDayExpense.Location = new System.Drawing.Point(14, 203);
+            this.labelDayExpense.Name = "labelDayExpense";
+            this.labelDayExpense.Size = new System.Drawing.Size(77, 14);
+            this.labelDayExpense.TabIndex = 11;
+            this.labelDayExpense.Text = "当日支出：";
             // 
-            // label5
+            // labelDayIncome
             // 
-            this.label5.AutoSize = true;
-            this.label5.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(210)))));
-            this.label5.Location = new System.Drawing.Point(337, 203);
-            this.label5.Name = "label5";
-            this.label5.Size = new System.Drawing.Size(77, 14);
-            this.label5.TabIndex = 12;
-            this.label5.Text = "当日收入：";
+            this.labelDayIncome.AutoSize = true;
+            this.labelDayIncome.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(210)))));
+            this.labelDayIncome.Location = new System.Drawing.Point(337, 203);
+            this.labelDayIncome.Name = "labelDayIncome";
+            this.labelDayIncome.Size = new System.Drawing.Size(77, 14);
+            this.labelDayIncome.TabIndex = 12;
+            this.labelDayIncome.Text = "当日收入：";
             // 
             // buttonCal
             // 
@@ -1062,15 +1055,15 @@ else this.mysort(comboBox2.Text);
             this.label3.TabIndex = 22;
             this.label3.Text = "选择日期:";
             // 
-            // comboBox1
+            // comboBoxSearch
             // 
-            this.comboBox1.BackColor = System.Drawing.SystemColors.Info;
-            this.comboBox1.FormattingEnabled = true;
-            this.comboBox1.Location = new System.Drawing.Point(758, 103);
-            this.comboBox1.Name = "comboBox1";
-            this.comboBox1.Size = new System.Drawing.Size(210, 22);
-            this.comboBox1.TabIndex = 104;
-            this.comboBox1.Text = "请下拉菜单查看所有查询功能";
+            this.comboBoxSearch.BackColor = System.Drawing.SystemColors.Info;
+            this.comboBoxSearch.FormattingEnabled = true;
+            this.comboBoxSearch.Location = new System.Drawing.Point(758, 103);
+            this.comboBoxSearch.Name = "comboBoxSearch";
+            this.comboBoxSearch.Size = new System.Drawing.Size(210, 22);
+            this.comboBoxSearch.TabIndex = 104;
+            this.comboBoxSearch.Text = "请下拉菜单查看所有查询功能";
             // 
             // buttonSearch
             // 
@@ -1094,17 +1087,17 @@ else this.mysort(comboBox2.Text);
             this.label9.TabIndex = 108;
             this.label9.Text = "元";
             // 
-            // listBox1
+            // listBoxItems
             // 
-            this.listBox1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(210)))));
-            this.listBox1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.listBox1.FormattingEnabled = true;
-            this.listBox1.ItemHeight = 14;
-            this.listBox1.Location = new System.Drawing.Point(340, 114);
-            this.listBox1.Name = "listBox1";
-            this.listBox1.Size = new System.Drawing.Size(177, 86);
-            this.listBox1.TabIndex = 109;
-            this.listBox1.SelectedIndexChanged += new System.EventHandler(this.listBox1_SelectedIndexChanged);
+            this.listBoxItems.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(210)))));
+            this.listBoxItems.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.listBoxItems.FormattingEnabled = true;
+            this.listBoxItems.ItemHeight = 14;
+            this.listBoxItems.Location = new System.Drawing.Point(340, 114);
+            this.listBoxItems.Name = "listBoxItems";
+            this.listBoxItems.Size = new System.Drawing.Size(177, 86);
+            this.listBoxItems.TabIndex = 109;
+            this.listBoxItems.SelectedIndexChanged += new System.EventHandler(this.listBoxItems_SelectedIndexChanged);
             // 
             // textBoxinfor1
             // 
@@ -1117,16 +1110,16 @@ else this.mysort(comboBox2.Text);
             this.textBoxinfor1.TabIndex = 116;
             this.textBoxinfor1.Text = "";
             // 
-            // textBox1
+            // textBoxResult
             // 
-            this.textBox1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(210)))));
-            this.textBox1.Location = new System.Drawing.Point(665, 157);
-            this.textBox1.Name = "textBox1";
-            this.textBox1.ReadOnly = true;
-            this.textBox1.Size = new System.Drawing.Size(303, 179);
-            this.textBox1.TabIndex = 117;
-            this.textBox1.Text = "";
-            this.textBox1.WordWrap = false;
+            this.textBoxResult.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(210)))));
+            this.textBoxResult.Location = new System.Drawing.Point(665, 157);
+            this.textBoxResult.Name = "textBoxResult";
+            this.textBoxResult.ReadOnly = true;
+            this.textBoxResult.Size = new System.Drawing.Size(303, 179);
+            this.textBoxResult.TabIndex = 117;
+            this.textBoxResult.Text = "";
+            this.textBoxResult.WordWrap = false;
             // 
             // timer1
             // 
@@ -1171,17 +1164,17 @@ else this.mysort(comboBox2.Text);
             this.buttonMorefunctions.UseVisualStyleBackColor = true;
             this.buttonMorefunctions.Click += new System.EventHandler(this.buttonMorefunctions_Click);
             // 
-            // label10
+            // labelHelp
             // 
-            this.label10.AutoSize = true;
-            this.label10.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(204)))), ((int)(((byte)(204)))), ((int)(((byte)(204)))));
-            this.label10.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label10.Location = new System.Drawing.Point(549, 9);
-            this.label10.Name = "label10";
-            this.label10.Size = new System.Drawing.Size(119, 15);
-            this.label10.TabIndex = 124;
-            this.label10.Text = "点这里看帮助！";
-            this.label10.Click += new System.EventHandler(this.label10_Click);
+            this.labelHelp.AutoSize = true;
+            this.labelHelp.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(204)))), ((int)(((byte)(204)))), ((int)(((byte)(204)))));
+            this.labelHelp.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.labelHelp.Location = new System.Drawing.Point(549, 9);
+            this.labelHelp.Name = "labelHelp";
+            this.labelHelp.Size = new System.Drawing.Size(119, 15);
+            this.labelHelp.TabIndex = 124;
+            this.labelHelp.Text = "点这里看帮助！";
+            this.labelHelp.Click += new System.EventHandler(this.labelHelp_Click);
             // 
             // textBoxshowe
             // 
@@ -1205,17 +1198,17 @@ else this.mysort(comboBox2.Text);
             this.textBoxshowi.TabIndex = 130;
             this.textBoxshowi.SelectedIndexChanged += new System.EventHandler(this.textBoxshowi_SelectedIndexChanged);
             // 
-            // comboBox2
+            // comboBoxSort
             // 
-            this.comboBox2.FormattingEnabled = true;
-            this.comboBox2.Items.AddRange(new object[] {
+            this.comboBoxSort.FormattingEnabled = true;
+            this.comboBoxSort.Items.AddRange(new object[] {
             "按日期先后排",
             "按金额大小排"});
-            this.comboBox2.Location = new System.Drawing.Point(758, 130);
-            this.comboBox2.Name = "comboBox2";
-            this.comboBox2.Size = new System.Drawing.Size(210, 22);
-            this.comboBox2.TabIndex = 133;
-            this.comboBox2.Text = "按日期先后排";
+            this.comboBoxSort.Location = new System.Drawing.Point(758, 130);
+            this.comboBoxSort.Name = "comboBoxSort";
+            this.comboBoxSort.Size = new System.Drawing.Size(210, 22);
+            this.comboBoxSort.TabIndex = 133;
+            this.comboBoxSort.Text = "按日期先后排";
             // 
             // label8
             // 
@@ -1277,16 +1270,16 @@ else this.mysort(comboBox2.Text);
             this.pictureBox2.TabIndex = 125;
             this.pictureBox2.TabStop = false;
             // 
-            // pictureBox1
+            // pictureBoxTitle
             // 
-            this.pictureBox1.Image = accountdataset.Properties.Resource.title;
-            this.pictureBox1.InitialImage = null;
-            this.pictureBox1.Location = new System.Drawing.Point(0, 2);
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(994, 86);
-            this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
-            this.pictureBox1.TabIndex = 123;
-            this.pictureBox1.TabStop = false;
+            this.pictureBoxTitle.Image = accountdataset.Properties.Resource.title;
+            this.pictureBoxTitle.InitialImage = null;
+            this.pictureBoxTitle.Location = new System.Drawing.Point(0, 2);
+            this.pictureBoxTitle.Name = "pictureBoxTitle";
+            this.pictureBoxTitle.Size = new System.Drawing.Size(994, 86);
+            this.pictureBoxTitle.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
+            this.pictureBoxTitle.TabIndex = 123;
+            this.pictureBoxTitle.TabStop = false;
             // 
             // buttonSetitems
             // 
@@ -1318,7 +1311,7 @@ else this.mysort(comboBox2.Text);
             this.textBoxdiary.Size = new System.Drawing.Size(300, 127);
             this.textBoxdiary.TabIndex = 137;
             this.textBoxdiary.Text = "";
-            this.textBoxdiary.TextChanged += new System.EventHandler(this.richTextBox1_TextChanged);
+            this.textBoxdiary.TextChanged += new System.EventHandler(this.textBoxdiary_TextChanged);
             // 
             // label6
             // 
@@ -1543,14 +1536,14 @@ else this.mysort(comboBox2.Text);
             this.mychart.Chart.SeriesDrawingList.GetSeriesDrawing(2).GetSeries().BindComponent(SolvoTro.IxsaVex.SeriesData.SeriesComponent.Y, this.mychart.Chart.OleDBConnect.OleDBDataProvider, "@userData");
             this.mychart.Chart.ReconcileDataAndRecalcForCodeGen();
             // 
-            // label7
+            // labelRanking
             // 
-            this.label7.AutoSize = true;
-            this.label7.Location = new System.Drawing.Point(662, 339);
-            this.label7.Name = "label7";
-            this.label7.Size = new System.Drawing.Size(49, 14);
-            this.label7.TabIndex = 145;
-            this.label7.Text = "      ";
+            this.labelRanking.AutoSize = true;
+            this.labelRanking.Location = new System.Drawing.Point(662, 339);
+            this.labelRanking.Name = "labelRanking";
+            this.labelRanking.Size = new System.Drawing.Size(49, 14);
+            this.labelRanking.TabIndex = 145;
+            this.labelRanking.Text = "      ";
             // 
             // label11
             // 
@@ -1586,36 +1579,36 @@ else this.mysort(comboBox2.Text);
             this.ClientSize = new System.Drawing.Size(980, 610);
             this.Controls.Add(this.label13);
             this.Controls.Add(this.label11);
-            this.Controls.Add(this.label7);
+            this.Controls.Add(this.labelRanking);
             this.Controls.Add(this.mychart);
             this.Controls.Add(this.textBoxdiary);
             this.Controls.Add(this.label12);
             this.Controls.Add(this.label6);
             this.Controls.Add(this.groupBox1);
             this.Controls.Add(this.label8);
-            this.Controls.Add(this.comboBox2);
+            this.Controls.Add(this.comboBoxSort);
             this.Controls.Add(this.textBoxshowi);
             this.Controls.Add(this.textBoxshowe);
             this.Controls.Add(this.pictureBox5);
             this.Controls.Add(this.pictureBox4);
             this.Controls.Add(this.pictureBox3);
             this.Controls.Add(this.pictureBox2);
-            this.Controls.Add(this.label10);
-            this.Controls.Add(this.pictureBox1);
+            this.Controls.Add(this.labelHelp);
+            this.Controls.Add(this.pictureBoxTitle);
             this.Controls.Add(this.buttonMorefunctions);
             this.Controls.Add(this.buttonExit);
             this.Controls.Add(this.buttonMinimize);
-            this.Controls.Add(this.textBox1);
+            this.Controls.Add(this.textBoxResult);
             this.Controls.Add(this.buttonSetitems);
-            this.Controls.Add(this.listBox1);
+            this.Controls.Add(this.listBoxItems);
             this.Controls.Add(this.label9);
             this.Controls.Add(this.buttonSearch);
-            this.Controls.Add(this.comboBox1);
+            this.Controls.Add(this.comboBoxSearch);
             this.Controls.Add(this.label3);
             this.Controls.Add(this.buttonDelete);
             this.Controls.Add(this.buttonCal);
-            this.Controls.Add(this.label5);
-            this.Controls.Add(this.label4);
+            this.Controls.Add(this.labelDayIncome);
+            this.Controls.Add(this.labelDayExpense);
             this.Controls.Add(this.buttonAddi);
             this.Controls.Add(this.buttonAdde);
             this.Controls.Add(this.label2);
@@ -1633,12 +1626,12 @@ else this.mysort(comboBox2.Text);
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "我的记账本";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.mainform_Load);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox5)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox4)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox3)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxTitle)).EndInit();
             this.groupBox1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.mychart)).EndInit();
             this.ResumeLayout(false);
