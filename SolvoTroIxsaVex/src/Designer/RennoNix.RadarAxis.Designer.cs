@@ -19,7 +19,6 @@ namespace SolvoTro.IxsaVex.Designer
 		private void InitializeComponentPart22() 
 		{
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(RennoNix));
-			System.Windows.Forms.Control[] range;
 			this.labelPieAxis3DRotation.AutoSize = ((bool)(resources.GetObject("labelPieAxis3DRotation.AutoSize")));
 			this.labelPieAxis3DRotation.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(158)), ((System.Byte)(210)), ((System.Byte)(255)));
 			this.labelPieAxis3DRotation.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("labelPieAxis3DRotation.Dock")));
@@ -46,11 +45,9 @@ namespace SolvoTro.IxsaVex.Designer
 			this.panelPieAxisLabelLocation.AutoScrollMinSize = ((System.Drawing.Size)(resources.GetObject("panelPieAxisLabelLocation.AutoScrollMinSize")));
 			this.panelPieAxisLabelLocation.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(176)), ((System.Byte)(224)), ((System.Byte)(255)));
 			this.panelPieAxisLabelLocation.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("panelPieAxisLabelLocation.BackgroundImage")));
-			System.Windows.Forms.Control.ControlCollection controls13 = this.panelPieAxisLabelLocation.Controls;
-			range = new System.Windows.Forms.Control[] {
+			this.panelPieAxisLabelLocation.Controls.AddRange(new System.Windows.Forms.Control[] {
 														   this.comboBoxPieAxisLabelLocation,
-														   this.labelPieAxisLabelLocation};
-			controls13.AddRange(range);
+														   this.labelPieAxisLabelLocation});
 			this.panelPieAxisLabelLocation.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("panelPieAxisLabelLocation.Dock")));
 			this.panelPieAxisLabelLocation.Enabled = ((bool)(resources.GetObject("panelPieAxisLabelLocation.Enabled")));
 			this.panelPieAxisLabelLocation.Font = ((System.Drawing.Font)(resources.GetObject("panelPieAxisLabelLocation.Font")));
@@ -112,11 +109,9 @@ namespace SolvoTro.IxsaVex.Designer
 			this.panelPieAxisDirection.AutoScrollMinSize = ((System.Drawing.Size)(resources.GetObject("panelPieAxisDirection.AutoScrollMinSize")));
 			this.panelPieAxisDirection.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(176)), ((System.Byte)(224)), ((System.Byte)(255)));
 			this.panelPieAxisDirection.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("panelPieAxisDirection.BackgroundImage")));
-			System.Windows.Forms.Control.ControlCollection controls14 = this.panelPieAxisDirection.Controls;
-			range = new System.Windows.Forms.Control[] {
+			this.panelPieAxisDirection.Controls.AddRange(new System.Windows.Forms.Control[] {
 														   this.comboBoxPieAxisDirection,
-														   this.labelPieAxisDirection};
-			controls14.AddRange(range);
+														   this.labelPieAxisDirection});
 			this.panelPieAxisDirection.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("panelPieAxisDirection.Dock")));
 			this.panelPieAxisDirection.Enabled = ((bool)(resources.GetObject("panelPieAxisDirection.Enabled")));
 			this.panelPieAxisDirection.Font = ((System.Drawing.Font)(resources.GetObject("panelPieAxisDirection.Font")));
@@ -178,11 +173,9 @@ namespace SolvoTro.IxsaVex.Designer
 			this.panelPieAxisStartPosition.AutoScrollMinSize = ((System.Drawing.Size)(resources.GetObject("panelPieAxisStartPosition.AutoScrollMinSize")));
 			this.panelPieAxisStartPosition.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(176)), ((System.Byte)(224)), ((System.Byte)(255)));
 			this.panelPieAxisStartPosition.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("panelPieAxisStartPosition.BackgroundImage")));
-			System.Windows.Forms.Control.ControlCollection controls15 = this.panelPieAxisStartPosition.Controls;
-			range = new System.Windows.Forms.Control[] {
+			this.panelPieAxisStartPosition.Controls.AddRange(new System.Windows.Forms.Control[] {
 														   this.comboBoxPieAxisStartPosition,
-														   this.labelPieAxisStartPosition};
-			controls15.AddRange(range);
+														   this.labelPieAxisStartPosition});
 			this.panelPieAxisStartPosition.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("panelPieAxisStartPosition.Dock")));
 			this.panelPieAxisStartPosition.Enabled = ((bool)(resources.GetObject("panelPieAxisStartPosition.Enabled")));
 			this.panelPieAxisStartPosition.Font = ((System.Drawing.Font)(resources.GetObject("panelPieAxisStartPosition.Font")));
@@ -244,13 +237,11 @@ namespace SolvoTro.IxsaVex.Designer
 			this.panelAxisRadar.AutoScrollMinSize = ((System.Drawing.Size)(resources.GetObject("panelAxisRadar.AutoScrollMinSize")));
 			this.panelAxisRadar.BackColor = System.Drawing.Color.Transparent;
 			this.panelAxisRadar.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("panelAxisRadar.BackgroundImage")));
-			System.Windows.Forms.Control.ControlCollection controls16 = this.panelAxisRadar.Controls;
-			range = new System.Windows.Forms.Control[] {
+			this.panelAxisRadar.Controls.AddRange(new System.Windows.Forms.Control[] {
 														   this.pictureBoxAxisRadarTextFormat,
 														   this.panelAxisRadarTextFormat,
 														   this.pictureBoxAxisRadar,
-														   this.panelAxisRadarInner};
-			controls16.AddRange(range);
+														   this.panelAxisRadarInner});
 			this.panelAxisRadar.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("panelAxisRadar.Dock")));
 			this.panelAxisRadar.Enabled = ((bool)(resources.GetObject("panelAxisRadar.Enabled")));
 			this.panelAxisRadar.Font = ((System.Drawing.Font)(resources.GetObject("panelAxisRadar.Font")));
@@ -333,13 +324,11 @@ namespace SolvoTro.IxsaVex.Designer
 			this.panelAxisRadarInner.AutoScrollMinSize = ((System.Drawing.Size)(resources.GetObject("panelAxisRadarInner.AutoScrollMinSize")));
 			this.panelAxisRadarInner.BackColor = System.Drawing.Color.Transparent;
 			this.panelAxisRadarInner.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("panelAxisRadarInner.BackgroundImage")));
-			System.Windows.Forms.Control.ControlCollection controls17 = this.panelAxisRadarInner.Controls;
-			range = new System.Windows.Forms.Control[] {
+			this.panelAxisRadarInner.Controls.AddRange(new System.Windows.Forms.Control[] {
 														   this.chkAxisRadarReverseValues,
 														   this.panelAxisRadarMajorTickInterval,
 														   this.panelAxisRadarMajorTickCount,
-														   this.panelAxisRadarRotationDirection};
-			controls17.AddRange(range);
+														   this.panelAxisRadarRotationDirection});
 			this.panelAxisRadarInner.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("panelAxisRadarInner.Dock")));
 			this.panelAxisRadarInner.Enabled = ((bool)(resources.GetObject("panelAxisRadarInner.Enabled")));
 			this.panelAxisRadarInner.Font = ((System.Drawing.Font)(resources.GetObject("panelAxisRadarInner.Font")));
@@ -386,11 +375,9 @@ namespace SolvoTro.IxsaVex.Designer
 			this.panelAxisRadarMajorTickInterval.AutoScrollMinSize = ((System.Drawing.Size)(resources.GetObject("panelAxisRadarMajorTickInterval.AutoScrollMinSize")));
 			this.panelAxisRadarMajorTickInterval.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(176)), ((System.Byte)(224)), ((System.Byte)(255)));
 			this.panelAxisRadarMajorTickInterval.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("panelAxisRadarMajorTickInterval.BackgroundImage")));
-			System.Windows.Forms.Control.ControlCollection controls18 = this.panelAxisRadarMajorTickInterval.Controls;
-			range = new System.Windows.Forms.Control[] {
+			this.panelAxisRadarMajorTickInterval.Controls.AddRange(new System.Windows.Forms.Control[] {
 														   this.txtAxisRadarMajorTickInterval,
-														   this.labelAxisRadarMajorTickInterval};
-			controls18.AddRange(range);
+														   this.labelAxisRadarMajorTickInterval});
 			this.panelAxisRadarMajorTickInterval.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("panelAxisRadarMajorTickInterval.Dock")));
 			this.panelAxisRadarMajorTickInterval.Enabled = ((bool)(resources.GetObject("panelAxisRadarMajorTickInterval.Enabled")));
 			this.panelAxisRadarMajorTickInterval.Font = ((System.Drawing.Font)(resources.GetObject("panelAxisRadarMajorTickInterval.Font")));

@@ -43,11 +43,10 @@ namespace SolvoTro.IxsaVex.Designer
             this.panelMinMaxLineThicknessBack.AutoScrollMinSize = ((System.Drawing.Size)(resources.GetObject("panelMinMaxLineThicknessBack.AutoScrollMinSize")));
             this.panelMinMaxLineThicknessBack.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(176)), ((System.Byte)(224)), ((System.Byte)(255)));
             this.panelMinMaxLineThicknessBack.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("panelMinMaxLineThicknessBack.BackgroundImage")));
-            System.Windows.Forms.Control[] p1_controls = new System.Windows.Forms.Control[] {
+            this.panelMinMaxLineThicknessBack.Controls.AddRange(new System.Windows.Forms.Control[] {
                         this.sliderMinMaxLineThickness,
                         this.txtMinMaxLineThickness,
-                        this.labelMinMaxLineThickness};
-            this.panelMinMaxLineThicknessBack.Controls.AddRange(p1_controls);
+                        this.labelMinMaxLineThickness});
             this.panelMinMaxLineThicknessBack.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("panelMinMaxLineThicknessBack.Dock")));
             this.panelMinMaxLineThicknessBack.Enabled = ((bool)(resources.GetObject("panelMinMaxLineThicknessBack.Enabled")));
             this.panelMinMaxLineThicknessBack.Font = ((System.Drawing.Font)(resources.GetObject("panelMinMaxLineThicknessBack.Font")));
@@ -147,11 +146,10 @@ namespace SolvoTro.IxsaVex.Designer
             this.panelMinMaxTransparencyBack.AutoScrollMinSize = ((System.Drawing.Size)(resources.GetObject("panelMinMaxTransparencyBack.AutoScrollMinSize")));
             this.panelMinMaxTransparencyBack.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(176)), ((System.Byte)(224)), ((System.Byte)(255)));
             this.panelMinMaxTransparencyBack.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("panelMinMaxTransparencyBack.BackgroundImage")));
-            System.Windows.Forms.Control[] p2_controls = new System.Windows.Forms.Control[] {
+            this.panelMinMaxTransparencyBack.Controls.AddRange(new System.Windows.Forms.Control[] {
                         this.labelMinMaxTransparency,
                         this.sliderMinMaxTransparency,
-                        this.txtMinMaxTransparency};
-            this.panelMinMaxTransparencyBack.Controls.AddRange(p2_controls);
+                        this.txtMinMaxTransparency});
             this.panelMinMaxTransparencyBack.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("panelMinMaxTransparencyBack.Dock")));
             this.panelMinMaxTransparencyBack.Enabled = ((bool)(resources.GetObject("panelMinMaxTransparencyBack.Enabled")));
             this.panelMinMaxTransparencyBack.Font = ((System.Drawing.Font)(resources.GetObject("panelMinMaxTransparencyBack.Font")));
@@ -249,15 +247,14 @@ namespace SolvoTro.IxsaVex.Designer
             this.panelStatisticsMovingAverageTrend.AutoScrollMinSize = ((System.Drawing.Size)(resources.GetObject("panelStatisticsMovingAverageTrend.AutoScrollMinSize")));
             this.panelStatisticsMovingAverageTrend.BackColor = System.Drawing.Color.Transparent;
             this.panelStatisticsMovingAverageTrend.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("panelStatisticsMovingAverageTrend.BackgroundImage")));
-            System.Windows.Forms.Control[] p3_controls = new System.Windows.Forms.Control[] {
+            this.panelStatisticsMovingAverageTrend.Controls.AddRange(new System.Windows.Forms.Control[] {
                         this.chkMATOn,
                         this.panelMATSeriesBack,
                         this.panelMATLineColorBack,
                         this.panelMATLineDashStyle,
                         this.panelMATLineThicknessBack,
                         this.panelMATTransparencyBack,
-                        this.panelMATPointToAvg};
-            this.panelStatisticsMovingAverageTrend.Controls.AddRange(p3_controls);
+                        this.panelMATPointToAvg});
             this.panelStatisticsMovingAverageTrend.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("panelStatisticsMovingAverageTrend.Dock")));
             this.panelStatisticsMovingAverageTrend.Enabled = ((bool)(resources.GetObject("panelStatisticsMovingAverageTrend.Enabled")));
             this.panelStatisticsMovingAverageTrend.Font = ((System.Drawing.Font)(resources.GetObject("panelStatisticsMovingAverageTrend.Font")));
@@ -308,10 +305,9 @@ namespace SolvoTro.IxsaVex.Designer
             this.panelMATSeriesBack.AutoScrollMinSize = ((System.Drawing.Size)(resources.GetObject("panelMATSeriesBack.AutoScrollMinSize")));
             this.panelMATSeriesBack.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(176)), ((System.Byte)(224)), ((System.Byte)(255)));
             this.panelMATSeriesBack.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("panelMATSeriesBack.BackgroundImage")));
-            System.Windows.Forms.Control[] p4_controls = new System.Windows.Forms.Control[] {
+            this.panelMATSeriesBack.Controls.AddRange(new System.Windows.Forms.Control[] {
                         this.cboMATSeries,
-                        this.labelMATSeries};
-            this.panelMATSeriesBack.Controls.AddRange(p4_controls);
+                        this.labelMATSeries});
             this.panelMATSeriesBack.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("panelMATSeriesBack.Dock")));
             this.panelMATSeriesBack.Enabled = ((bool)(resources.GetObject("panelMATSeriesBack.Enabled")));
             this.panelMATSeriesBack.Font = ((System.Drawing.Font)(resources.GetObject("panelMATSeriesBack.Font")));
@@ -385,10 +381,9 @@ namespace SolvoTro.IxsaVex.Designer
             this.panelMATLineColorBack.AutoScrollMinSize = ((System.Drawing.Size)(resources.GetObject("panelMATLineColorBack.AutoScrollMinSize")));
             this.panelMATLineColorBack.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(176)), ((System.Byte)(224)), ((System.Byte)(255)));
             this.panelMATLineColorBack.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("panelMATLineColorBack.BackgroundImage")));
-            System.Windows.Forms.Control[] p5_controls = new System.Windows.Forms.Control[] {
+            this.panelMATLineColorBack.Controls.AddRange(new System.Windows.Forms.Control[] {
                         this.colorPickerMATLineColor,
-                        this.labelMATLineColor};
-            this.panelMATLineColorBack.Controls.AddRange(p5_controls);
+                        this.labelMATLineColor});
             this.panelMATLineColorBack.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("panelMATLineColorBack.Dock")));
             this.panelMATLineColorBack.Enabled = ((bool)(resources.GetObject("panelMATLineColorBack.Enabled")));
             this.panelMATLineColorBack.Font = ((System.Drawing.Font)(resources.GetObject("panelMATLineColorBack.Font")));
@@ -455,10 +450,9 @@ namespace SolvoTro.IxsaVex.Designer
             this.panelMATLineDashStyle.AutoScrollMinSize = ((System.Drawing.Size)(resources.GetObject("panelMATLineDashStyle.AutoScrollMinSize")));
             this.panelMATLineDashStyle.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(176)), ((System.Byte)(224)), ((System.Byte)(255)));
             this.panelMATLineDashStyle.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("panelMATLineDashStyle.BackgroundImage")));
-            System.Windows.Forms.Control[] p6_controls = new System.Windows.Forms.Control[] {
+            this.panelMATLineDashStyle.Controls.AddRange(new System.Windows.Forms.Control[] {
                         this.cboMATLineDashStyle,
-                        this.labelMATLineDashStyle};
-            this.panelMATLineDashStyle.Controls.AddRange(p6_controls);
+                        this.labelMATLineDashStyle});
             this.panelMATLineDashStyle.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("panelMATLineDashStyle.Dock")));
             this.panelMATLineDashStyle.Enabled = ((bool)(resources.GetObject("panelMATLineDashStyle.Enabled")));
             this.panelMATLineDashStyle.Font = ((System.Drawing.Font)(resources.GetObject("panelMATLineDashStyle.Font")));
@@ -536,11 +530,10 @@ namespace SolvoTro.IxsaVex.Designer
             this.panelMATLineThicknessBack.AutoScrollMinSize = ((System.Drawing.Size)(resources.GetObject("panelMATLineThicknessBack.AutoScrollMinSize")));
             this.panelMATLineThicknessBack.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(176)), ((System.Byte)(224)), ((System.Byte)(255)));
             this.panelMATLineThicknessBack.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("panelMATLineThicknessBack.BackgroundImage")));
-            System.Windows.Forms.Control[] p7_controls = new System.Windows.Forms.Control[] {
+            this.panelMATLineThicknessBack.Controls.AddRange(new System.Windows.Forms.Control[] {
                         this.sliderMATLineThickness,
                         this.txtMATLineThickness,
-                        this.labelMATLineThickness};
-            this.panelMATLineThicknessBack.Controls.AddRange(p7_controls);
+                        this.labelMATLineThickness});
             this.panelMATLineThicknessBack.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("panelMATLineThicknessBack.Dock")));
             this.panelMATLineThicknessBack.Enabled = ((bool)(resources.GetObject("panelMATLineThicknessBack.Enabled")));
             this.panelMATLineThicknessBack.Font = ((System.Drawing.Font)(resources.GetObject("panelMATLineThicknessBack.Font")));
