@@ -7,7 +7,6 @@ namespace SolvoTro.IxsaVex.Designer
         {
             System.Resources.ResourceManager resources =
                 new System.Resources.ResourceManager(typeof(RennoNix));
-            object[] items;
             this.panelMATLineThicknessBack.Text =
                 resources.GetString("panelMATLineThicknessBack.Text");
             this.panelMATLineThicknessBack.Visible =
@@ -707,12 +706,9 @@ namespace SolvoTro.IxsaVex.Designer
                 ((bool)(resources.GetObject("cboStandardDeviationSeries.IntegralHeight")));
             this.cboStandardDeviationSeries.ItemHeight =
                 ((int)(resources.GetObject("cboStandardDeviationSeries.ItemHeight")));
-            System.Windows.Forms.ComboBox.ObjectCollection objectCollection1 =
-                this.cboStandardDeviationSeries.Items;
-            items = new object[] {
+            this.cboStandardDeviationSeries.Items.AddRange(new object[] {
                                      resources.GetString("cboStandardDeviationSeries.Items.Items"),
-                                     resources.GetString("cboStandardDeviationSeries.Items.Items1")};
-            objectCollection1.AddRange(items);
+                                     resources.GetString("cboStandardDeviationSeries.Items.Items1")});
             this.cboStandardDeviationSeries.Location =
                 ((System.Drawing.Point)(resources.GetObject("cboStandardDeviationSeries.Location")));
             this.cboStandardDeviationSeries.MaxDropDownItems =
