@@ -388,8 +388,8 @@ namespace SolvoTro.IxsaVex.Designer
 					RegistryKey key1 = Registry.LocalMachine;
 					RegistryKey key2 = key1.OpenSubKey(WIZARD_REGKEY_TEMPLATES);
 					string fileName =
-						(string)Path.GetFullPath((key2.GetValue("templateDirectory") +
-						"//" + cboTemplates.SelectedItem.ToString() + ".xml"));
+						Path.GetFullPath(key2.GetValue("templateDirectory") +
+						"//" + cboTemplates.SelectedItem.ToString() + ".xml");
 
 					TemplateFlags flags = new TemplateFlags();
 					flags.SetAllIgnoreFlags(false);
