@@ -166,33 +166,33 @@ namespace SolvoTro.IxsaVex.Designer
                 }
             }
             gsWizardChart.Chart.RecalcLayout();
-            // Centres the preview vertically in panelBody. The division is integer division before
-            // the conversion, so odd remainders round down.
-            panelChart.Top = Convert.ToInt32((panelBody.Height - panelChart.Height) / 2);
+            // Centres the preview vertically in panelBody. The division is integer division, so an
+            // odd remainder is dropped.
+            panelChart.Top = (panelBody.Height - panelChart.Height) / 2;
             #endregion
 
             #region readjust location of panels
             // The button area starts at the horizontal middle of the form. Outside application
             // mode it is narrowed to leave room for the save-image picture box and a 5-pixel gap.
-            panelButtonArea.Left = int.Parse((newWidth / 2).ToString());
+            panelButtonArea.Left = newWidth / 2;
             if (!IsWizardAsApplication)
                 panelButtonArea.Width = panelButtonArea.Width - pictureBoxSaveImage.Width - 5;
             else
                 panelButtonArea.Left = 376;
-            panelTab.Left = Convert.ToInt32((newWidth - panelTab.Width) / 2);
+            panelTab.Left = (newWidth - panelTab.Width) / 2;
             pictureBoxClose.Left = newWidth - Convert.ToInt32(0.17 * newWidth);
-            panelGeneral.Top = Convert.ToInt32((panelBody.Height - panelGeneral.Height) / 2);
-            panelAxis.Top = Convert.ToInt32((panelBody.Height - panelAxis.Height) / 2);
-            panelAxisPie.Top = Convert.ToInt32((panelBody.Height - panelAxisPie.Height) / 2);
-            panelAxisPolar.Top = Convert.ToInt32((panelBody.Height - panelAxisPolar.Height) / 2);
-            panelAxisRadar.Top = Convert.ToInt32((panelBody.Height - panelAxisRadar.Height) / 2);
-            panelMarkers.Top = Convert.ToInt32((panelBody.Height - panelMarkers.Height) / 2);
-            panelLegends.Top = Convert.ToInt32((panelBody.Height - panelLegends.Height) / 2);
-            panelTitles.Top = Convert.ToInt32((panelBody.Height - panelTitles.Height) / 2);
-            panelBackground.Top = Convert.ToInt32((panelBody.Height - panelBackground.Height) / 2);
-            panelStatistics.Top = Convert.ToInt32((panelBody.Height - panelStatistics.Height) / 2);
-            panelAnnotations.Top = Convert.ToInt32((panelBody.Height - panelAnnotations.Height) / 2);
-            panel3D.Top = Convert.ToInt32((panelBody.Height - panel3D.Height) / 2);
+            panelGeneral.Top = (panelBody.Height - panelGeneral.Height) / 2;
+            panelAxis.Top = (panelBody.Height - panelAxis.Height) / 2;
+            panelAxisPie.Top = (panelBody.Height - panelAxisPie.Height) / 2;
+            panelAxisPolar.Top = (panelBody.Height - panelAxisPolar.Height) / 2;
+            panelAxisRadar.Top = (panelBody.Height - panelAxisRadar.Height) / 2;
+            panelMarkers.Top = (panelBody.Height - panelMarkers.Height) / 2;
+            panelLegends.Top = (panelBody.Height - panelLegends.Height) / 2;
+            panelTitles.Top = (panelBody.Height - panelTitles.Height) / 2;
+            panelBackground.Top = (panelBody.Height - panelBackground.Height) / 2;
+            panelStatistics.Top = (panelBody.Height - panelStatistics.Height) / 2;
+            panelAnnotations.Top = (panelBody.Height - panelAnnotations.Height) / 2;
+            panel3D.Top = (panelBody.Height - panel3D.Height) / 2;
             // Right-aligns the auto-run checkbox with the button area, 8 pixels above it. The same
             // formula is repeated when the checkbox is re-parented.
             chkAutoRun.Left = panelButtonArea.Left + panelButtonArea.Width - chkAutoRun.Width;
