@@ -53,18 +53,17 @@ namespace SolvoTro.IxsaVex.Designer
             if (check)
             {
                 // The same X setting goes to Axis3DX or AxisX depending on the current chart type.
-                // The AxisLinear cast throws if that axis is of another type. The interval is
-                // zeroed before the count is set because a count and an interval are not used
-                // together on one axis.
+                // The interval is zeroed before the count is set because a count and an interval
+                // are not used together on one axis.
                 if (IsChart3D(this.gsWizardChart.Chart.ChartType.ToString()))
                 {
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.Axis3DX).MajorTickInterval = 0;
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.Axis3DX).MajorTickCount = tempVal;
+                    this.gsWizardChart.Chart.Grid.Axis3DX.MajorTickInterval = 0;
+                    this.gsWizardChart.Chart.Grid.Axis3DX.MajorTickCount = tempVal;
                 }
                 else
                 {
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.AxisX).MajorTickInterval = 0;
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.AxisX).MajorTickCount = tempVal;
+                    this.gsWizardChart.Chart.Grid.AxisX.MajorTickInterval = 0;
+                    this.gsWizardChart.Chart.Grid.AxisX.MajorTickCount = tempVal;
                 }
                 // The layout is recalculated before the grid-line check so the preview reflects
                 // the new tick settings.
@@ -118,9 +117,9 @@ namespace SolvoTro.IxsaVex.Designer
                 // Minor ticks are applied to whichever X axis matches the chart type. Major tick
                 // settings are left alone.
                 if (IsChart3D(this.gsWizardChart.Chart.ChartType.ToString()))
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.Axis3DX).MinorTicks = tempVal;
+                    this.gsWizardChart.Chart.Grid.Axis3DX.MinorTicks = tempVal;
                 else
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.AxisX).MinorTicks = tempVal;
+                    this.gsWizardChart.Chart.Grid.AxisX.MinorTicks = tempVal;
 
                 this.gsWizardChart.Chart.RecalcLayout();
                 SetIsDirty(true);
@@ -228,13 +227,13 @@ namespace SolvoTro.IxsaVex.Designer
 
                 if (IsChart3D(this.gsWizardChart.Chart.ChartType.ToString()))
                 {
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.Axis3DY).MajorTickInterval = double.Parse(this.txtYTickInterval.Text);
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.Axis3DY).MajorTickCount = 0;
+                    this.gsWizardChart.Chart.Grid.Axis3DY.MajorTickInterval = double.Parse(this.txtYTickInterval.Text);
+                    this.gsWizardChart.Chart.Grid.Axis3DY.MajorTickCount = 0;
                 }
                 else
                 {
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.AxisY).MajorTickInterval = double.Parse(this.txtYTickInterval.Text);
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.AxisY).MajorTickCount = 0;
+                    this.gsWizardChart.Chart.Grid.AxisY.MajorTickInterval = double.Parse(this.txtYTickInterval.Text);
+                    this.gsWizardChart.Chart.Grid.AxisY.MajorTickCount = 0;
                 }
 
                 this.gsWizardChart.Chart.RecalcLayout();
@@ -257,13 +256,13 @@ namespace SolvoTro.IxsaVex.Designer
                 
                 if (IsChart3D(this.gsWizardChart.Chart.ChartType.ToString()))
                 {
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.Axis3DY).MajorTickInterval = 0;
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.Axis3DY).MajorTickCount = int.Parse(this.txtYTickCount.Text);
+                    this.gsWizardChart.Chart.Grid.Axis3DY.MajorTickInterval = 0;
+                    this.gsWizardChart.Chart.Grid.Axis3DY.MajorTickCount = int.Parse(this.txtYTickCount.Text);
                 }
                 else
                 {
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.AxisY).MajorTickInterval = 0;
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.AxisY).MajorTickCount = int.Parse(this.txtYTickCount.Text);
+                    this.gsWizardChart.Chart.Grid.AxisY.MajorTickInterval = 0;
+                    this.gsWizardChart.Chart.Grid.AxisY.MajorTickCount = int.Parse(this.txtYTickCount.Text);
                 }
 
                 this.gsWizardChart.Chart.RecalcLayout();
@@ -315,13 +314,13 @@ namespace SolvoTro.IxsaVex.Designer
                 // left on the axis.
                 if (IsChart3D(this.gsWizardChart.Chart.ChartType.ToString()))
                 {
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.Axis3DY).MajorTickCount = 0;
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.Axis3DY).MajorTickInterval = tempVal;
+                    this.gsWizardChart.Chart.Grid.Axis3DY.MajorTickCount = 0;
+                    this.gsWizardChart.Chart.Grid.Axis3DY.MajorTickInterval = tempVal;
                 }
                 else
                 {
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.AxisY).MajorTickCount = 0;
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.AxisY).MajorTickInterval = tempVal;
+                    this.gsWizardChart.Chart.Grid.AxisY.MajorTickCount = 0;
+                    this.gsWizardChart.Chart.Grid.AxisY.MajorTickInterval = tempVal;
                 }
 
                 this.gsWizardChart.Chart.RecalcLayout();
@@ -369,9 +368,9 @@ namespace SolvoTro.IxsaVex.Designer
             if (check)
             {
                 if (IsChart3D(this.gsWizardChart.Chart.ChartType.ToString()))
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.Axis3DY).MajorTickCount = tempVal;
+                    this.gsWizardChart.Chart.Grid.Axis3DY.MajorTickCount = tempVal;
                 else
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.AxisY).MajorTickCount = tempVal;
+                    this.gsWizardChart.Chart.Grid.AxisY.MajorTickCount = tempVal;
 
                 this.gsWizardChart.Chart.RecalcLayout();
                 // This runs after every Y major tick change, so the grid-line option stays in step
@@ -420,9 +419,9 @@ namespace SolvoTro.IxsaVex.Designer
             if (check)
             {
                 if (IsChart3D(this.gsWizardChart.Chart.ChartType.ToString()))
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.Axis3DY).MinorTicks = tempVal;
+                    this.gsWizardChart.Chart.Grid.Axis3DY.MinorTicks = tempVal;
                 else
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.AxisY).MinorTicks = tempVal;
+                    this.gsWizardChart.Chart.Grid.AxisY.MinorTicks = tempVal;
 
                 this.gsWizardChart.Chart.RecalcLayout();
                 SetIsDirty(true);
@@ -497,8 +496,8 @@ namespace SolvoTro.IxsaVex.Designer
                 txtZTickCount.Enabled = false;
                 txtZTickCount.Text = "0";
                 txtZTickInterval.Enabled = true;
-                ((AxisLinear)this.gsWizardChart.Chart.Grid.Axis3DZ).MajorTickInterval = double.Parse(this.txtZTickInterval.Text);
-                ((AxisLinear)this.gsWizardChart.Chart.Grid.Axis3DZ).MajorTickCount = 0;
+                this.gsWizardChart.Chart.Grid.Axis3DZ.MajorTickInterval = double.Parse(this.txtZTickInterval.Text);
+                this.gsWizardChart.Chart.Grid.Axis3DZ.MajorTickCount = 0;
                 this.gsWizardChart.Chart.RecalcLayout();
                 CheckAxisZTickIntervalAndTickCount();
                 SetIsDirty(true);
@@ -515,8 +514,8 @@ namespace SolvoTro.IxsaVex.Designer
                 txtZTickInterval.Enabled = false;
                 txtZTickCount.Enabled = true;
                 txtZTickInterval.Text = "0";
-                ((AxisLinear)this.gsWizardChart.Chart.Grid.Axis3DZ).MajorTickInterval = 0;
-                ((AxisLinear)this.gsWizardChart.Chart.Grid.Axis3DZ).MajorTickCount = int.Parse(this.txtZTickCount.Text);
+                this.gsWizardChart.Chart.Grid.Axis3DZ.MajorTickInterval = 0;
+                this.gsWizardChart.Chart.Grid.Axis3DZ.MajorTickCount = int.Parse(this.txtZTickCount.Text);
                 this.gsWizardChart.Chart.RecalcLayout();
                 CheckAxisZTickIntervalAndTickCount();
                 SetIsDirty(true);
@@ -561,8 +560,8 @@ namespace SolvoTro.IxsaVex.Designer
 
             if (check)
             {
-                ((AxisLinear)this.gsWizardChart.Chart.Grid.Axis3DZ).MajorTickInterval = 0;
-                ((AxisLinear)this.gsWizardChart.Chart.Grid.Axis3DZ).MajorTickCount = tempVal;
+                this.gsWizardChart.Chart.Grid.Axis3DZ.MajorTickInterval = 0;
+                this.gsWizardChart.Chart.Grid.Axis3DZ.MajorTickCount = tempVal;
                 this.gsWizardChart.Chart.RecalcLayout();
                 CheckAxisZTickIntervalAndTickCount();
                 SetIsDirty(true);
@@ -607,8 +606,8 @@ namespace SolvoTro.IxsaVex.Designer
 
             if (check)
             {
-                ((AxisLinear)this.gsWizardChart.Chart.Grid.Axis3DZ).MajorTickCount = 0;
-                ((AxisLinear)this.gsWizardChart.Chart.Grid.Axis3DZ).MajorTickInterval = tempVal;
+                this.gsWizardChart.Chart.Grid.Axis3DZ.MajorTickCount = 0;
+                this.gsWizardChart.Chart.Grid.Axis3DZ.MajorTickInterval = tempVal;
                 this.gsWizardChart.Chart.RecalcLayout();
                 CheckAxisZTickIntervalAndTickCount();
                 SetIsDirty(true);
@@ -653,7 +652,7 @@ namespace SolvoTro.IxsaVex.Designer
 
             if (check)
             {
-                ((AxisLinear)this.gsWizardChart.Chart.Grid.Axis3DZ).MinorTicks = tempVal;
+                this.gsWizardChart.Chart.Grid.Axis3DZ.MinorTicks = tempVal;
                 this.gsWizardChart.Chart.RecalcLayout();
                 SetIsDirty(true);
             }

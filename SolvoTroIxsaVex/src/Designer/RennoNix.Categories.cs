@@ -449,7 +449,7 @@ namespace SolvoTro.IxsaVex.Designer
 			// same RGB value built the two ways counts as a difference, and the same colours in
 			// another order also count as dirty.
 			for (int i = 0; i < paletteColorList.Count; i++)
-				if (((System.Drawing.Color)paletteColorList[i]).Name != ((System.Drawing.Color)gsWizardChart.Chart.SeriesDefaults.MarkerColorList[i]).Name)
+				if (paletteColorList[i].Name != gsWizardChart.Chart.SeriesDefaults.MarkerColorList[i].Name)
 					return true;
 
 			// Reached only when both lists have equal length and every name matches in order; two

@@ -41,7 +41,7 @@ namespace SolvoTro.IxsaVex.Designer
                 Chart.OleDBConnect.SelectString = gsWizardChart.Chart.OleDBConnect.SelectString;
             
             int i = 0;
-            ((ArrayList)Chart.CustomDataList).Clear();
+            Chart.CustomDataList.Clear();
 
             for (i = 0; i < gsWizardChart.Chart.SeriesDrawingList.Count; ++i)
             {
@@ -56,8 +56,8 @@ namespace SolvoTro.IxsaVex.Designer
                 }
 
                 // ReplaceSeries needs slot i to exist, which the block above guarantees.
-                Chart.ReplaceSeries(i, ((SeriesDrawing)gsWizardChart.Chart.SeriesDrawingList[i]).GetSeries());
-                ((SeriesDrawing)Chart.SeriesDrawingList[i]).SeriesName = ((SeriesDrawing)gsWizardChart.Chart.SeriesDrawingList[i]).SeriesName;
+                Chart.ReplaceSeries(i, gsWizardChart.Chart.SeriesDrawingList[i].GetSeries());
+                Chart.SeriesDrawingList[i].SeriesName = gsWizardChart.Chart.SeriesDrawingList[i].SeriesName;
                 Chart.GetSeriesDrawing(i).MarkerLabelsOn = gsWizardChart.Chart.GetSeriesDrawing(i).MarkerLabelsOn;
                 _arrMarkersOn.Add(gsWizardChart.Chart.GetSeriesDrawing(i).MarkerLabelsOn);
                 Chart.GetSeriesDrawing(i).SymbolsOn = gsWizardChart.Chart.GetSeriesDrawing(i).SymbolsOn;
@@ -68,15 +68,15 @@ namespace SolvoTro.IxsaVex.Designer
                 // Point visibility is copied per Y data point of the preview series. The custom
                 // value is read from the edited chart, after ReplaceSeries has given it the
                 // preview's data.
-                for (int j = 0; j < ((SeriesDrawing)gsWizardChart.Chart.SeriesDrawingList[i]).GetSeries().DataPointCount(SeriesComponent.Y); ++j)
+                for (int j = 0; j < gsWizardChart.Chart.SeriesDrawingList[i].GetSeries().DataPointCount(SeriesComponent.Y); ++j)
                 {
-                    if (!((SeriesDrawing)gsWizardChart.Chart.SeriesDrawingList[i]).IsDataPointVisible(j))
-                        ((SeriesDrawing)Chart.SeriesDrawingList[i]).HideDataPoint(j);
+                    if (!gsWizardChart.Chart.SeriesDrawingList[i].IsDataPointVisible(j))
+                        Chart.SeriesDrawingList[i].HideDataPoint(j);
                     else
-                        ((SeriesDrawing)Chart.SeriesDrawingList[i]).ShowDataPoint(j);
+                        Chart.SeriesDrawingList[i].ShowDataPoint(j);
 
                     CustomDataValue cdv = new CustomDataValue();
-                    cdv.Value = ((SeriesDrawing)Chart.SeriesDrawingList[i]).GetSeries().GetValue(SeriesComponent.Y, j);
+                    cdv.Value = Chart.SeriesDrawingList[i].GetSeries().GetValue(SeriesComponent.Y, j);
                     cd.Add(cdv);
                 }
 
@@ -93,7 +93,7 @@ namespace SolvoTro.IxsaVex.Designer
                 for (int j = Chart.SeriesDrawingList.Count - 1; j >= i; j--)
                     Chart.SeriesDrawingList.RemoveAt(j);
             }
-            ((ArrayList)Chart.CustomXLabelList).Clear();
+            Chart.CustomXLabelList.Clear();
             //Added for custom values
             if (IsCustomValue)
             {
@@ -232,7 +232,7 @@ namespace SolvoTro.IxsaVex.Designer
         private void LoadCustomDataLabelSeries()
         {
             Series s = new Series();
-            for (int i = 0; i < ((ArrayList)Chart.CustomXLabelList).Count; i++)
+            for (int i = 0; i < Chart.CustomXLabelList.Count; i++)
             {
                 s.SetValue(SeriesComponent.Text, i, Chart.CustomXLabelList.GetCustomData(i));
                 gsWizardChart.Chart.Grid.AxisPie.SetUserLabel(i, Chart.CustomXLabelList.GetCustomData(i));

@@ -300,7 +300,7 @@ namespace SolvoTro.IxsaVex.Designer
 
 		private void cboQuickLayout_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			switch(((QuickLayoutType)cboQuickLayout.SelectedQuickLayoutType).ToString())
+			switch(cboQuickLayout.SelectedQuickLayoutType.ToString())
 			{
 				case "None":
 					gsWizardChart.Chart.QuickLayout(QuickLayoutType.LayoutCenterTitleChartGraphics);

@@ -212,7 +212,7 @@ namespace SolvoTro.IxsaVex.Designer
 			for (int k=0; k < gsWizardChart.Chart.SeriesDefaults.MarkerColorList.Count; k++)
 			{
 				DataRow row = markerColorNamesDataTable.NewRow();
-				Color c = (Color)gsWizardChart.Chart.SeriesDefaults.MarkerColorList[k];
+				Color c = gsWizardChart.Chart.SeriesDefaults.MarkerColorList[k];
 				string colorname;
 				if (c.IsNamedColor)
 					colorname = c.Name;

@@ -75,15 +75,15 @@ namespace SolvoTro.IxsaVex.Designer
 			// AxisX/AxisY, hide the Z-axis and clipping panels, and show margins.
 			if(IsChart3D(gsWizardChart.Chart.ChartType.ToString()))
 			{
-				txtXTickInterval.Text				= ((AxisLinear )gsWizardChart.Chart.Grid.Axis3DX).MajorTickInterval.ToString();
-				txtXTickCount.Text					= (((AxisLinear )gsWizardChart.Chart.Grid.Axis3DX).MajorTickCount).ToString();
-				txtXMinorTick.Text					= ((AxisLinear )gsWizardChart.Chart.Grid.Axis3DX).MinorTicks.ToString();
+				txtXTickInterval.Text				= gsWizardChart.Chart.Grid.Axis3DX.MajorTickInterval.ToString();
+				txtXTickCount.Text					= gsWizardChart.Chart.Grid.Axis3DX.MajorTickCount.ToString();
+				txtXMinorTick.Text					= gsWizardChart.Chart.Grid.Axis3DX.MinorTicks.ToString();
 				chkXAxisGridLine.Checked			=  gsWizardChart.Chart.Grid.Axis3DX.GridLinesOn;
 				colorPickerXAxisColor.Color = gsWizardChart.Chart.Grid.Axis3DX.Color;				
 				colorPickerXAxisGridLineColor.Color	=  gsWizardChart.Chart.Grid.Axis3DX.GridLineProperties.Color;
 
 				// A nonzero major tick count selects count mode; zero selects interval mode.
-				if(((AxisLinear)gsWizardChart.Chart.Grid.Axis3DX).MajorTickCount != 0)
+				if(gsWizardChart.Chart.Grid.Axis3DX.MajorTickCount != 0)
 					radioXMajorTickCount.Checked	= true;
 				else
 					radioXTickInterval.Checked		= true;
@@ -98,14 +98,14 @@ namespace SolvoTro.IxsaVex.Designer
 				else
 					colorPickerXAxisGridLineColor.Enabled = false;
 				
-				txtYTickInterval.Text				= ((AxisLinear )gsWizardChart.Chart.Grid.Axis3DY).MajorTickInterval.ToString();
-				txtYTickCount.Text					= ((AxisLinear )gsWizardChart.Chart.Grid.Axis3DY).MajorTickCount.ToString();
-				txtYMinorTick.Text					= ((AxisLinear )gsWizardChart.Chart.Grid.Axis3DY).MinorTicks.ToString();
+				txtYTickInterval.Text				= gsWizardChart.Chart.Grid.Axis3DY.MajorTickInterval.ToString();
+				txtYTickCount.Text					= gsWizardChart.Chart.Grid.Axis3DY.MajorTickCount.ToString();
+				txtYMinorTick.Text					= gsWizardChart.Chart.Grid.Axis3DY.MinorTicks.ToString();
 				chkYAxisGridLine.Checked			=  gsWizardChart.Chart.Grid.Axis3DY.GridLinesOn;
 				colorPickerYAxisColor.Color = gsWizardChart.Chart.Grid.Axis3DY.Color;			
 				colorPickerYAxisGridLineColor.Color	=  gsWizardChart.Chart.Grid.Axis3DY.GridLineProperties.Color;
 				
-				if(((AxisLinear)gsWizardChart.Chart.Grid.Axis3DY).MajorTickCount != 0)
+				if(gsWizardChart.Chart.Grid.Axis3DY.MajorTickCount != 0)
 					radioYMajorTickCount.Checked	= true;
 				else
 					radioYTickInterval.Checked		= true;
@@ -115,14 +115,14 @@ namespace SolvoTro.IxsaVex.Designer
 				else
 					colorPickerYAxisGridLineColor.Enabled = false;
 				
-				txtZTickInterval.Text				= ((AxisLinear )gsWizardChart.Chart.Grid.Axis3DZ).MajorTickInterval.ToString();
-				txtZTickCount.Text					= ((AxisLinear )gsWizardChart.Chart.Grid.Axis3DZ).MajorTickCount.ToString();
-				txtZMinorTick.Text					= ((AxisLinear )gsWizardChart.Chart.Grid.Axis3DZ).MinorTicks.ToString();
+				txtZTickInterval.Text				= gsWizardChart.Chart.Grid.Axis3DZ.MajorTickInterval.ToString();
+				txtZTickCount.Text					= gsWizardChart.Chart.Grid.Axis3DZ.MajorTickCount.ToString();
+				txtZMinorTick.Text					= gsWizardChart.Chart.Grid.Axis3DZ.MinorTicks.ToString();
 				chkZAxisGridLine.Checked			=  gsWizardChart.Chart.Grid.Axis3DZ.GridLinesOn;				
 				colorPickerZAxisColor.Color = gsWizardChart.Chart.Grid.Axis3DZ.Color;
 				colorPickerZAxisGridLineColor.Color	=  gsWizardChart.Chart.Grid.Axis3DZ.GridLineProperties.Color;
 
-				if(((AxisLinear)gsWizardChart.Chart.Grid.Axis3DZ).MajorTickCount != 0)
+				if(gsWizardChart.Chart.Grid.Axis3DZ.MajorTickCount != 0)
 					radioZMajorTickCount.Checked	= true;
 				else
 					radioZTickInterval.Checked		= true;
@@ -138,14 +138,14 @@ namespace SolvoTro.IxsaVex.Designer
 			else
 			{
 
-				txtXTickInterval.Text				= ((AxisLinear )gsWizardChart.Chart.Grid.AxisX).MajorTickInterval.ToString();
-				txtXTickCount.Text					= (((AxisLinear )gsWizardChart.Chart.Grid.AxisX).MajorTickCount).ToString();
-				txtXMinorTick.Text					= ((AxisLinear )gsWizardChart.Chart.Grid.AxisX).MinorTicks.ToString();
+				txtXTickInterval.Text				= gsWizardChart.Chart.Grid.AxisX.MajorTickInterval.ToString();
+				txtXTickCount.Text					= gsWizardChart.Chart.Grid.AxisX.MajorTickCount.ToString();
+				txtXMinorTick.Text					= gsWizardChart.Chart.Grid.AxisX.MinorTicks.ToString();
 				chkXAxisGridLine.Checked			=  gsWizardChart.Chart.Grid.AxisX.GridLinesOn;
 				colorPickerXAxisColor.Color = gsWizardChart.Chart.Grid.AxisX.Color;			
 				colorPickerXAxisGridLineColor.Color	=  gsWizardChart.Chart.Grid.AxisX.GridLineProperties.Color;
 
-				if(((AxisLinear)gsWizardChart.Chart.Grid.AxisX).MajorTickCount != 0)
+				if(gsWizardChart.Chart.Grid.AxisX.MajorTickCount != 0)
 					radioXMajorTickCount.Checked	= true;
 				else
 					radioXTickInterval.Checked		= true;
@@ -158,14 +158,14 @@ namespace SolvoTro.IxsaVex.Designer
 				else
 					colorPickerXAxisGridLineColor.Enabled = false;
 				
-				txtYTickInterval.Text				= ((AxisLinear )gsWizardChart.Chart.Grid.AxisY).MajorTickInterval.ToString();
-				txtYTickCount.Text					= ((AxisLinear )gsWizardChart.Chart.Grid.AxisY).MajorTickCount.ToString();
-				txtYMinorTick.Text					= ((AxisLinear )gsWizardChart.Chart.Grid.AxisY).MinorTicks.ToString();
+				txtYTickInterval.Text				= gsWizardChart.Chart.Grid.AxisY.MajorTickInterval.ToString();
+				txtYTickCount.Text					= gsWizardChart.Chart.Grid.AxisY.MajorTickCount.ToString();
+				txtYMinorTick.Text					= gsWizardChart.Chart.Grid.AxisY.MinorTicks.ToString();
 				chkYAxisGridLine.Checked			=  gsWizardChart.Chart.Grid.AxisY.GridLinesOn;
 				colorPickerYAxisColor.Color = gsWizardChart.Chart.Grid.AxisY.Color;			
 				colorPickerYAxisGridLineColor.Color	=  gsWizardChart.Chart.Grid.AxisY.GridLineProperties.Color;
 				
-				if(((AxisLinear)gsWizardChart.Chart.Grid.AxisY).MajorTickCount != 0)
+				if(gsWizardChart.Chart.Grid.AxisY.MajorTickCount != 0)
 					radioYMajorTickCount.Checked	= true;
 				else
 					radioYTickInterval.Checked		= true;
@@ -275,8 +275,8 @@ namespace SolvoTro.IxsaVex.Designer
 					// appended instead.
 					if(gsWizardChart.Chart.SeriesDrawingList.Count <= i )
 						gsWizardChart.Chart.SeriesDrawingList.Add(new SeriesDrawing());
-					if(! (gsWizardChart.Chart.ReplaceSeries(i,((SeriesDrawing)Chart.SeriesDrawingList[i]).GetSeries())))
-						gsWizardChart.Chart.AddSeries(((SeriesDrawing)Chart.SeriesDrawingList[i]).GetSeries());
+					if(! (gsWizardChart.Chart.ReplaceSeries(i,Chart.SeriesDrawingList[i].GetSeries())))
+						gsWizardChart.Chart.AddSeries(Chart.SeriesDrawingList[i].GetSeries());
 					ApplySeriesDrawing(gsWizardChart.Chart.GetSeriesDrawing(i),Chart.GetSeriesDrawing(i));
 						
 					// Visibility is copied point by point across the source's Y data-point count,

@@ -19,7 +19,7 @@ namespace SolvoTro.IxsaVex.Designer
 	{
 		private void chkErrorBarYPlusBar_CheckStateChanged(object sender, System.EventArgs e)
 		{
-			((ErrorBar)gsWizardChart.Chart.Grid.ErrorBarY).DisplayPlusBar = chkErrorBarYPlusBar.Checked;
+			gsWizardChart.Chart.Grid.ErrorBarY.DisplayPlusBar = chkErrorBarYPlusBar.Checked;
 			gsWizardChart.Chart.RecalcLayout();
 			SetIsDirty(true);
 		}
@@ -44,7 +44,7 @@ namespace SolvoTro.IxsaVex.Designer
 			// rather than being rejected.
 			if (errorFlag)
 			{
-				((ErrorBar)gsWizardChart.Chart.Grid.ErrorBarY).FixedValue = ctrValue;			
+				gsWizardChart.Chart.Grid.ErrorBarY.FixedValue = ctrValue;			
 				gsWizardChart.Chart.RecalcLayout();
 				SetIsDirty(true);
 			}
@@ -56,7 +56,7 @@ namespace SolvoTro.IxsaVex.Designer
 		}
 		private void sliderErrorBarYStandardDeviation_Scroll(object sender, System.EventArgs e)
 		{	
-			((ErrorBar)gsWizardChart.Chart.Grid.ErrorBarY).NumberOfStdDev = sliderErrorBarYStandardDeviation.Value;
+			gsWizardChart.Chart.Grid.ErrorBarY.NumberOfStdDev = sliderErrorBarYStandardDeviation.Value;
 			// The slider is the source of truth; the text box only echoes its value.
 			txtErrorBarYStandardDeviation.Text = sliderErrorBarYStandardDeviation.Value.ToString();
 			gsWizardChart.Chart.RecalcLayout();
@@ -90,7 +90,7 @@ namespace SolvoTro.IxsaVex.Designer
 					// error bar all hold the same number. The range check above keeps the value
 					// between 1 and 10 inclusive.
 					sliderErrorBarYStandardDeviation.Value = ctrValue;
-					((ErrorBar)gsWizardChart.Chart.Grid.ErrorBarY).NumberOfStdDev = ctrValue;			
+					gsWizardChart.Chart.Grid.ErrorBarY.NumberOfStdDev = ctrValue;			
 					gsWizardChart.Chart.RecalcLayout();
 					SetIsDirty(true);
 				}
@@ -110,7 +110,7 @@ namespace SolvoTro.IxsaVex.Designer
 		}
 		private void sliderErrorBarYPercentage_Scroll(object sender, System.EventArgs e)
 		{	
-			((ErrorBar)gsWizardChart.Chart.Grid.ErrorBarY).Percent = sliderErrorBarYPercentage.Value;
+			gsWizardChart.Chart.Grid.ErrorBarY.Percent = sliderErrorBarYPercentage.Value;
 			txtErrorBarYPercentage.Text = sliderErrorBarYPercentage.Value.ToString();
 			gsWizardChart.Chart.RecalcLayout();
 			SetIsDirty(true);
@@ -138,7 +138,7 @@ namespace SolvoTro.IxsaVex.Designer
 				if (ctrValue >=0 && ctrValue < 101)
 				{    
 					sliderErrorBarYPercentage.Value = ctrValue;
-					((ErrorBar)gsWizardChart.Chart.Grid.ErrorBarY).Percent = ctrValue;
+					gsWizardChart.Chart.Grid.ErrorBarY.Percent = ctrValue;
 					gsWizardChart.Chart.RecalcLayout();
 					SetIsDirty(true);
 				}
@@ -156,21 +156,21 @@ namespace SolvoTro.IxsaVex.Designer
 		
 		private void colorPickerErrorBarYLineColor_ColorChanged(object sender, System.EventArgs e)
 		{
-			((ErrorBar)gsWizardChart.Chart.Grid.ErrorBarY).LineProperties.Color = colorPickerErrorBarYLineColor.Color;
+			gsWizardChart.Chart.Grid.ErrorBarY.LineProperties.Color = colorPickerErrorBarYLineColor.Color;
 			gsWizardChart.Chart.RecalcLayout();
 			SetIsDirty(true);
 		}
 		
 		private void cboErrorBarYLineDashStyle_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			((ErrorBar)gsWizardChart.Chart.Grid.ErrorBarY).LineProperties.DashStyle = (DashStyle) cboErrorBarYLineDashStyle.SelectedItem;
+			gsWizardChart.Chart.Grid.ErrorBarY.LineProperties.DashStyle = (DashStyle) cboErrorBarYLineDashStyle.SelectedItem;
 			gsWizardChart.Chart.RecalcLayout();
 			SetIsDirty(true);
 		}
 		
 		private void sliderErrorBarYLineThickness_Scroll(object sender, System.EventArgs e)
 		{			
-			((ErrorBar)gsWizardChart.Chart.Grid.ErrorBarY).LineProperties.Thickness = (float)sliderErrorBarYLineThickness.Value;
+			gsWizardChart.Chart.Grid.ErrorBarY.LineProperties.Thickness = (float)sliderErrorBarYLineThickness.Value;
 			txtErrorBarYLineThickness.Text = sliderErrorBarYLineThickness.Value.ToString();
 			gsWizardChart.Chart.RecalcLayout();
 			SetIsDirty(true);
@@ -199,7 +199,7 @@ namespace SolvoTro.IxsaVex.Designer
 			if (errorFlag)
 				if (ctrValue >=1 && ctrValue < 41)
 				{    
-					((ErrorBar)gsWizardChart.Chart.Grid.ErrorBarY).LineProperties.Thickness = (float)ctrValue;
+					gsWizardChart.Chart.Grid.ErrorBarY.LineProperties.Thickness = (float)ctrValue;
 					sliderErrorBarYLineThickness.Value = ctrValue;
 					gsWizardChart.Chart.RecalcLayout();
 					SetIsDirty(true);
