@@ -339,7 +339,7 @@ namespace SolvoTro.IxsaVex.Designer
 			this.pictureBoxData.TabStop = false;
 			this.pictureBoxData.Text = resources.GetString("pictureBoxData.Text");
 			this.pictureBoxData.Visible = (bool)(resources.GetObject("pictureBoxData.Visible"));
-			this.pictureBoxData.Click += new System.EventHandler(this.button18_Click_1);
+			this.pictureBoxData.Click += new System.EventHandler(this.pictureBoxData_Click);
 			this.pictureBoxPrint.AccessibleDescription = (string)(resources.GetObject("pictureBoxPrint.AccessibleDescription"));
 			this.pictureBoxPrint.AccessibleName = (string)(resources.GetObject("pictureBoxPrint.AccessibleName"));
 			this.pictureBoxPrint.Anchor = (System.Windows.Forms.AnchorStyles)(resources.GetObject("pictureBoxPrint.Anchor"));
@@ -381,7 +381,7 @@ namespace SolvoTro.IxsaVex.Designer
 			this.pictureBoxFinish.TabStop = false;
 			this.pictureBoxFinish.Text = resources.GetString("pictureBoxFinish.Text");
 			this.pictureBoxFinish.Visible = (bool)(resources.GetObject("pictureBoxFinish.Visible"));
-			this.pictureBoxFinish.Click += new System.EventHandler(this.button19_Click);
+			this.pictureBoxFinish.Click += new System.EventHandler(this.pictureBoxFinish_Click);
 			this.gsWizardChart.AccessibleDescription = (string)(resources.GetObject("gsWizardChart.AccessibleDescription"));
 			this.gsWizardChart.AccessibleName = (string)(resources.GetObject("gsWizardChart.AccessibleName"));
 			this.gsWizardChart.AlternateContextMenu = null;

@@ -245,7 +245,7 @@ namespace SolvoTro.IxsaVex.Designer
 		}
 		#endregion
 
-		private void button19_Click(object sender, System.EventArgs e)
+		private void pictureBoxFinish_Click(object sender, System.EventArgs e)
 		{
 			if (Chart == null)
 				return;
@@ -257,7 +257,7 @@ namespace SolvoTro.IxsaVex.Designer
 			Close();
 		}
 
-		private void button18_Click_1(object sender, System.EventArgs e)
+		private void pictureBoxData_Click(object sender, System.EventArgs e)
 		{
 			dlgData = new Wizard.DataDialog(gsWizardChart.Chart);
             dlgData.GetGSControl(gsWizardChart);
