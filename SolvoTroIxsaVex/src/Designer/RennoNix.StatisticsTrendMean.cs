@@ -27,7 +27,7 @@ namespace SolvoTro.IxsaVex.Designer
 		private void txtErrorBarYFixedValue_Leave(object sender, System.EventArgs e)
 		{
 			int ctrValue = 0;
-			bool errorFlag = true;
+			bool isValid = true;
 			try 			
 			{
 				// Any non-integer text, such as "2.5", "abc" or a number beyond the int range,
@@ -37,18 +37,18 @@ namespace SolvoTro.IxsaVex.Designer
 			}
 			catch
 			{
-				errorFlag = false;				
+				isValid = false;				
 				MessageBox.Show(resourceManager.GetString("Axis_HelpMsg_IntegerValue_Text"));
 			}	
 			// A blank box leaves ctrValue at 0, so clearing the text sets the fixed value to 0
 			// rather than being rejected.
-			if (errorFlag)
+			if (isValid)
 			{
 				gsWizardChart.Chart.Grid.ErrorBarY.FixedValue = ctrValue;			
 				gsWizardChart.Chart.RecalcLayout();
 				SetIsDirty(true);
 			}
-			if (!errorFlag)
+			if (!isValid)
 			{
 				txtErrorBarYFixedValue.Text = "";
 				txtErrorBarYFixedValue.Focus();
@@ -65,7 +65,7 @@ namespace SolvoTro.IxsaVex.Designer
 		private void txtErrorBarYStandardDeviation_Leave(object sender, System.EventArgs e)
 		{
 			int ctrValue = 0;
-			bool errorFlag = true;
+			bool isValid = true;
 			try 			
 			{
 				if (txtErrorBarYStandardDeviation.Text.Trim() != String.Empty)
@@ -78,12 +78,12 @@ namespace SolvoTro.IxsaVex.Designer
 			}
 			catch
 			{
-				errorFlag = false;				
+				isValid = false;				
 				MessageBox.Show(resourceManager.GetString("Axis_HelpMsg_IntegerValue_Text"));
 			}	
 			// The chart and slider change only when the text parsed as an integer; a parse failure
 			// has already shown its message and falls through to the reset below.
-			if (errorFlag)
+			if (isValid)
 				if (ctrValue >=1 && ctrValue < 11)
 				{    
 					// The slider is set before the chart property so the slider, text box and
@@ -97,9 +97,9 @@ namespace SolvoTro.IxsaVex.Designer
 				else
 				{
 					MessageBox.Show(resourceManager.GetString("Statistics_HelpMsg_Range1-10_Text"));
-					errorFlag = false;
+					isValid = false;
 				}
-			if (!errorFlag)
+			if (!isValid)
 			{
 				// Any rejected entry, whether unparsable or out of range, puts the text box back
 				// to the slider's value so the two controls stay in step, then returns focus so
@@ -118,7 +118,7 @@ namespace SolvoTro.IxsaVex.Designer
 		private void txtErrorBarYPercentage_Leave(object sender, System.EventArgs e)
 		{
 			int ctrValue = 0;
-			bool errorFlag = true;
+			bool isValid = true;
 			try 			
 			{
 				if (txtErrorBarYPercentage.Text.Trim() != String.Empty)
@@ -131,10 +131,10 @@ namespace SolvoTro.IxsaVex.Designer
 			}
 			catch
 			{
-				errorFlag = false;				
+				isValid = false;				
 				MessageBox.Show(resourceManager.GetString("Axis_HelpMsg_IntegerValue_Text"));
 			}	
-			if (errorFlag)
+			if (isValid)
 				if (ctrValue >=0 && ctrValue < 101)
 				{    
 					sliderErrorBarYPercentage.Value = ctrValue;
@@ -145,9 +145,9 @@ namespace SolvoTro.IxsaVex.Designer
 				else
 				{
 					MessageBox.Show(resourceManager.GetString("Statistics_HelpMsg_Range1-100_Text"));
-					errorFlag = false;
+					isValid = false;
 				}
-			if (!errorFlag)
+			if (!isValid)
 			{
 				txtErrorBarYPercentage.Text = sliderErrorBarYPercentage.Value.ToString();
 				txtErrorBarYPercentage.Focus();
@@ -179,7 +179,7 @@ namespace SolvoTro.IxsaVex.Designer
 		private void txtErrorBarYLineThickness_Leave(object sender, System.EventArgs e)
 		{
 			int ctrValue = 0;
-			bool errorFlag = true;
+			bool isValid = true;
 			try 			
 			{
 				if (txtErrorBarYLineThickness.Text.Trim() != String.Empty)
@@ -192,11 +192,11 @@ namespace SolvoTro.IxsaVex.Designer
 			}
 			catch
 			{
-				errorFlag = false;				
+				isValid = false;				
 				MessageBox.Show(resourceManager.GetString("Axis_HelpMsg_IntegerValue_Text"));
 				txtErrorBarYLineThickness.Focus();
 			}	
-			if (errorFlag)
+			if (isValid)
 				if (ctrValue >=1 && ctrValue < 41)
 				{    
 					gsWizardChart.Chart.Grid.ErrorBarY.LineProperties.Thickness = (float)ctrValue;
@@ -207,9 +207,9 @@ namespace SolvoTro.IxsaVex.Designer
 				else
 				{
 					MessageBox.Show(resourceManager.GetString("Statistics_HelpMsg_Range1-40_Text"));
-					errorFlag = false;
+					isValid = false;
 				}
-			if (!errorFlag)
+			if (!isValid)
 			{
 				txtErrorBarYLineThickness.Text = sliderErrorBarYLineThickness.Value.ToString();
 			}
@@ -394,7 +394,7 @@ namespace SolvoTro.IxsaVex.Designer
 		private void txtTrendMeanLineThickness_Leave(object sender, System.EventArgs e)
 		{
 			int ctrValue = 0;
-			bool errorFlag = true;
+			bool isValid = true;
 			try 			
 			{
 				if (txtTrendMeanLineThickness.Text.Trim() != String.Empty)
@@ -407,11 +407,11 @@ namespace SolvoTro.IxsaVex.Designer
 			}
 			catch
 			{
-				errorFlag = false;				
+				isValid = false;				
 				MessageBox.Show(resourceManager.GetString("Axis_HelpMsg_IntegerValue_Text"));
 				txtTrendMeanLineThickness.Focus();
 			}	
-			if (errorFlag)
+			if (isValid)
 				if (ctrValue >=1 && ctrValue < 41)
 				{    
 					// The range check runs before the trend lookup. A valid value entered while no
@@ -428,9 +428,9 @@ namespace SolvoTro.IxsaVex.Designer
 				else
 				{
 					MessageBox.Show(resourceManager.GetString("Statistics_HelpMsg_Range1-40_Text"));
-					errorFlag = false;
+					isValid = false;
 				}
-			if (!errorFlag)
+			if (!isValid)
 			{
 				txtTrendMeanLineThickness.Text = sliderTrendMeanLineThickness.Value.ToString();
 			}
@@ -451,7 +451,7 @@ namespace SolvoTro.IxsaVex.Designer
 		private void txtTrendMeanTransparency_Leave(object sender, System.EventArgs e)
 		{
 			int ctrValue = 0;
-			bool errorFlag = true;
+			bool isValid = true;
 			try 			
 			{
 				if (txtTrendMeanTransparency.Text.Trim() != String.Empty)
@@ -464,11 +464,11 @@ namespace SolvoTro.IxsaVex.Designer
 			}
 			catch
 			{
-				errorFlag = false;				
+				isValid = false;				
 				MessageBox.Show(resourceManager.GetString("Axis_HelpMsg_IntegerValue_Text"));
 				txtTrendMeanTransparency.Focus();
 			}	
-			if (errorFlag)
+			if (isValid)
 				if (ctrValue >=0 && ctrValue < 101)
 				{    
 					TrendMean trendMeanObj = GetTrendMeanObject();
@@ -483,9 +483,9 @@ namespace SolvoTro.IxsaVex.Designer
 				else
 				{
 					MessageBox.Show(resourceManager.GetString("Statistics_HelpMsg_Range1-100_Text"));
-					errorFlag = false;
+					isValid = false;
 				}
-			if (!errorFlag)
+			if (!isValid)
 			{
 				txtTrendMeanTransparency.Text = sliderTrendMeanTransparency.Value.ToString();
 			}
