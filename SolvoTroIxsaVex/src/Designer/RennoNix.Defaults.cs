@@ -174,7 +174,7 @@ namespace SolvoTro.IxsaVex.Designer
                         RegistryKey rk = Registry.LocalMachine;
                         RegistryKey sk = rk.OpenSubKey(WIZARD_REGKEY_TEMPLATES);
 
-                        string tDir = Path.GetFullPath(sk.GetValue("templateDirectory") + "//" + cboTemplates.SelectedItem.ToString() + ".xml");
+                        string templateFile = Path.GetFullPath(sk.GetValue("templateDirectory") + "//" + cboTemplates.SelectedItem.ToString() + ".xml");
 
                         TemplateFlags flags = new TemplateFlags();
 
@@ -182,7 +182,7 @@ namespace SolvoTro.IxsaVex.Designer
                         flags.ClearAnnotations = true;
                         
 
-                        gsWizardChart.Chart.ReadChartProperties(tDir, flags);
+                        gsWizardChart.Chart.ReadChartProperties(templateFile, flags);
                         gsWizardChart.Chart.ApplySeriesDefaultsToAllSeries();
                     }
                 }

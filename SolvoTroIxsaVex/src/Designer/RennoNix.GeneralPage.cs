@@ -574,25 +574,25 @@ namespace SolvoTro.IxsaVex.Designer
 			TargetSymbol.Type = SourceSymbol.Type;
 		}
 
-		private void ApplyBorder(Border TargetBackground, Border SourceBackground)
+		private void ApplyBorder(Border TargetBorder, Border SourceBorder)
 		{
-			TargetBackground.BorderType = SourceBackground.BorderType;
-			TargetBackground.DropShadowColor = SourceBackground.DropShadowColor;
-			TargetBackground.EdgeEffectType = SourceBackground.EdgeEffectType;
-			TargetBackground.FadedEdgeColor = SourceBackground.FadedEdgeColor;
-			TargetBackground.FadedEdgeDistance = SourceBackground.FadedEdgeDistance;
-			TargetBackground.GradientDropShadowColor = SourceBackground.GradientDropShadowColor;
-			TargetBackground.GradientShadowDistance = SourceBackground.GradientShadowDistance;
-			TargetBackground.RaisedLoweredColor = SourceBackground.RaisedLoweredColor;
-			TargetBackground.RaisedLoweredEdgeAmount = SourceBackground.RaisedLoweredEdgeAmount;
-			TargetBackground.RaisedLoweredTransparency = SourceBackground.RaisedLoweredTransparency;
-			TargetBackground.ShadowDistance = SourceBackground.ShadowDistance;
-			TargetBackground.ShadowTransparency = SourceBackground.ShadowTransparency;
-			TargetBackground.SimpleColor = SourceBackground.SimpleColor;
-			TargetBackground.SimpleTransparency = SourceBackground.SimpleTransparency;
-			TargetBackground.SimpleWidth = SourceBackground.SimpleWidth;
-			TargetBackground.TextureImageFile = SourceBackground.TextureImageFile;
-			TargetBackground.TextureWidth = SourceBackground.TextureWidth;
+			TargetBorder.BorderType = SourceBorder.BorderType;
+			TargetBorder.DropShadowColor = SourceBorder.DropShadowColor;
+			TargetBorder.EdgeEffectType = SourceBorder.EdgeEffectType;
+			TargetBorder.FadedEdgeColor = SourceBorder.FadedEdgeColor;
+			TargetBorder.FadedEdgeDistance = SourceBorder.FadedEdgeDistance;
+			TargetBorder.GradientDropShadowColor = SourceBorder.GradientDropShadowColor;
+			TargetBorder.GradientShadowDistance = SourceBorder.GradientShadowDistance;
+			TargetBorder.RaisedLoweredColor = SourceBorder.RaisedLoweredColor;
+			TargetBorder.RaisedLoweredEdgeAmount = SourceBorder.RaisedLoweredEdgeAmount;
+			TargetBorder.RaisedLoweredTransparency = SourceBorder.RaisedLoweredTransparency;
+			TargetBorder.ShadowDistance = SourceBorder.ShadowDistance;
+			TargetBorder.ShadowTransparency = SourceBorder.ShadowTransparency;
+			TargetBorder.SimpleColor = SourceBorder.SimpleColor;
+			TargetBorder.SimpleTransparency = SourceBorder.SimpleTransparency;
+			TargetBorder.SimpleWidth = SourceBorder.SimpleWidth;
+			TargetBorder.TextureImageFile = SourceBorder.TextureImageFile;
+			TargetBorder.TextureWidth = SourceBorder.TextureWidth;
 		}
 	}
 }
