@@ -229,7 +229,7 @@ namespace SolvoTro.IxsaVex.Designer
 		{
             try
             {
-                if (cboColors.SelectedItem.ToString() != "Custom")
+                if (cboColors.SelectedItem.ToString() != CUSTOM)
                 {
                     gsWizardChart.Chart.SeriesDefaults.PaletteType = (PaletteType)cboColors.SelectedItem;
                     RefreshPieCharts();
