@@ -141,8 +141,7 @@ namespace SolvoTro.IxsaVex.Designer
         {
             // helpKeywords must hold one entry per tab, indexed by intSelectedTab, so the help
             // opens on the topic for the visible tab.
-            string strKeyword = this.helpKeywords[this.intSelectedTab];
-            Help.ShowHelp(this, GlobalConstants.WizardHelpFile, strKeyword);
+            Help.ShowHelp(this, GlobalConstants.WizardHelpFile, this.helpKeywords[this.intSelectedTab]);
         }
         #endregion
 

@@ -77,14 +77,11 @@ namespace SolvoTro.IxsaVex.Designer
 
         private void panelTabControlSmall_Paint(object sender, PaintEventArgs e)
         {
-            String ImageName = "WizardImages.BG-chart-small.GIF";
-
-            Stream str = Assembly.GetExecutingAssembly().GetManifestResourceStream(ImageName);
-            Bitmap bmpImage = null;
+            Stream str = Assembly.GetExecutingAssembly().GetManifestResourceStream("WizardImages.BG-chart-small.GIF");
             if (str != null)
             {
                 using (str)
-                using (bmpImage = new Bitmap(str))
+                using (Bitmap bmpImage = new Bitmap(str))
                     e.Graphics.DrawImage(bmpImage, ((Panel)sender).ClientRectangle);
             }
         }

@@ -467,8 +467,7 @@ namespace SolvoTro.IxsaVex.Designer
 					System.Drawing.Imaging.ImageFormat fileFormat = System.Drawing.Imaging.ImageFormat.Jpeg;
 					if(ext != null)
 					{
-						string ext2 = ext.ToUpper();
-						switch(ext2)
+						switch(ext.ToUpper())
 						{
 							case ".JPEG":
 							case ".JPG":
