@@ -76,9 +76,8 @@ namespace SolvoTro.IxsaVex.Designer
         }
 
         /// <summary>
-        /// This runs on every keystroke, not on leave. Clearing the box writes "0" at once, which
-        /// raises TextChanged again. That second pass parses "0" without error, so the loop settles
-        /// after one extra call.
+        /// This is wired to Leave, so it runs when the box loses focus, not on every keystroke. An
+        /// emptied box is written back as "0", and a negative count becomes 0.
         /// </summary>
         private void txtXMinorTick_TextChanged(object sender, System.EventArgs e)
         {
@@ -381,8 +380,8 @@ namespace SolvoTro.IxsaVex.Designer
         }
 
         /// <summary>
-        /// This is applied per keystroke, like the X minor tick handler, including the immediate
-        /// rewrite to "0" when the box is emptied.
+        /// This is applied on Leave, like the X minor tick handler, including the rewrite to "0"
+        /// when the box is emptied.
         /// </summary>
         private void txtYMinorTick_TextChanged(object sender, System.EventArgs e)
         {
@@ -615,8 +614,8 @@ namespace SolvoTro.IxsaVex.Designer
         }
 
         /// <summary>
-        /// Z minor ticks are applied on every keystroke. An emptied box is rewritten to "0"
-        /// straight away.
+        /// Z minor ticks are applied when the box loses focus. An emptied box is rewritten to
+        /// "0".
         /// </summary>
         private void txtZMinorTick_TextChanged(object sender, System.EventArgs e)
         {

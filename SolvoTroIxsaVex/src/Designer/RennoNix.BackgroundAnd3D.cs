@@ -469,9 +469,9 @@ namespace SolvoTro.IxsaVex.Designer
 		}
 
 		/// <summary>
-		/// This runs on every text change, including the writes this handler makes to its own box.
-		/// An empty or blank box becomes "0", and negative numbers are clamped to 0, so for X only
-		/// values of 360 and above reach the range message.
+		/// This runs when the box loses focus; the writes this handler makes to its own box do not
+		/// run it again. An empty or blank box becomes "0", and negative numbers are clamped to 0,
+		/// so for X only values of 360 and above reach the range message.
 		/// </summary>
 		private void txtXAxisRotation_TextChanged(object sender, EventArgs e)
 		{

@@ -267,8 +267,7 @@ namespace SolvoTro.IxsaVex.Designer
 
 			try
 			{
-				// An empty box is reset to 1, the lowest allowed thickness; setting Text re-enters
-				// this handler with the value "1".
+				// An empty box is reset to 1, the lowest allowed thickness.
 				if (txtMarkerLineThickness.Text.Trim() !="")
 					intValue = int.Parse(txtMarkerLineThickness.Text);
 				else
@@ -431,8 +430,8 @@ namespace SolvoTro.IxsaVex.Designer
 					boolIsInteger = false;
 				}
 			}
-			// Reverting to the slider value re-enters this handler with an accepted number, so the
-			// message is not shown twice.
+			// Rejected input reverts to the slider value, which still holds the last accepted size.
+			// The handler runs on Leave, so this write does not run it again.
 			if (!boolIsInteger)
 				txtSymbolSize.Text = sliderSymbolSize.Value.ToString();
 		}

@@ -42,7 +42,7 @@ namespace SolvoTro.IxsaVex.Designer
             }
         }
         /// <summary>
-        /// Checks the typed thickness when the mouse leaves the box. Only whole numbers from 1 to
+        /// Checks the typed thickness when the box loses focus. Only whole numbers from 1 to
         /// 40 are applied. Any other input shows a message and the text goes back to the slider's
         /// value.
         /// </summary>
@@ -422,8 +422,8 @@ namespace SolvoTro.IxsaVex.Designer
         }
 
         /// <summary>
-        /// Uses the same 1-40 rule as the moving-average thickness, but it runs when the box loses
-        /// focus rather than on mouse leave.
+        /// Uses the same 1-40 rule as the moving-average thickness, and likewise runs when the box
+        /// loses focus.
         /// </summary>
         private void txtMinMaxLineThickness_Leave(object sender, System.EventArgs e)
         {

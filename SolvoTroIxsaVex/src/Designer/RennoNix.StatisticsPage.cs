@@ -15,9 +15,9 @@ namespace SolvoTro.IxsaVex.Designer
 	public partial class RennoNix : WizardBaseChartDesigner
 	{
 		/// <summary>
-		/// Keeps the text box and slider in step. Any text that is not an integer from 0 to 40
-		/// shows a message, and the box goes back to the slider's current value. That reset fires
-		/// this handler again with a valid number.
+		/// Keeps the text box and slider in step when the box loses focus. Any text that is not an
+		/// integer from 0 to 40 shows a message, and the box goes back to the slider's current
+		/// value.
 		/// </summary>
 		private void txtWallThickness_TextChanged(object sender, System.EventArgs e)
 		{

@@ -80,8 +80,6 @@ namespace SolvoTro.IxsaVex.Designer
 				if(numCols <= 0)
 				{
 					numCols = 1;
-					// Assigning Text raises this handler again, which then parses "1" and takes
-					// the normal path.
 					txtNoOfColumns.Text = "1";
 				}
 				gsWizardChart.Chart.Legend.NumberOfColumns = numCols;
@@ -219,8 +217,8 @@ namespace SolvoTro.IxsaVex.Designer
 		}
 
 		/// <summary>
-		/// The slider drives both the chart and the text box. Setting the text re-enters
-		/// txtLegendIconHeight_TextChanged with an in-range value.
+		/// The slider drives both the chart and the text box. Setting the text does not run
+		/// txtLegendIconHeight_TextChanged, which is wired to Leave.
 		/// </summary>
 		private void sliderIconHeight_Scroll(object sender, System.EventArgs e) 
 		{
@@ -232,8 +230,8 @@ namespace SolvoTro.IxsaVex.Designer
 		}
 
 		/// <summary>
-		/// The slider drives both the chart and the text box. Setting the text re-enters
-		/// txtLagendIconWidth_TextChanged with an in-range value.
+		/// The slider drives both the chart and the text box. Setting the text does not run
+		/// txtLagendIconWidth_TextChanged, which is wired to Leave.
 		/// </summary>
 		private void sliderIconWidth_Scroll(object sender, System.EventArgs e) 
 		{
