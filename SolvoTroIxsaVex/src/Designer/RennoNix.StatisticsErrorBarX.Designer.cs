@@ -208,7 +208,7 @@ namespace SolvoTro.IxsaVex.Designer
 			this.chkErrorBarXPlusBar.Text = resources.GetString("chkErrorBarXPlusBar.Text");
 			this.chkErrorBarXPlusBar.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("chkErrorBarXPlusBar.TextAlign")));
 			this.chkErrorBarXPlusBar.Visible = ((bool)(resources.GetObject("chkErrorBarXPlusBar.Visible")));
-			this.chkErrorBarXPlusBar.CheckStateChanged += new System.EventHandler(this.chkErrorMarXPlusBar_CheckStateChanged);
+			this.chkErrorBarXPlusBar.CheckStateChanged += new System.EventHandler(this.chkErrorBarXPlusBar_CheckStateChanged);
 			// 
 			// chkErrorBarXMinusBar
 			// 

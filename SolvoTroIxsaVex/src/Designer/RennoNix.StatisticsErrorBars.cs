@@ -339,7 +339,7 @@ namespace SolvoTro.IxsaVex.Designer
 		/// </summary>
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
-		private void chkErrorMarXPlusBar_CheckStateChanged(object sender, System.EventArgs e)
+		private void chkErrorBarXPlusBar_CheckStateChanged(object sender, System.EventArgs e)
 		{
 			gsWizardChart.Chart.Grid.ErrorBarX.DisplayPlusBar = chkErrorBarXPlusBar.Checked;
 			gsWizardChart.Chart.RecalcLayout();
