@@ -50,16 +50,16 @@ namespace SolvoTro.IxsaVex.Designer
 		/// </summary>
 		private void txtStandardDeviationLineThickness_Leave(object sender, System.EventArgs e)
 		{
-			int ErrorBarLineThickness = 0;
+			int stdLineThickness = 0;
 			bool convert = true;
 			try
 			{
 				if ( txtStandardDeviationLineThickness.Text.Trim() != string.Empty ) 
-					ErrorBarLineThickness = int.Parse( txtStandardDeviationLineThickness.Text );
+					stdLineThickness = int.Parse( txtStandardDeviationLineThickness.Text );
 				else
 				{
 					txtStandardDeviationLineThickness.Text= "0";
-					ErrorBarLineThickness = 0;
+					stdLineThickness = 0;
 				}
 			}
 			catch 
@@ -70,16 +70,16 @@ namespace SolvoTro.IxsaVex.Designer
 			}
 			// Values from 1 to 40 are accepted. The empty-text case sets 0 above, so it fails here
 			// and the box reverts to the slider value.
-			if ( convert ) if ( ( ErrorBarLineThickness >= 1 ) && ( ErrorBarLineThickness < 41 ) )
+			if ( convert ) if ( ( stdLineThickness >= 1 ) && ( stdLineThickness < 41 ) )
 					   {
 						   SolvoTro.IxsaVex.Charting.TrendStandardDeviation stDev = GetStandardDeviationObject();
 						   if ( stDev != null )
 						   {
-							   stDev.LineProperties.Thickness = ( float ) ErrorBarLineThickness;
+							   stDev.LineProperties.Thickness = ( float ) stdLineThickness;
 							   // Setting TrackBar.Value in code does not raise Scroll, so the
 							   // thickness is not written twice. The range check above keeps the
 							   // value inside the slider's limits.
-							   sliderStandardDeviationLineThickness.Value = ErrorBarLineThickness;
+							   sliderStandardDeviationLineThickness.Value = stdLineThickness;
 							   gsWizardChart.Chart.RecalcLayout();
 							   SetIsDirty( true );
 						   }
