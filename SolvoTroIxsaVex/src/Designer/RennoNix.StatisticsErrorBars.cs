@@ -310,7 +310,7 @@ namespace SolvoTro.IxsaVex.Designer
 		/// <param name="e"></param>
 		private void cboErrorBarXType_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			// The chart type is set before the controls are refreshed and before the layout is
+			// The error bar type is set before the controls are refreshed and before the layout is
 			// recalculated, so the preview draws with the new type.
 			gsWizardChart.Chart.Grid.ErrorBarX.ErrorBarType = (ErrorBarType) cboErrorBarXType.SelectedItem;
 			SetAsPerBarType();
