@@ -53,18 +53,17 @@ namespace SolvoTro.IxsaVex.Designer
             if (check)
             {
                 // The same X setting goes to Axis3DX or AxisX depending on the current chart type.
-                // The AxisLinear cast throws if that axis is of another type. The interval is
-                // zeroed before the count is set because a count and an interval are not used
-                // together on one axis.
+                // The interval is zeroed before the count is set because a count and an interval
+                // are not used together on one axis.
                 if (IsChart3D(this.gsWizardChart.Chart.ChartType.ToString()))
                 {
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.Axis3DX).MajorTickInterval = 0;
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.Axis3DX).MajorTickCount = tempVal;
+                    this.gsWizardChart.Chart.Grid.Axis3DX.MajorTickInterval = 0;
+                    this.gsWizardChart.Chart.Grid.Axis3DX.MajorTickCount = tempVal;
                 }
                 else
                 {
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.AxisX).MajorTickInterval = 0;
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.AxisX).MajorTickCount = tempVal;
+                    this.gsWizardChart.Chart.Grid.AxisX.MajorTickInterval = 0;
+                    this.gsWizardChart.Chart.Grid.AxisX.MajorTickCount = tempVal;
                 }
                 // The layout is recalculated before the grid-line check so the preview reflects
                 // the new tick settings.
@@ -77,9 +76,8 @@ namespace SolvoTro.IxsaVex.Designer
         }
 
         /// <summary>
-        /// This runs on every keystroke, not on leave. Clearing the box writes "0" at once, which
-        /// raises TextChanged again. That second pass parses "0" without error, so the loop settles
-        /// after one extra call.
+        /// This is wired to Leave, so it runs when the box loses focus, not on every keystroke. An
+        /// emptied box is written back as "0", and a negative count becomes 0.
         /// </summary>
         private void txtXMinorTick_TextChanged(object sender, System.EventArgs e)
         {
@@ -118,9 +116,9 @@ namespace SolvoTro.IxsaVex.Designer
                 // Minor ticks are applied to whichever X axis matches the chart type. Major tick
                 // settings are left alone.
                 if (IsChart3D(this.gsWizardChart.Chart.ChartType.ToString()))
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.Axis3DX).MinorTicks = tempVal;
+                    this.gsWizardChart.Chart.Grid.Axis3DX.MinorTicks = tempVal;
                 else
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.AxisX).MinorTicks = tempVal;
+                    this.gsWizardChart.Chart.Grid.AxisX.MinorTicks = tempVal;
 
                 this.gsWizardChart.Chart.RecalcLayout();
                 SetIsDirty(true);
@@ -228,13 +226,13 @@ namespace SolvoTro.IxsaVex.Designer
 
                 if (IsChart3D(this.gsWizardChart.Chart.ChartType.ToString()))
                 {
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.Axis3DY).MajorTickInterval = double.Parse(this.txtYTickInterval.Text);
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.Axis3DY).MajorTickCount = 0;
+                    this.gsWizardChart.Chart.Grid.Axis3DY.MajorTickInterval = double.Parse(this.txtYTickInterval.Text);
+                    this.gsWizardChart.Chart.Grid.Axis3DY.MajorTickCount = 0;
                 }
                 else
                 {
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.AxisY).MajorTickInterval = double.Parse(this.txtYTickInterval.Text);
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.AxisY).MajorTickCount = 0;
+                    this.gsWizardChart.Chart.Grid.AxisY.MajorTickInterval = double.Parse(this.txtYTickInterval.Text);
+                    this.gsWizardChart.Chart.Grid.AxisY.MajorTickCount = 0;
                 }
 
                 this.gsWizardChart.Chart.RecalcLayout();
@@ -257,13 +255,13 @@ namespace SolvoTro.IxsaVex.Designer
                 
                 if (IsChart3D(this.gsWizardChart.Chart.ChartType.ToString()))
                 {
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.Axis3DY).MajorTickInterval = 0;
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.Axis3DY).MajorTickCount = int.Parse(this.txtYTickCount.Text);
+                    this.gsWizardChart.Chart.Grid.Axis3DY.MajorTickInterval = 0;
+                    this.gsWizardChart.Chart.Grid.Axis3DY.MajorTickCount = int.Parse(this.txtYTickCount.Text);
                 }
                 else
                 {
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.AxisY).MajorTickInterval = 0;
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.AxisY).MajorTickCount = int.Parse(this.txtYTickCount.Text);
+                    this.gsWizardChart.Chart.Grid.AxisY.MajorTickInterval = 0;
+                    this.gsWizardChart.Chart.Grid.AxisY.MajorTickCount = int.Parse(this.txtYTickCount.Text);
                 }
 
                 this.gsWizardChart.Chart.RecalcLayout();
@@ -315,13 +313,13 @@ namespace SolvoTro.IxsaVex.Designer
                 // left on the axis.
                 if (IsChart3D(this.gsWizardChart.Chart.ChartType.ToString()))
                 {
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.Axis3DY).MajorTickCount = 0;
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.Axis3DY).MajorTickInterval = tempVal;
+                    this.gsWizardChart.Chart.Grid.Axis3DY.MajorTickCount = 0;
+                    this.gsWizardChart.Chart.Grid.Axis3DY.MajorTickInterval = tempVal;
                 }
                 else
                 {
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.AxisY).MajorTickCount = 0;
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.AxisY).MajorTickInterval = tempVal;
+                    this.gsWizardChart.Chart.Grid.AxisY.MajorTickCount = 0;
+                    this.gsWizardChart.Chart.Grid.AxisY.MajorTickInterval = tempVal;
                 }
 
                 this.gsWizardChart.Chart.RecalcLayout();
@@ -369,9 +367,9 @@ namespace SolvoTro.IxsaVex.Designer
             if (check)
             {
                 if (IsChart3D(this.gsWizardChart.Chart.ChartType.ToString()))
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.Axis3DY).MajorTickCount = tempVal;
+                    this.gsWizardChart.Chart.Grid.Axis3DY.MajorTickCount = tempVal;
                 else
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.AxisY).MajorTickCount = tempVal;
+                    this.gsWizardChart.Chart.Grid.AxisY.MajorTickCount = tempVal;
 
                 this.gsWizardChart.Chart.RecalcLayout();
                 // This runs after every Y major tick change, so the grid-line option stays in step
@@ -382,8 +380,8 @@ namespace SolvoTro.IxsaVex.Designer
         }
 
         /// <summary>
-        /// This is applied per keystroke, like the X minor tick handler, including the immediate
-        /// rewrite to "0" when the box is emptied.
+        /// This is applied on Leave, like the X minor tick handler, including the rewrite to "0"
+        /// when the box is emptied.
         /// </summary>
         private void txtYMinorTick_TextChanged(object sender, System.EventArgs e)
         {
@@ -420,9 +418,9 @@ namespace SolvoTro.IxsaVex.Designer
             if (check)
             {
                 if (IsChart3D(this.gsWizardChart.Chart.ChartType.ToString()))
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.Axis3DY).MinorTicks = tempVal;
+                    this.gsWizardChart.Chart.Grid.Axis3DY.MinorTicks = tempVal;
                 else
-                    ((AxisLinear)this.gsWizardChart.Chart.Grid.AxisY).MinorTicks = tempVal;
+                    this.gsWizardChart.Chart.Grid.AxisY.MinorTicks = tempVal;
 
                 this.gsWizardChart.Chart.RecalcLayout();
                 SetIsDirty(true);
@@ -497,8 +495,8 @@ namespace SolvoTro.IxsaVex.Designer
                 txtZTickCount.Enabled = false;
                 txtZTickCount.Text = "0";
                 txtZTickInterval.Enabled = true;
-                ((AxisLinear)this.gsWizardChart.Chart.Grid.Axis3DZ).MajorTickInterval = double.Parse(this.txtZTickInterval.Text);
-                ((AxisLinear)this.gsWizardChart.Chart.Grid.Axis3DZ).MajorTickCount = 0;
+                this.gsWizardChart.Chart.Grid.Axis3DZ.MajorTickInterval = double.Parse(this.txtZTickInterval.Text);
+                this.gsWizardChart.Chart.Grid.Axis3DZ.MajorTickCount = 0;
                 this.gsWizardChart.Chart.RecalcLayout();
                 CheckAxisZTickIntervalAndTickCount();
                 SetIsDirty(true);
@@ -515,8 +513,8 @@ namespace SolvoTro.IxsaVex.Designer
                 txtZTickInterval.Enabled = false;
                 txtZTickCount.Enabled = true;
                 txtZTickInterval.Text = "0";
-                ((AxisLinear)this.gsWizardChart.Chart.Grid.Axis3DZ).MajorTickInterval = 0;
-                ((AxisLinear)this.gsWizardChart.Chart.Grid.Axis3DZ).MajorTickCount = int.Parse(this.txtZTickCount.Text);
+                this.gsWizardChart.Chart.Grid.Axis3DZ.MajorTickInterval = 0;
+                this.gsWizardChart.Chart.Grid.Axis3DZ.MajorTickCount = int.Parse(this.txtZTickCount.Text);
                 this.gsWizardChart.Chart.RecalcLayout();
                 CheckAxisZTickIntervalAndTickCount();
                 SetIsDirty(true);
@@ -561,8 +559,8 @@ namespace SolvoTro.IxsaVex.Designer
 
             if (check)
             {
-                ((AxisLinear)this.gsWizardChart.Chart.Grid.Axis3DZ).MajorTickInterval = 0;
-                ((AxisLinear)this.gsWizardChart.Chart.Grid.Axis3DZ).MajorTickCount = tempVal;
+                this.gsWizardChart.Chart.Grid.Axis3DZ.MajorTickInterval = 0;
+                this.gsWizardChart.Chart.Grid.Axis3DZ.MajorTickCount = tempVal;
                 this.gsWizardChart.Chart.RecalcLayout();
                 CheckAxisZTickIntervalAndTickCount();
                 SetIsDirty(true);
@@ -607,8 +605,8 @@ namespace SolvoTro.IxsaVex.Designer
 
             if (check)
             {
-                ((AxisLinear)this.gsWizardChart.Chart.Grid.Axis3DZ).MajorTickCount = 0;
-                ((AxisLinear)this.gsWizardChart.Chart.Grid.Axis3DZ).MajorTickInterval = tempVal;
+                this.gsWizardChart.Chart.Grid.Axis3DZ.MajorTickCount = 0;
+                this.gsWizardChart.Chart.Grid.Axis3DZ.MajorTickInterval = tempVal;
                 this.gsWizardChart.Chart.RecalcLayout();
                 CheckAxisZTickIntervalAndTickCount();
                 SetIsDirty(true);
@@ -616,8 +614,8 @@ namespace SolvoTro.IxsaVex.Designer
         }
 
         /// <summary>
-        /// Z minor ticks are applied on every keystroke. An emptied box is rewritten to "0"
-        /// straight away.
+        /// Z minor ticks are applied when the box loses focus. An emptied box is rewritten to
+        /// "0".
         /// </summary>
         private void txtZMinorTick_TextChanged(object sender, System.EventArgs e)
         {
@@ -653,7 +651,7 @@ namespace SolvoTro.IxsaVex.Designer
 
             if (check)
             {
-                ((AxisLinear)this.gsWizardChart.Chart.Grid.Axis3DZ).MinorTicks = tempVal;
+                this.gsWizardChart.Chart.Grid.Axis3DZ.MinorTicks = tempVal;
                 this.gsWizardChart.Chart.RecalcLayout();
                 SetIsDirty(true);
             }

@@ -77,14 +77,11 @@ namespace SolvoTro.IxsaVex.Designer
 
         private void panelTabControlSmall_Paint(object sender, PaintEventArgs e)
         {
-            String ImageName = "WizardImages.BG-chart-small.GIF";
-
-            Stream str = Assembly.GetExecutingAssembly().GetManifestResourceStream(ImageName);
-            Bitmap bmpImage = null;
+            Stream str = Assembly.GetExecutingAssembly().GetManifestResourceStream("WizardImages.BG-chart-small.GIF");
             if (str != null)
             {
                 using (str)
-                using (bmpImage = new Bitmap(str))
+                using (Bitmap bmpImage = new Bitmap(str))
                     e.Graphics.DrawImage(bmpImage, ((Panel)sender).ClientRectangle);
             }
         }
@@ -174,7 +171,7 @@ namespace SolvoTro.IxsaVex.Designer
                         RegistryKey rk = Registry.LocalMachine;
                         RegistryKey sk = rk.OpenSubKey(WIZARD_REGKEY_TEMPLATES);
 
-                        string tDir = Path.GetFullPath(sk.GetValue("templateDirectory") + "//" + cboTemplates.SelectedItem.ToString() + ".xml");
+                        string templateFile = Path.GetFullPath(sk.GetValue("templateDirectory") + "//" + cboTemplates.SelectedItem.ToString() + ".xml");
 
                         TemplateFlags flags = new TemplateFlags();
 
@@ -182,7 +179,7 @@ namespace SolvoTro.IxsaVex.Designer
                         flags.ClearAnnotations = true;
                         
 
-                        gsWizardChart.Chart.ReadChartProperties(tDir, flags);
+                        gsWizardChart.Chart.ReadChartProperties(templateFile, flags);
                         gsWizardChart.Chart.ApplySeriesDefaultsToAllSeries();
                     }
                 }

@@ -229,7 +229,7 @@ namespace SolvoTro.IxsaVex.Designer
 		{
             try
             {
-                if (cboColors.SelectedItem.ToString() != "Custom")
+                if (cboColors.SelectedItem.ToString() != CUSTOM)
                 {
                     gsWizardChart.Chart.SeriesDefaults.PaletteType = (PaletteType)cboColors.SelectedItem;
                     RefreshPieCharts();
@@ -245,7 +245,7 @@ namespace SolvoTro.IxsaVex.Designer
 		}
 		#endregion
 
-		private void button19_Click(object sender, System.EventArgs e)
+		private void pictureBoxFinish_Click(object sender, System.EventArgs e)
 		{
 			if (Chart == null)
 				return;
@@ -257,7 +257,7 @@ namespace SolvoTro.IxsaVex.Designer
 			Close();
 		}
 
-		private void button18_Click_1(object sender, System.EventArgs e)
+		private void pictureBoxData_Click(object sender, System.EventArgs e)
 		{
 			dlgData = new Wizard.DataDialog(gsWizardChart.Chart);
             dlgData.GetGSControl(gsWizardChart);
@@ -300,7 +300,7 @@ namespace SolvoTro.IxsaVex.Designer
 
 		private void cboQuickLayout_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			switch(((QuickLayoutType)cboQuickLayout.SelectedQuickLayoutType).ToString())
+			switch(cboQuickLayout.SelectedQuickLayoutType.ToString())
 			{
 				case "None":
 					gsWizardChart.Chart.QuickLayout(QuickLayoutType.LayoutCenterTitleChartGraphics);
@@ -388,8 +388,8 @@ namespace SolvoTro.IxsaVex.Designer
 					RegistryKey key1 = Registry.LocalMachine;
 					RegistryKey key2 = key1.OpenSubKey(WIZARD_REGKEY_TEMPLATES);
 					string fileName =
-						(string)Path.GetFullPath((key2.GetValue("templateDirectory") +
-						"//" + cboTemplates.SelectedItem.ToString() + ".xml"));
+						Path.GetFullPath(key2.GetValue("templateDirectory") +
+						"//" + cboTemplates.SelectedItem.ToString() + ".xml");
 
 					TemplateFlags flags = new TemplateFlags();
 					flags.SetAllIgnoreFlags(false);
@@ -467,8 +467,7 @@ namespace SolvoTro.IxsaVex.Designer
 					System.Drawing.Imaging.ImageFormat fileFormat = System.Drawing.Imaging.ImageFormat.Jpeg;
 					if(ext != null)
 					{
-						string ext2 = ext.ToUpper();
-						switch(ext2)
+						switch(ext.ToUpper())
 						{
 							case ".JPEG":
 							case ".JPG":
@@ -574,25 +573,25 @@ namespace SolvoTro.IxsaVex.Designer
 			TargetSymbol.Type = SourceSymbol.Type;
 		}
 
-		private void ApplyBorder(Border TargetBackground, Border SourceBackground)
+		private void ApplyBorder(Border TargetBorder, Border SourceBorder)
 		{
-			TargetBackground.BorderType = SourceBackground.BorderType;
-			TargetBackground.DropShadowColor = SourceBackground.DropShadowColor;
-			TargetBackground.EdgeEffectType = SourceBackground.EdgeEffectType;
-			TargetBackground.FadedEdgeColor = SourceBackground.FadedEdgeColor;
-			TargetBackground.FadedEdgeDistance = SourceBackground.FadedEdgeDistance;
-			TargetBackground.GradientDropShadowColor = SourceBackground.GradientDropShadowColor;
-			TargetBackground.GradientShadowDistance = SourceBackground.GradientShadowDistance;
-			TargetBackground.RaisedLoweredColor = SourceBackground.RaisedLoweredColor;
-			TargetBackground.RaisedLoweredEdgeAmount = SourceBackground.RaisedLoweredEdgeAmount;
-			TargetBackground.RaisedLoweredTransparency = SourceBackground.RaisedLoweredTransparency;
-			TargetBackground.ShadowDistance = SourceBackground.ShadowDistance;
-			TargetBackground.ShadowTransparency = SourceBackground.ShadowTransparency;
-			TargetBackground.SimpleColor = SourceBackground.SimpleColor;
-			TargetBackground.SimpleTransparency = SourceBackground.SimpleTransparency;
-			TargetBackground.SimpleWidth = SourceBackground.SimpleWidth;
-			TargetBackground.TextureImageFile = SourceBackground.TextureImageFile;
-			TargetBackground.TextureWidth = SourceBackground.TextureWidth;
+			TargetBorder.BorderType = SourceBorder.BorderType;
+			TargetBorder.DropShadowColor = SourceBorder.DropShadowColor;
+			TargetBorder.EdgeEffectType = SourceBorder.EdgeEffectType;
+			TargetBorder.FadedEdgeColor = SourceBorder.FadedEdgeColor;
+			TargetBorder.FadedEdgeDistance = SourceBorder.FadedEdgeDistance;
+			TargetBorder.GradientDropShadowColor = SourceBorder.GradientDropShadowColor;
+			TargetBorder.GradientShadowDistance = SourceBorder.GradientShadowDistance;
+			TargetBorder.RaisedLoweredColor = SourceBorder.RaisedLoweredColor;
+			TargetBorder.RaisedLoweredEdgeAmount = SourceBorder.RaisedLoweredEdgeAmount;
+			TargetBorder.RaisedLoweredTransparency = SourceBorder.RaisedLoweredTransparency;
+			TargetBorder.ShadowDistance = SourceBorder.ShadowDistance;
+			TargetBorder.ShadowTransparency = SourceBorder.ShadowTransparency;
+			TargetBorder.SimpleColor = SourceBorder.SimpleColor;
+			TargetBorder.SimpleTransparency = SourceBorder.SimpleTransparency;
+			TargetBorder.SimpleWidth = SourceBorder.SimpleWidth;
+			TargetBorder.TextureImageFile = SourceBorder.TextureImageFile;
+			TargetBorder.TextureWidth = SourceBorder.TextureWidth;
 		}
 	}
 }

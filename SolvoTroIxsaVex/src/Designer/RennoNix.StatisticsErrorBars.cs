@@ -50,16 +50,16 @@ namespace SolvoTro.IxsaVex.Designer
 		/// </summary>
 		private void txtStandardDeviationLineThickness_Leave(object sender, System.EventArgs e)
 		{
-			int ErrorBarLineThickness = 0;
+			int stdLineThickness = 0;
 			bool convert = true;
 			try
 			{
 				if ( txtStandardDeviationLineThickness.Text.Trim() != string.Empty ) 
-					ErrorBarLineThickness = int.Parse( txtStandardDeviationLineThickness.Text );
+					stdLineThickness = int.Parse( txtStandardDeviationLineThickness.Text );
 				else
 				{
 					txtStandardDeviationLineThickness.Text= "0";
-					ErrorBarLineThickness = 0;
+					stdLineThickness = 0;
 				}
 			}
 			catch 
@@ -70,16 +70,16 @@ namespace SolvoTro.IxsaVex.Designer
 			}
 			// Values from 1 to 40 are accepted. The empty-text case sets 0 above, so it fails here
 			// and the box reverts to the slider value.
-			if ( convert ) if ( ( ErrorBarLineThickness >= 1 ) && ( ErrorBarLineThickness < 41 ) )
+			if ( convert ) if ( ( stdLineThickness >= 1 ) && ( stdLineThickness < 41 ) )
 					   {
 						   SolvoTro.IxsaVex.Charting.TrendStandardDeviation stDev = GetStandardDeviationObject();
 						   if ( stDev != null )
 						   {
-							   stDev.LineProperties.Thickness = ( float ) ErrorBarLineThickness;
+							   stDev.LineProperties.Thickness = ( float ) stdLineThickness;
 							   // Setting TrackBar.Value in code does not raise Scroll, so the
 							   // thickness is not written twice. The range check above keeps the
 							   // value inside the slider's limits.
-							   sliderStandardDeviationLineThickness.Value = ErrorBarLineThickness;
+							   sliderStandardDeviationLineThickness.Value = stdLineThickness;
 							   gsWizardChart.Chart.RecalcLayout();
 							   SetIsDirty( true );
 						   }
@@ -310,7 +310,7 @@ namespace SolvoTro.IxsaVex.Designer
 		/// <param name="e"></param>
 		private void cboErrorBarXType_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			// The chart type is set before the controls are refreshed and before the layout is
+			// The error bar type is set before the controls are refreshed and before the layout is
 			// recalculated, so the preview draws with the new type.
 			gsWizardChart.Chart.Grid.ErrorBarX.ErrorBarType = (ErrorBarType) cboErrorBarXType.SelectedItem;
 			SetAsPerBarType();
@@ -339,7 +339,7 @@ namespace SolvoTro.IxsaVex.Designer
 		/// </summary>
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
-		private void chkErrorMarXPlusBar_CheckStateChanged(object sender, System.EventArgs e)
+		private void chkErrorBarXPlusBar_CheckStateChanged(object sender, System.EventArgs e)
 		{
 			gsWizardChart.Chart.Grid.ErrorBarX.DisplayPlusBar = chkErrorBarXPlusBar.Checked;
 			gsWizardChart.Chart.RecalcLayout();
