@@ -8,7 +8,7 @@ using SolvoTro.IxsaVex.SeriesData;
 using Xunit;
 
 /// <summary>
-/// The ledger's jobs (A1-A13), driven through mainform as the program starts it: path.ini in the
+/// The ledger's jobs, driven through mainform as the program starts it: path.ini in the
 /// current directory names the book's folder.
 /// </summary>
 public class LedgerTests
@@ -73,7 +73,7 @@ public class LedgerTests
 	}
 
 	[Fact]
-	public void A1_OpensTheBookNamedByPathIniAndCreatesItemsTxt()
+	public void OpensTheBookNamedByPathIniAndCreatesItemsTxt()
 	{
 		using (var f = Open(Row("e", Now.Day, "rent", "800")))
 		{
@@ -83,7 +83,7 @@ public class LedgerTests
 	}
 
 	[Fact]
-	public void A1_WithoutPathIniAsksForTheFolderWritesPathIniAndKeepsTheBookThere()
+	public void WithoutPathIniAsksForTheFolderWritesPathIniAndKeepsTheBookThere()
 	{
 		dir = Path.Combine(Path.GetTempPath(), "ledger" + Guid.NewGuid().ToString("N"));
 		Directory.CreateDirectory(Path.Combine(dir, "start"));
@@ -110,7 +110,7 @@ public class LedgerTests
 	}
 
 	[Fact]
-	public void A2_AddsAnExpenseAndRefusesABadAmount()
+	public void AddsAnExpenseAndRefusesABadAmount()
 	{
 		using (var f = Open())
 		{
@@ -122,7 +122,7 @@ public class LedgerTests
 	}
 
 	[Fact]
-	public void A3_AddsAnIncomeAndTheDayTotal()
+	public void AddsAnIncomeAndTheDayTotal()
 	{
 		using (var f = Open(Row("e", Now.Day, "lunch", "12.5")))
 		{
@@ -133,7 +133,7 @@ public class LedgerTests
 	}
 
 	[Fact]
-	public void A4_PickingADayShowsItsListsAndTotals()
+	public void PickingADayShowsItsListsAndTotals()
 	{
 		int other = Now.Day == 1 ? 2 : 1;
 		using (var f = Open(Row("e", Now.Day, "lunch", "10") + Row("e", other, "taxi", "20") + Row("i", other, "gift", "50") + Row("i", Now.Day, "pay", "30")))
@@ -151,7 +151,7 @@ public class LedgerTests
 	}
 
 	[Fact]
-	public void A5_DeletesTheSelectedEntryAndWarnsWithoutOne()
+	public void DeletesTheSelectedEntryAndWarnsWithoutOne()
 	{
 		// The same entries on another day come first in the book and must be left alone.
 		int other = Now.Day == 1 ? 2 : 1;
@@ -176,7 +176,7 @@ public class LedgerTests
 	}
 
 	[Fact]
-	public void A6_TheDailyNoteIsSavedAndComesBackAfterARestart()
+	public void TheDailyNoteIsSavedAndComesBackAfterARestart()
 	{
 		int other = Now.Day == 1 ? 2 : 1;
 		using (var f = Open(Row("diary", other, "阴天", "")))
@@ -194,7 +194,7 @@ public class LedgerTests
 	}
 
 	[Fact]
-	public void A7_ClickingACommonItemFillsTheItemBox()
+	public void ClickingACommonItemFillsTheItemBox()
 	{
 		using (var f = Open("", "早饭\n车费\n"))
 		{
@@ -204,7 +204,7 @@ public class LedgerTests
 	}
 
 	[Fact]
-	public void A8_SettingsAddAndRemoveItemsAndTheMainListFollows()
+	public void SettingsAddAndRemoveItemsAndTheMainListFollows()
 	{
 		using (var f = Open("", "早饭\n车费\n"))
 		{
@@ -221,7 +221,7 @@ public class LedgerTests
 	}
 
 	[Fact]
-	public void A9_TheCalculatorWorksOutASum()
+	public void TheCalculatorWorksOutASum()
 	{
 		using (var f = Open())
 		{
@@ -245,7 +245,7 @@ public class LedgerTests
 	}
 
 	[Fact]
-	public void A10_TheHelpLabelOpensTheHelp()
+	public void TheHelpLabelOpensTheHelp()
 	{
 		using (var f = Open())
 		{
@@ -256,7 +256,7 @@ public class LedgerTests
 	}
 
 	[Fact]
-	public void A11_MoreFunctionsWidensAndNarrows()
+	public void MoreFunctionsWidensAndNarrows()
 	{
 		using (var f = Open())
 		{
@@ -269,7 +269,7 @@ public class LedgerTests
 	}
 
 	[Fact]
-	public void A12_SearchListsTheMonthsExpensesAndChartsTheFiveLargestItems()
+	public void SearchListsTheMonthsExpensesAndChartsTheFiveLargestItems()
 	{
 		string rows = Row("e", 3, "A", "10") + Row("e", 5, "B", "5") + Row("e", 4, "A", "3") + Row("e", 6, "C", "1")
 			+ Row("e", 7, "D", "2") + Row("e", 8, "E", "4") + Row("e", 9, "F", "6") + Row("i", 9, "G", "99");
@@ -291,7 +291,7 @@ public class LedgerTests
 	}
 
 	[Fact]
-	public void A12_KeywordAndIncomeSearchesSortByDate()
+	public void KeywordAndIncomeSearchesSortByDate()
 	{
 		string rows = Row("e", 3, "book", "10") + Row("i", 8, "bonus", "5") + Row("e", 5, "taxi", "7") + Row("i", 4, "pay", "50") + Row("diary", 6, "a note on books", "");
 		using (var f = Open(rows))
@@ -308,7 +308,7 @@ public class LedgerTests
 	}
 
 	[Fact]
-	public void A13_MinimizeExitFadeAndDragByTheTitlePicture()
+	public void MinimizeExitFadeAndDragByTheTitlePicture()
 	{
 		using (var f = Open())
 		{

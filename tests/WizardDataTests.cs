@@ -64,7 +64,7 @@ public class WizardDataTests
 	}
 
 	[Fact]
-	public void W11_DataDialogClearsRandomizesAndAppliesEnteredValuesToThePreview()
+	public void DataDialogClearsRandomizesAndAppliesEnteredValuesToThePreview()
 	{
 		using (RennoNix w = WizardHarness.Open())
 		{
@@ -95,7 +95,7 @@ public class WizardDataTests
 	}
 
 	[Fact]
-	public void W11_DataConnectionBindsTheChosenFieldAndTestConnectionReportsTheMissingProvider()
+	public void DataConnectionBindsTheChosenFieldAndTestConnectionReportsTheMissingProvider()
 	{
 		Chart preview = HostChart();
 		using (DataDialog dlg = new DataDialog(preview))
@@ -127,7 +127,7 @@ public class WizardDataTests
 	}
 
 	[Fact]
-	public void W12_SavesThePreviewInEachImageFormatAndPrintsItToAFile()
+	public void SavesThePreviewInEachImageFormatAndPrintsItToAFile()
 	{
 		string dir = Path.Combine(Path.GetTempPath(), "wizard-out-" + Guid.NewGuid().ToString("N"));
 		Directory.CreateDirectory(dir);
@@ -179,7 +179,7 @@ public class WizardDataTests
 	}
 
 	[Fact]
-	public void W13_FinishWritesThePreviewBackAndCloseWithoutSavingLeavesTheChart()
+	public void FinishWritesThePreviewBackAndCloseWithoutSavingLeavesTheChart()
 	{
 		Chart chart = HostChart();
 		chart.Size = new Size(600, 400);                                      // wider than the wizard's own preview
@@ -218,7 +218,7 @@ public class WizardDataTests
 	}
 
 	[Fact]
-	public void W13_FinishKeepsTheStatisticsPagesTrendsErrorBarsAndAnnotations()
+	public void FinishKeepsTheStatisticsPagesTrendsErrorBarsAndAnnotations()
 	{
 		Chart chart = HostChart();
 		chart.AnnotationList.Add(new Annotation("Note"));
@@ -262,7 +262,7 @@ public class WizardDataTests
 	}
 
 	[Fact]
-	public void W14_AutoRunAndWindowPositionAreKeptAcrossTwoStartsAndHelpIsOpened()
+	public void AutoRunAndWindowPositionAreKeptAcrossTwoStartsAndHelpIsOpened()
 	{
 		string autoRunKey = GlobalConstants.RegistryHKLMProductName + @"ChartWizard\";
 		object saved = Registry.CurrentUser.CreateSubKey(autoRunKey).GetValue("AutoRun");

@@ -27,7 +27,7 @@ public class WizardPageTests
 	}
 
 	[Fact]
-	public void W2_GeneralPageSetsTypeTitlesLegendPaletteAndLayout()
+	public void GeneralPageSetsTypeTitlesLegendPaletteAndLayout()
 	{
 		using (RennoNix w = WizardHarness.Open())
 		{
@@ -67,7 +67,7 @@ public class WizardPageTests
 	}
 
 	[Fact]
-	public void W3_ThreeDPageOpensForA3DTypeAndSetsCageRotationProjectionAndWalls()
+	public void ThreeDPageOpensForA3DTypeAndSetsCageRotationProjectionAndWalls()
 	{
 		using (RennoNix w = WizardHarness.Open())
 		{
@@ -113,7 +113,7 @@ public class WizardPageTests
 	}
 
 	[Fact]
-	public void W4_StatisticsPageAddsAndRemovesTrendsPerSeriesAndSetsErrorBars()
+	public void StatisticsPageAddsAndRemovesTrendsPerSeriesAndSetsErrorBars()
 	{
 		using (RennoNix w = WizardHarness.Open())
 		{
@@ -173,7 +173,7 @@ public class WizardPageTests
 	}
 
 	[Fact]
-	public void W5_LegendsPageSetsIconsAlignmentColumnsTextAndStylesAndReadsThemBack()
+	public void LegendsPageSetsIconsAlignmentColumnsTextAndStylesAndReadsThemBack()
 	{
 		using (RennoNix w = WizardHarness.Open())
 		{
@@ -222,7 +222,7 @@ public class WizardPageTests
 	}
 
 	[Fact]
-	public void W6_MarkersPageSetsSeriesColoursMarkersAndSymbols()
+	public void MarkersPageSetsSeriesColoursMarkersAndSymbols()
 	{
 		using (RennoNix w = WizardHarness.Open())
 		{

@@ -45,7 +45,7 @@ public class WizardStyleTests
 	}
 
 	[Fact]
-	public void W7_AnnotationsAreAddedEditedStyledEachOnItsOwnAndDeleted()
+	public void AnnotationsAreAddedEditedStyledEachOnItsOwnAndDeleted()
 	{
 		using (RennoNix w = WizardHarness.Open())
 		{
@@ -102,7 +102,7 @@ public class WizardStyleTests
 	}
 
 	[Fact]
-	public void W8_BackgroundPageSetsPageGridAndAxisBackgroundsOfEachTypeAndBorders()
+	public void BackgroundPageSetsPageGridAndAxisBackgroundsOfEachTypeAndBorders()
 	{
 		using (RennoNix w = WizardHarness.Open())
 		{
@@ -152,7 +152,7 @@ public class WizardStyleTests
 	}
 
 	[Fact]
-	public void W9_TitlesPageSetsTheThreeTitlesAndTheTitleStyles()
+	public void TitlesPageSetsTheThreeTitlesAndTheTitleStyles()
 	{
 		using (RennoNix w = WizardHarness.Open())
 		{
@@ -196,7 +196,7 @@ public class WizardStyleTests
 	}
 
 	[Fact]
-	public void W10_AxisPageSetsLinear3DPolarAndRadarAxesMarginsClippingAndTextFormats()
+	public void AxisPageSetsLinear3DPolarAndRadarAxesMarginsClippingAndTextFormats()
 	{
 		using (RennoNix w = WizardHarness.Open())
 		{

@@ -13,7 +13,7 @@ public class WizardTests
 	}
 
 	[Fact]
-	public void W1_StartsOnItsOwnChartWithSampleSeriesInThePreview()
+	public void StartsOnItsOwnChartWithSampleSeriesInThePreview()
 	{
 		using (RennoNix w = WizardHarness.Open())
 		{
