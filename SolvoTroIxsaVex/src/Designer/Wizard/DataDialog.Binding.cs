@@ -203,7 +203,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
                     {
                         if (i >= parentChart.SeriesDrawingList.Count)
                             parentChart.AddSeriesRandom();
-                        parentChart.ReplaceSeries(i, ((SeriesDrawing)gsWinChart.SeriesDrawingList[i]).GetSeries());
+                        parentChart.ReplaceSeries(i, gsWinChart.SeriesDrawingList[i].GetSeries());
                         parentChart.GetSeriesDrawing(i).SeriesName = gsWinChart.GetSeriesDrawing(i).SeriesName;
                     }
                     if (i < parentChart.SeriesDrawingList.Count)

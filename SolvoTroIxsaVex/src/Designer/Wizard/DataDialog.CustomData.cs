@@ -186,7 +186,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 			{
 
 				if(datatable.Rows.Count <= i) datatable.Rows.Add(datatable.NewRow());    
-				Series series= ((SeriesDrawing)gsCustomWinChart.SeriesDrawingList[i]).GetSeries();
+				Series series= gsCustomWinChart.SeriesDrawingList[i].GetSeries();
 			
 				for(int j=0; j < datatable.Columns.Count; j++)
 				{
@@ -216,7 +216,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 			{
 				if(gsCustomWinChart.SeriesDrawingList.Count > 0)
 				{
-					Series series= ((SeriesDrawing)gsCustomWinChart.SeriesDrawingList[0]).GetSeries();
+					Series series= gsCustomWinChart.SeriesDrawingList[0].GetSeries();
 					//Even if no labels are provided, a null series will be added to the grid
 					for(int j=0; j<datatableXAxisLabels.Columns.Count; j++)
 						datatableXAxisLabels.Rows[0][j] = series.GetValue(SeriesComponent.X,j);
@@ -293,7 +293,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 
 					// The drawing just added is always the last one, so that is the one this row
 					// fills.
-					Series series2 = ((SeriesDrawing)gsCustomWinChart.SeriesDrawingList[gsCustomWinChart.SeriesDrawingList.Count - 1]).GetSeries();
+					Series series2 = gsCustomWinChart.SeriesDrawingList[gsCustomWinChart.SeriesDrawingList.Count - 1].GetSeries();
 	
 					for(int jj = 0; jj < datatable.Columns.Count; jj++)
 					{
@@ -363,7 +363,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 					parentChart.SeriesDefaults.SetDefaultSeriesDrawingProperties(sd, k, parentChart.ChartType);
 				}
 				
-				parentChart.ReplaceSeries(k, ((SeriesDrawing)gsCustomWinChart.SeriesDrawingList[k]).GetSeries());
+				parentChart.ReplaceSeries(k, gsCustomWinChart.SeriesDrawingList[k].GetSeries());
 				parentChart.GetSeriesDrawing(k).SeriesName =  gsCustomWinChart.GetSeriesDrawing(k).SeriesName;
 
 			}
@@ -374,7 +374,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 			if (parentChart.ChartType == ChartType.Gantt || parentChart.ChartType == ChartType.AreaGantt)
 				if(parentChart.SeriesDrawingList.Count>0)
 				{
-					((SeriesDrawing)parentChart.SeriesDrawingList[0]).MarkerType=MarkerType.CornerLine;
+					parentChart.SeriesDrawingList[0].MarkerType=MarkerType.CornerLine;
 					if (parentChart.SeriesDrawingList.Count>0)
 					{
 						parentChart.GetSeriesDrawing(0).MarkerLabelsOn = parentChart.SeriesDefaults.MarkerLabelsOn ;
@@ -394,7 +394,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 		{
 			gsCustomWinChart.SeriesDrawingList.Clear();
 			for(int i = 0; i < parentChart.SeriesDrawingList.Count; i++)
-				gsCustomWinChart.AddSeries(((SeriesDrawing)parentChart.SeriesDrawingList[i]).GetSeries().Copy());
+				gsCustomWinChart.AddSeries(parentChart.SeriesDrawingList[i].GetSeries().Copy());
 		}
 
 		/// <summary>

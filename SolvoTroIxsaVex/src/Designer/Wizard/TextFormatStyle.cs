@@ -815,8 +815,8 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
             }
 
             //Rotation
-            rotateUpDown.Value = (int)GetTextPainter().RotateAngle;
-            // The text box shows the painter's angle, while the slider holds it cast to int.
+            rotateUpDown.Value = GetTextPainter().RotateAngle;
+            // The text box shows the same angle as text.
             this.txtRotateUpDown.Text = GetTextPainter().RotateAngle.ToString();
 
             //Tirmming Option
