@@ -1838,8 +1838,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 		{		
 			try
 			{
-					Color transparantColor = colorPickerTransparentColor.Color;
-					GetSelectedBackground().TransparentColor = transparantColor;
+					GetSelectedBackground().TransparentColor = colorPickerTransparentColor.Color;
 			}
 			catch(Exception){}
 			ApplyPositionStyle();
