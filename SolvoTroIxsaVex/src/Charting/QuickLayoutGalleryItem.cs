@@ -21,16 +21,16 @@ namespace SolvoTro.IxsaVex.Charting
 	public class QuickLayoutGalleryItem
 	{
 		// <summary>
-		// ChartType
+		// Layout type
 		// </summary>
-		internal WizardQuickLayoutType chartType;
+		internal WizardQuickLayoutType layoutType;
 
 		// <summary>
 		// Initialize the GalleryItem
 		// </summary>
 		public QuickLayoutGalleryItem(WizardQuickLayoutType ct)
 		{
-			this.chartType = ct;
+			this.layoutType = ct;
 		}
 
 		// <summary>
@@ -43,7 +43,7 @@ namespace SolvoTro.IxsaVex.Charting
 			// Find the File
 			string fileName = "LayoutImages.";
 			// The resource name is "LayoutImages." plus the enum name plus ".Png".
-			fileName += this.chartType.ToString();
+			fileName += this.layoutType.ToString();
 			fileName += ".Png";
 
 			// Open the Manifest Stream
@@ -67,7 +67,7 @@ namespace SolvoTro.IxsaVex.Charting
 		// </summary>
 		public override string ToString()
 		{
-			return this.chartType.ToString();
+			return this.layoutType.ToString();
 		}
 
 		// <summary>
@@ -75,7 +75,7 @@ namespace SolvoTro.IxsaVex.Charting
 		// </summary>
 		public string ToBrokenString()
 		{
-			string output = this.chartType.ToString();
+			string output = this.layoutType.ToString();
       
 			// Expects an enum name of the form "Grid<x>Title<y>Legend<z>", with Grid before Title
 			// before Legend; any other order gives a negative length and Substring throws.

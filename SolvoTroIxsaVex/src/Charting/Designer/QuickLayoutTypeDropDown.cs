@@ -22,7 +22,7 @@ namespace SolvoTro.IxsaVex.Charting.Designer
         /// <summary>The chosen layout, under the engine's name for the same value.</summary>
         internal QuickLayoutType SelectedQuickLayoutType
         {
-            get { return cboLayouts.SelectedItem == null ? QuickLayoutType.None : (QuickLayoutType)((QuickLayoutGalleryItem)cboLayouts.SelectedItem).chartType; }
+            get { return cboLayouts.SelectedItem == null ? QuickLayoutType.None : (QuickLayoutType)((QuickLayoutGalleryItem)cboLayouts.SelectedItem).layoutType; }
         }
 
         public event EventHandler SelectedIndexChanged;
