@@ -362,11 +362,11 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
         /// the range message and the box reverts to the last valid value, such as "40".
         /// </summary>
         private void txtSimpleTransparency_TextChanged(object sender, System.EventArgs e) {
-            int index = 0;
+            int value = 0;
             bool isValid = true;
             if (this.txtSimpleTransparency.Text.Trim() != String.Empty) {
                 try {
-                    index = int.Parse(this.txtSimpleTransparency.Text);
+                    value = int.Parse(this.txtSimpleTransparency.Text);
                 } catch {
                     isValid = false;
                     MessageBox.Show(resourceManager.GetString("Axis_HelpMsg_IntegerValue_Text"));
@@ -375,8 +375,8 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
                 if (isValid) {
                     // The check runs before the slider is set, because assigning a TrackBar Value
                     // outside its Minimum and Maximum throws.
-                    if (index >= 0 && index <= 100) {
-                        this.sliderSimpleTransparency.Value = index;
+                    if (value >= 0 && value <= 100) {
+                        this.sliderSimpleTransparency.Value = value;
                         SelectBorderStyle().SimpleTransparency = this.sliderSimpleTransparency.Value;
                         this.gsChartWin.RecalcLayout();
                     } else {
@@ -397,19 +397,19 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
         /// This works like the transparency validator, but the allowed width range is 1 to 10.
         /// </summary>
         private void txtSimpleWidth_TextChanged(object sender, System.EventArgs e) {
-            int index = 0;
+            int value = 0;
             bool isValid = true;
             if (this.txtSimpleWidth.Text.Trim() != String.Empty) {
                 try {
-                    index = int.Parse(this.txtSimpleWidth.Text);
+                    value = int.Parse(this.txtSimpleWidth.Text);
                 } catch {
                     isValid = false;
                     MessageBox.Show(resourceManager.GetString("Axis_HelpMsg_IntegerValue_Text"));
                 }
 
                 if (isValid) {
-                    if (index >= 1 && index <= 10) {
-                        this.sliderSimpleWidth.Value = index;
+                    if (value >= 1 && value <= 10) {
+                        this.sliderSimpleWidth.Value = value;
                         SelectBorderStyle().SimpleWidth = this.sliderSimpleWidth.Value;
                         this.gsChartWin.RecalcLayout();
                     } else {
@@ -473,19 +473,19 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
         /// This works like the width validator, with an allowed range of 1 to 10.
         /// </summary>
         private void txtTextureWidth_TextChanged(object sender, System.EventArgs e) {
-            int index = 0;
+            int value = 0;
             bool isValid = true;
             if (this.txtTextureWidth.Text.Trim() != String.Empty) {
                 try {
-                    index = int.Parse(this.txtTextureWidth.Text);
+                    value = int.Parse(this.txtTextureWidth.Text);
                 } catch {
                     isValid = false;
                     MessageBox.Show(resourceManager.GetString("Axis_HelpMsg_IntegerValue_Text"));
                 }
 
                 if (isValid) {
-                    if (index >= 1 && index <= 10) {
-                        this.sliderTextureWidth.Value = index;
+                    if (value >= 1 && value <= 10) {
+                        this.sliderTextureWidth.Value = value;
                         SelectBorderStyle().TextureWidth = this.sliderTextureWidth.Value;
                         this.gsChartWin.RecalcLayout();
                     } else {
@@ -517,19 +517,19 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
         /// This works like the other validators, but the allowed shadow distance is 1 to 30.
         /// </summary>
         private void txtShadowDistance_TextChanged(object sender, System.EventArgs e) {
-            int index = 0;
+            int value = 0;
             bool isValid = true;
             if (this.txtShadowDistance.Text.Trim() != String.Empty) {
                 try {
-                    index = int.Parse(this.txtShadowDistance.Text);
+                    value = int.Parse(this.txtShadowDistance.Text);
                 } catch {
                     isValid = false;
                     MessageBox.Show(resourceManager.GetString("Axis_HelpMsg_IntegerValue_Text"));
                 }
 
                 if (isValid) {
-                    if (index >= 1 && index <= 30) {
-                        this.sliderShadowDistance.Value = index;
+                    if (value >= 1 && value <= 30) {
+                        this.sliderShadowDistance.Value = value;
                         SelectBorderStyle().ShadowDistance = this.sliderShadowDistance.Value;
                         this.gsChartWin.RecalcLayout();
                     } else {
@@ -548,19 +548,19 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
         /// This works like the other validators, with an allowed transparency range of 0 to 100.
         /// </summary>
         private void txtShadowTransparency_TextChanged(object sender, System.EventArgs e) {
-            int index = 0;
+            int value = 0;
             bool isValid = true;
             if (this.txtShadowTransparency.Text.Trim() != String.Empty) {
                 try {
-                    index = int.Parse(this.txtShadowTransparency.Text);
+                    value = int.Parse(this.txtShadowTransparency.Text);
                 } catch {
                     isValid = false;
                     MessageBox.Show(resourceManager.GetString("Axis_HelpMsg_IntegerValue_Text"));
                 }
 
                 if (isValid) {
-                    if (index >= 0 && index <= 100) {
-                        this.sliderShadowTransparency.Value = index;
+                    if (value >= 0 && value <= 100) {
+                        this.sliderShadowTransparency.Value = value;
                         SelectBorderStyle().ShadowTransparency = this.sliderShadowTransparency.Value;
                         this.gsChartWin.RecalcLayout();
                     } else {
