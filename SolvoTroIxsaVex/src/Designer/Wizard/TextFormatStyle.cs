@@ -1050,7 +1050,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
         #endregion
         private bool IsChart3D(string chartType)
         {
-          bool flag = false;
+          bool is3D = false;
           // The input is ChartType.ToString(), so matching relies on the exact enum names. Any
           // name not listed here returns false.
           switch (chartType)
@@ -1067,7 +1067,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
             case "BarStackedFloating2DHorizontal":
             case "BarStackedPercent2D":
             case "BarStackedPercent2DHorizontal":
-              flag = false;
+              is3D = false;
               break;
             
             case "Area3D":
@@ -1083,74 +1083,74 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
             case "BarStackedPercent3DHorizontal":
             case "BarZCluster3D":
             case "BarZCluster3DHorizontal":
-              flag = true;
+              is3D = true;
               break;
             
             case "Bubble2D":
-              flag = false;
+              is3D = false;
               break;
             
             case "CandleStick2D":
-              flag = false;
+              is3D = false;
               break;
             
             case "Funnel":
-              flag = false;
+              is3D = false;
               break;
             
             case "Gantt2D":
-              flag = false;
+              is3D = false;
               break;
             
             case "HighLow2D":
-              flag = false;
+              is3D = false;
               break;
             
             case "Line2D":
-              flag = false;
+              is3D = false;
               break;
             
             case "Line3D":
-              flag = true;
+              is3D = true;
               break;
             
             case "Pie2D":
-              flag = false;
+              is3D = false;
               break;
             
             case "Pie3D":
-              flag = false;
+              is3D = false;
               break;
             
             case "Polar2D":
-              flag = false;
+              is3D = false;
               break;
             
             case "Radar2D":
-              flag = false;
+              is3D = false;
               break;
             
             case "Range2D":
-              flag = false;
+              is3D = false;
               break;
             
             case "Scatter2D":
-              flag = false;
+              is3D = false;
               break;
             
             case "Scatter3D":
-              flag = true;
+              is3D = true;
               break;
             
             case "Surface3D":
-              flag = true;
+              is3D = true;
               break;
             
             case "Volume2D":
-              flag = false;
+              is3D = false;
               break;
           }
-          return flag;
+          return is3D;
         }
     }
 }
