@@ -1621,18 +1621,18 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 		private void txtTransparency_TextChanged(object sender, System.EventArgs e)
 		{
 			int value = 0;
-			bool IsInt = true;
+			bool isValid = true;
 			try
 			{
 				value = int.Parse(txtTransparency.Text);
 			}
 			catch
 			{
-				IsInt = false;
+				isValid = false;
 				MessageBox.Show(resourceManager.GetString("Axis_HelpMsg_IntegerValue_Text"));
 				txtTransparency.Focus();
 			}
-			if(IsInt)
+			if(isValid)
 			{
 				if((value >= 0) && (value <101))
 				{
@@ -1643,11 +1643,11 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 				else
 				{
 					MessageBox.Show(resourceManager.GetString("HelpMsg_Range0-100_Text"));
-					IsInt = false;
+					isValid = false;
 				}
 			}
 			// Every rejected input ends here, restoring the last accepted value from the slider.
-			if(IsInt==false)
+			if(isValid==false)
 				txtTransparency.Text = sliderTransparency.Value.ToString();
 		}
 
