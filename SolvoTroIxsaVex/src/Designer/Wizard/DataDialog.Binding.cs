@@ -476,7 +476,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
         /// This does nothing during page load or while binding is suppressed, so that filling the
         /// combos in code does not change the series.
         /// </summary>
-        private void BindComponent(ComboBox txtBox, SeriesComponent comp)
+        private void BindComponent(ComboBox comboBox, SeriesComponent comp)
         {
             if (isBindingTrue && (!isPageLoad))
             {
@@ -484,19 +484,19 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
                     return;
                 Series s = selectedSeriesDrawing.GetSeries();
                 // Both a null selection and the blank entry remove the component.
-                if (txtBox.SelectedItem == null)
+                if (comboBox.SelectedItem == null)
                     s.RemoveComponent(comp);
-                else if (0 == string.Compare("@randomize", txtBox.SelectedItem.ToString()))
+                else if (0 == string.Compare("@randomize", comboBox.SelectedItem.ToString()))
                     s.RandomizeComponent(comp, 5, 1, 100);
-                else if (0 == string.Compare("@userdata", txtBox.SelectedItem.ToString()))
+                else if (0 == string.Compare("@userdata", comboBox.SelectedItem.ToString()))
                     return;
-                else if (0 == string.Compare("", txtBox.SelectedItem.ToString()))
+                else if (0 == string.Compare("", comboBox.SelectedItem.ToString()))
                     s.RemoveComponent(comp);
                 else
                 {
                     try
                     {
-                        s.BindComponent(comp, gsWinChart.OleDBConnect.OleDBDataProvider, txtBox.SelectedItem.ToString());
+                        s.BindComponent(comp, gsWinChart.OleDBConnect.OleDBDataProvider, comboBox.SelectedItem.ToString());
                         // The layout is recalculated only after a successful column bind. The
                         // remove and randomize branches do not recalculate it.
                         gsWinChart.RecalcLayout();
@@ -525,9 +525,9 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
                 DataSet filledDataSet = new DataSet();
 
                 OleDbConnection connection = OleDBConnect.CreateConnection(txtConnectionString.Text);
-                OleDbDataAdapter myCommand = new OleDbDataAdapter();
-                myCommand.SelectCommand = new OleDbCommand(txtQueryStatement.Text, connection);
-                myCommand.Fill(filledDataSet);
+                OleDbDataAdapter adapter = new OleDbDataAdapter();
+                adapter.SelectCommand = new OleDbCommand(txtQueryStatement.Text, connection);
+                adapter.Fill(filledDataSet);
                 dataset = filledDataSet;
 
                 // Every list starts with a blank entry at index 0. FillComboBox and the save code
