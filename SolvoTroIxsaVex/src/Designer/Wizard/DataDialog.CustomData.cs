@@ -111,27 +111,27 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 		{
 			try
 			{
-				DataGridTableStyle testGridTableStyle= new DataGridTableStyle();
+				DataGridTableStyle dataStyle= new DataGridTableStyle();
 				// The grid style applies only to a table whose name matches this MappingName.
-				testGridTableStyle.MappingName = "CustomDataTable";
+				dataStyle.MappingName = "CustomDataTable";
 				for(int i = 0; i < datatable.Columns.Count; i++) 
 				{
 					DataGridTextBoxColumnStyle col = new DataGridTextBoxColumnStyle();
 					col.MappingName = datatable.Columns[i].ColumnName;
 					col.HeaderText = datatable.Columns[i].ColumnName;
-					testGridTableStyle.GridColumnStyles.Add(col);
+					dataStyle.GridColumnStyles.Add(col);
 					col.TextValueChangedEvent+= new DataGridTextBoxColumnStyle.TextValueChangedHandler(CustomDataGridValueChanged);
 				}
 
 				// The data grid shows row headers while the label grid hides them, because the
 				// label grid has a single row.
-				testGridTableStyle.PreferredRowHeight=19;
-				testGridTableStyle.RowHeadersVisible=true;
-				testGridTableStyle.AllowSorting=false;
-				testGridTableStyle.BackColor=Color.White;
-				testGridTableStyle.GridLineStyle=DataGridLineStyle.Solid;
+				dataStyle.PreferredRowHeight=19;
+				dataStyle.RowHeadersVisible=true;
+				dataStyle.AllowSorting=false;
+				dataStyle.BackColor=Color.White;
+				dataStyle.GridLineStyle=DataGridLineStyle.Solid;
 
-				dgCustomData.TableStyles.Add(testGridTableStyle);
+				dgCustomData.TableStyles.Add(dataStyle);
 				
 			}
 			catch
