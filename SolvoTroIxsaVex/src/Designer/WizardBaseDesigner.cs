@@ -197,10 +197,10 @@ namespace SolvoTro.IxsaVex.Designer
 
 		private void WizardBaseDesigner_Paint(object sender, PaintEventArgs e)
 		{
-			string openXBitmapFileName = "WizardImages.background.gif";
+			string resourceName = "WizardImages.background.gif";
 			// The lookup uses this class's assembly, so the resource must be embedded there under
 			// this exact name. If it is not found, nothing is drawn.
-			Stream myStream = Assembly.GetExecutingAssembly().GetManifestResourceStream(openXBitmapFileName);
+			Stream myStream = Assembly.GetExecutingAssembly().GetManifestResourceStream(resourceName);
 			Bitmap myBitmap = null;
 			if (myStream != null)
 			{
