@@ -99,44 +99,44 @@ internal class LargePropertyBackground
 		try {
 			int x = Rectangle.X;
 			int y = Rectangle.Y;
-			using (GraphicsPath p1 = new GraphicsPath()) {
+			using (GraphicsPath backdrop = new GraphicsPath()) {
 			// The background path is built at the origin with the rectangle's size; the
 			// translation applied later moves it to X, Y.
-			p1.AddLine(0, 0, Rectangle.Width, 0);
-			p1.AddLine(Rectangle.Width, 0, Rectangle.Width, Rectangle.Height);
-			p1.AddLine(Rectangle.Width, Rectangle.Height, 0, Rectangle.Height);
-			p1.CloseFigure();
-			using (GraphicsPath p = new GraphicsPath()) {
+			backdrop.AddLine(0, 0, Rectangle.Width, 0);
+			backdrop.AddLine(Rectangle.Width, 0, Rectangle.Width, Rectangle.Height);
+			backdrop.AddLine(Rectangle.Width, Rectangle.Height, 0, Rectangle.Height);
+			backdrop.CloseFigure();
+			using (GraphicsPath tab = new GraphicsPath()) {
 			// The tab outline is fixed in pixels, about 201 by 42, and ignores Rectangle,
 			// CornerWidth and CornerHeight.
-			p.AddArc(0, 0, 8, 8, 180, 90);
-			p.AddLine(4, 0, 115, 0);
-			p.AddArc(111, 0, 20, 12, 270, 90);
-			p.AddLine(131, 6, 134, 11);
-			p.AddArc(134, 7, 8, 8, 90, 90);
-			p.AddLine(138, 15, 181, 15);
-			p.AddArc(193, 15, 8, 8, 270, 90);
-			p.AddLine(201, 19, 201, 38);
-			p.AddArc(193, 34, 8, 8,0, 90);
-			p.AddLine(197, 42, 4, 42);
-			p.AddArc(0, 34, 8, 8, 90, 90);
-			p.CloseFigure();
+			tab.AddArc(0, 0, 8, 8, 180, 90);
+			tab.AddLine(4, 0, 115, 0);
+			tab.AddArc(111, 0, 20, 12, 270, 90);
+			tab.AddLine(131, 6, 134, 11);
+			tab.AddArc(134, 7, 8, 8, 90, 90);
+			tab.AddLine(138, 15, 181, 15);
+			tab.AddArc(193, 15, 8, 8, 270, 90);
+			tab.AddLine(201, 19, 201, 38);
+			tab.AddArc(193, 34, 8, 8,0, 90);
+			tab.AddLine(197, 42, 4, 42);
+			tab.AddArc(0, 34, 8, 8, 90, 90);
+			tab.CloseFigure();
 			Graphics g = e.Graphics;
 			// Saves a copy of the current transform so the translation to X, Y can be undone and
 			// later painting on the same Graphics is not shifted.
 			using (System.Drawing.Drawing2D.Matrix transformMatrix = g.Transform.Clone()) {
 			g.TranslateTransform(x, y);
-			using (SolidBrush sb1 = new SolidBrush(BackColor)) {
+			using (SolidBrush backBrush = new SolidBrush(BackColor)) {
 			// Filled first so the tab fill and outline paint over the back colour.
-			g.FillPath(sb1, p1);
+			g.FillPath(backBrush, backdrop);
 			}
-			using (SolidBrush sb = new SolidBrush(FillColor)) {
-			g.FillPath(sb, p);
+			using (SolidBrush fillBrush = new SolidBrush(FillColor)) {
+			g.FillPath(fillBrush, tab);
 			}
-			using (SolidBrush sb3 = new SolidBrush(BorderColor)) {
-			using (System.Drawing.Pen pn = new System.Drawing.Pen(sb3, 1)) {
+			using (SolidBrush borderBrush = new SolidBrush(BorderColor)) {
+			using (System.Drawing.Pen pen = new System.Drawing.Pen(borderBrush, 1)) {
 			// The outline is drawn after the fill so the fill does not cover the one-pixel border.
-			g.DrawPath(pn, p);
+			g.DrawPath(pen, tab);
 			}
 			}
 			// Each read of Graphics.Transform returns a new Matrix, so this disposes only that
