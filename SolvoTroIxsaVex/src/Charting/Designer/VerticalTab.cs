@@ -171,17 +171,17 @@ namespace SolvoTro.IxsaVex.Charting.Designer
                     g.FillPath(new SolidBrush(FillColor), boundingPath);
                 g.DrawPath(new Pen(new SolidBrush(BorderColor), 1), boundingPath);
 
-                TextPainter sh = new TextPainter();
-                sh.RotateAngle = RotationAngle;
-                sh.Font = TextFont;
-                sh.HorizontalAlignment = StringAlignment.Center;
-                sh.VerticalAlignment = StringAlignment.Center;
-                sh.TextRenderingMode = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                sh.Color = TextColor;
+                TextPainter painter = new TextPainter();
+                painter.RotateAngle = RotationAngle;
+                painter.Font = TextFont;
+                painter.HorizontalAlignment = StringAlignment.Center;
+                painter.VerticalAlignment = StringAlignment.Center;
+                painter.TextRenderingMode = System.Drawing.Text.TextRenderingHint.AntiAlias;
+                painter.Color = TextColor;
                 // Width and height are swapped because the caption runs along the tab's height.
-                Rectangle tr = new Rectangle(new Point(-Rectangle.Height, 0),
+                Rectangle textRect = new Rectangle(new Point(-Rectangle.Height, 0),
                     new Size(Rectangle.Height, Rectangle.Width));
-                sh.DrawString(e, verticalText, tr);
+                painter.DrawString(e, verticalText, textRect);
             }
             catch (Exception)
             {
