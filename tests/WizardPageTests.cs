@@ -87,14 +87,14 @@ public class WizardPageTests
 			Get<GSTrackBar>(w, "sliderXAxisRotation").Value = 30;
 			Raise(w, "sliderXAxisRotation_Scroll");
 			Get<TextBox>(w, "txtYAxisRotation").Text = "45";
-			Raise(w, "txtYAxisRotation_TextChanged");
+			Raise(w, "txtYAxisRotation_Leave");
 			Get<GSTrackBar>(w, "sliderZAxisRotation").Value = 60;
 			Raise(w, "sliderZAxisRotation_Scroll");
 			Assert.Equal(30f, c.Grid.Cage.Rotation.XAxisRotation);
 			Assert.Equal(45f, c.Grid.Cage.Rotation.YAxisRotation);
 			Assert.Equal(60f, c.Grid.Cage.Rotation.ZAxisRotation);
 			Get<TextBox>(w, "txtYAxisRotation").Text = "400";
-			Assert.NotNull(WizardHarness.Dismissed(() => Raise(w, "txtYAxisRotation_TextChanged")));   // out of range: a message
+			Assert.NotNull(WizardHarness.Dismissed(() => Raise(w, "txtYAxisRotation_Leave")));   // out of range: a message
 			Assert.Equal(45f, c.Grid.Cage.Rotation.YAxisRotation);
 			Assert.Equal("45", Get<TextBox>(w, "txtYAxisRotation").Text);
 
@@ -103,10 +103,10 @@ public class WizardPageTests
 
 			TextBox wall = Get<TextBox>(w, "txtWallThickness");
 			wall.Text = "12";
-			Raise(w, "txtWallThickness_TextChanged");
+			Raise(w, "txtWallThickness_Leave");
 			Assert.Equal(12, c.Grid.Cage.WallThickness);
 			wall.Text = "thick";
-			Assert.NotNull(WizardHarness.Dismissed(() => Raise(w, "txtWallThickness_TextChanged")));
+			Assert.NotNull(WizardHarness.Dismissed(() => Raise(w, "txtWallThickness_Leave")));
 			Assert.Equal(12, c.Grid.Cage.WallThickness);
 			Assert.Equal("12", wall.Text);
 		}
@@ -190,10 +190,10 @@ public class WizardPageTests
 
 			TextBox columns = Get<TextBox>(w, "txtNoOfColumns");
 			columns.Text = "2";
-			Raise(w, "txtNoOfColumns_TextChanged");
+			Raise(w, "txtNoOfColumns_Leave");
 			Assert.Equal(2, c.Legend.NumberOfColumns);
 			columns.Text = "two";
-			Assert.NotNull(WizardHarness.Dismissed(() => Raise(w, "txtNoOfColumns_TextChanged")));
+			Assert.NotNull(WizardHarness.Dismissed(() => Raise(w, "txtNoOfColumns_Leave")));
 			Assert.Equal(2, c.Legend.NumberOfColumns);
 
 			Tick(Get<CheckBox>(w, "chkLegendAutoTextColor"), false);
@@ -229,7 +229,7 @@ public class WizardPageTests
 			Chart c = WizardHarness.Preview(w);
 			Raise(w, "picBoxMarkersWhite_Click");
 			Get<TextBox>(w, "txtMarkerLineThickness").Text = "2";
-			Raise(w, "txtMarkerLineThickness_TextChanged");
+			Raise(w, "txtMarkerLineThickness_Leave");
 			Assert.True(Get<bool>(w, "IsDirty"));                               // a typed thickness is an edit Close asks to keep
 
 			// A click on the second row's colour opens the colour dialog for it; purple is chosen there.
@@ -254,7 +254,7 @@ public class WizardPageTests
 			Assert.Equal(3f, c.SeriesDefaults.MarkerLineThickness);
 			TextBox thickness = Get<TextBox>(w, "txtMarkerLineThickness");
 			thickness.Text = "thin";
-			Assert.NotNull(WizardHarness.Dismissed(() => Raise(w, "txtMarkerLineThickness_TextChanged")));
+			Assert.NotNull(WizardHarness.Dismissed(() => Raise(w, "txtMarkerLineThickness_Leave")));
 			Assert.Equal(3f, c.SeriesDefaults.MarkerLineThickness);
 			Assert.Equal("3", thickness.Text);
 

@@ -69,9 +69,9 @@ public class WizardStyleTests
 			Raise(w, "pictureBoxAnnotationsBackgroundSelected_Click");
 			BackgroundStyle background = Get<BackgroundStyle>(w, "backgroundAnnotationsCtrl");
 			Get<ComboBox>(background, "cboBackgroundType").SelectedItem = BackgroundType.Gradient;
-			Type(background, "txtTransparency", "0", "txtTransparency_TextChanged");
+			Type(background, "txtTransparency", "0", "txtTransparency_Leave");
 			// A mistake the page catches: a transparency that is no number is refused with a message.
-			Assert.True(Refused(w, () => Type(background, "txtTransparency", "half", "txtTransparency_TextChanged")));
+			Assert.True(Refused(w, () => Type(background, "txtTransparency", "half", "txtTransparency_Leave")));
 			Assert.Equal("0", Get<TextBox>(background, "txtTransparency").Text);
 			Raise(w, "pictureBoxAnnotationsBorder_Click");
 			Get<ComboBox>(Get<WizardBorderStyle>(w, "borderAnnotationsCtrl"), "cboBorderType").SelectedItem = BorderType.Simple;
@@ -138,9 +138,9 @@ public class WizardStyleTests
 			Raise(w, "pictureBoxPageBorder_Click");
 			WizardBorderStyle pageBorder = Get<WizardBorderStyle>(w, "borderPageCtrl");
 			Get<ComboBox>(pageBorder, "cboBorderType").SelectedItem = BorderType.Simple;
-			Type(pageBorder, "txtSimpleWidth", "3", "txtSimpleWidth_TextChanged");
+			Type(pageBorder, "txtSimpleWidth", "3", "txtSimpleWidth_Leave");
 			// A mistake the page catches: a width past 10 is refused and the box shows the last width.
-			Assert.True(Refused(w, () => Type(pageBorder, "txtSimpleWidth", "12", "txtSimpleWidth_TextChanged")));
+			Assert.True(Refused(w, () => Type(pageBorder, "txtSimpleWidth", "12", "txtSimpleWidth_Leave")));
 			Assert.Equal("3", Get<TextBox>(pageBorder, "txtSimpleWidth").Text);
 			Raise(w, "pictureBoxGridBorder_Click");
 			Get<ComboBox>(Get<WizardBorderStyle>(w, "borderGridCtrl"), "cboBorderType").SelectedItem = BorderType.Simple;
@@ -177,7 +177,7 @@ public class WizardStyleTests
 			Raise(w, "pictureBoxChartTitleBackground_Click");
 			BackgroundStyle background = Get<BackgroundStyle>(w, "backgroundTitleCtrl");
 			Get<ComboBox>(background, "cboBackgroundType").SelectedItem = BackgroundType.Pattern;
-			Type(background, "txtTransparency", "20", "txtTransparency_TextChanged");
+			Type(background, "txtTransparency", "20", "txtTransparency_Leave");
 			Raise(w, "pictureBoxChartTitleBorder_Click");
 			Get<ComboBox>(Get<WizardBorderStyle>(w, "borderChartTitleCtrl"), "cboBorderType").SelectedItem = BorderType.Simple;
 			Assert.Equal(BackgroundType.Pattern, c.ChartTitle.Background.BackgroundType);

@@ -69,7 +69,7 @@ namespace SolvoTro.IxsaVex.Designer
 			this.txtMarkerOutlineThickness.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("txtMarkerOutlineThickness.TextAlign")));
 			this.txtMarkerOutlineThickness.Visible = ((bool)(resources.GetObject("txtMarkerOutlineThickness.Visible")));
 			this.txtMarkerOutlineThickness.WordWrap = ((bool)(resources.GetObject("txtMarkerOutlineThickness.WordWrap")));
-			this.txtMarkerOutlineThickness.Leave += new System.EventHandler(this.txtMarkerOutlineThickness_TextChanged);
+			this.txtMarkerOutlineThickness.Leave += new System.EventHandler(this.txtMarkerOutlineThickness_Leave);
 			this.panelMarkersSymbol.AccessibleDescription = ((string)(resources.GetObject("panelMarkersSymbol.AccessibleDescription")));
 			this.panelMarkersSymbol.AccessibleName = ((string)(resources.GetObject("panelMarkersSymbol.AccessibleName")));
 			this.panelMarkersSymbol.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("panelMarkersSymbol.Anchor")));
@@ -216,7 +216,7 @@ namespace SolvoTro.IxsaVex.Designer
 			this.txtSymbolSize.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("txtSymbolSize.TextAlign")));
 			this.txtSymbolSize.Visible = ((bool)(resources.GetObject("txtSymbolSize.Visible")));
 			this.txtSymbolSize.WordWrap = ((bool)(resources.GetObject("txtSymbolSize.WordWrap")));
-			this.txtSymbolSize.Leave += new System.EventHandler(this.txtSymbolSize_TextChanged);
+			this.txtSymbolSize.Leave += new System.EventHandler(this.txtSymbolSize_Leave);
 			this.sliderSymbolSize.AccessibleDescription = ((string)(resources.GetObject("sliderSymbolSize.AccessibleDescription")));
 			this.sliderSymbolSize.AccessibleName = ((string)(resources.GetObject("sliderSymbolSize.AccessibleName")));
 			this.sliderSymbolSize.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("sliderSymbolSize.Anchor")));

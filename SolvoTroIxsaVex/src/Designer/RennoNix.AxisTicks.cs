@@ -79,7 +79,7 @@ namespace SolvoTro.IxsaVex.Designer
         /// This is wired to Leave, so it runs when the box loses focus, not on every keystroke. An
         /// emptied box is written back as "0", and a negative count becomes 0.
         /// </summary>
-        private void txtXMinorTick_TextChanged(object sender, System.EventArgs e)
+        private void txtXMinorTick_Leave(object sender, System.EventArgs e)
         {
             int tempVal = 0;
             bool check = false;
@@ -383,7 +383,7 @@ namespace SolvoTro.IxsaVex.Designer
         /// This is applied on Leave, like the X minor tick handler, including the rewrite to "0"
         /// when the box is emptied.
         /// </summary>
-        private void txtYMinorTick_TextChanged(object sender, System.EventArgs e)
+        private void txtYMinorTick_Leave(object sender, System.EventArgs e)
         {
             int tempVal = 0;
             bool check = false;
@@ -617,7 +617,7 @@ namespace SolvoTro.IxsaVex.Designer
         /// Z minor ticks are applied when the box loses focus. An emptied box is rewritten to
         /// "0".
         /// </summary>
-        private void txtZMinorTick_TextChanged(object sender, System.EventArgs e)
+        private void txtZMinorTick_Leave(object sender, System.EventArgs e)
         {
             int tempVal = 0;
             bool check = false;

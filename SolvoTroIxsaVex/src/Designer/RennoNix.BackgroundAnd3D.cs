@@ -473,7 +473,7 @@ namespace SolvoTro.IxsaVex.Designer
 		/// run it again. An empty or blank box becomes "0", and negative numbers are clamped to 0,
 		/// so for X only values of 360 and above reach the range message.
 		/// </summary>
-		private void txtXAxisRotation_TextChanged(object sender, EventArgs e)
+		private void txtXAxisRotation_Leave(object sender, EventArgs e)
 		{
 			int XAxisRotationValue = 0;
 			bool IsValid=false;
@@ -525,7 +525,7 @@ namespace SolvoTro.IxsaVex.Designer
                 this.txtXAxisRotation.Text = this.sliderXAxisRotation.Value.ToString();
 		}
 
-		private void txtYAxisRotation_TextChanged(object sender, EventArgs e)
+		private void txtYAxisRotation_Leave(object sender, EventArgs e)
 		{
 			int YAxisRotationValue=0;
 			bool IsValid=true;
@@ -561,7 +561,7 @@ namespace SolvoTro.IxsaVex.Designer
                 this.txtYAxisRotation.Text = this.sliderYAxisRotation.Value.ToString();
 		}
 
-		private void txtZAxisRotation_TextChanged(object sender, EventArgs e)
+		private void txtZAxisRotation_Leave(object sender, EventArgs e)
 		{
 			int ZAxisRotationValue=0;
 			bool IsValid=true;

@@ -63,7 +63,7 @@ namespace SolvoTro.IxsaVex.Designer
 			this.txtWallThickness.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
 			this.txtWallThickness.Visible = true;
 			this.txtWallThickness.WordWrap = true;
-			this.txtWallThickness.Leave += new System.EventHandler(this.txtWallThickness_TextChanged);
+			this.txtWallThickness.Leave += new System.EventHandler(this.txtWallThickness_Leave);
 			// 
 			// sliderWallThickness
 			// 

@@ -61,7 +61,7 @@ namespace SolvoTro.IxsaVex.Designer
             this.txtLegendIconHeight.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("txtLegendIconHeight.TextAlign")));
             this.txtLegendIconHeight.Visible = ((bool)(resources.GetObject("txtLegendIconHeight.Visible")));
             this.txtLegendIconHeight.WordWrap = ((bool)(resources.GetObject("txtLegendIconHeight.WordWrap")));
-            this.txtLegendIconHeight.Leave += new System.EventHandler(this.txtLegendIconHeight_TextChanged);
+            this.txtLegendIconHeight.Leave += new System.EventHandler(this.txtLegendIconHeight_Leave);
             this.panelLegendIconWidthBack.AccessibleDescription = ((string)(resources.GetObject("panelLegendIconWidthBack.AccessibleDescription")));
             this.panelLegendIconWidthBack.AccessibleName = ((string)(resources.GetObject("panelLegendIconWidthBack.AccessibleName")));
             this.panelLegendIconWidthBack.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("panelLegendIconWidthBack.Anchor")));
@@ -152,7 +152,7 @@ namespace SolvoTro.IxsaVex.Designer
             this.txtLagendIconWidth.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("txtLagendIconWidth.TextAlign")));
             this.txtLagendIconWidth.Visible = ((bool)(resources.GetObject("txtLagendIconWidth.Visible")));
             this.txtLagendIconWidth.WordWrap = ((bool)(resources.GetObject("txtLagendIconWidth.WordWrap")));
-            this.txtLagendIconWidth.Leave += new System.EventHandler(this.txtLagendIconWidth_TextChanged);
+            this.txtLagendIconWidth.Leave += new System.EventHandler(this.txtLagendIconWidth_Leave);
             this.lbDataSeriesText.AccessibleDescription = ((string)(resources.GetObject("lbDataSeriesText.AccessibleDescription")));
             this.lbDataSeriesText.AccessibleName = ((string)(resources.GetObject("lbDataSeriesText.AccessibleName")));
             this.lbDataSeriesText.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("lbDataSeriesText.Anchor")));
@@ -412,7 +412,7 @@ namespace SolvoTro.IxsaVex.Designer
             this.txtNoOfColumns.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("txtNoOfColumns.TextAlign")));
             this.txtNoOfColumns.Visible = ((bool)(resources.GetObject("txtNoOfColumns.Visible")));
             this.txtNoOfColumns.WordWrap = ((bool)(resources.GetObject("txtNoOfColumns.WordWrap")));
-            this.txtNoOfColumns.Leave += new System.EventHandler(this.txtNoOfColumns_TextChanged);
+            this.txtNoOfColumns.Leave += new System.EventHandler(this.txtNoOfColumns_Leave);
             this.lblNoOfColumns.AccessibleDescription = ((string)(resources.GetObject("lblNoOfColumns.AccessibleDescription")));
             this.lblNoOfColumns.AccessibleName = ((string)(resources.GetObject("lblNoOfColumns.AccessibleName")));
             this.lblNoOfColumns.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("lblNoOfColumns.Anchor")));

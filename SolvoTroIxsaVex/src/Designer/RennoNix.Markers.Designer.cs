@@ -404,7 +404,7 @@ namespace SolvoTro.IxsaVex.Designer
             this.txtMarkerLineThickness.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("txtMarkerLineThickness.TextAlign")));
             this.txtMarkerLineThickness.Visible = ((bool)(resources.GetObject("txtMarkerLineThickness.Visible")));
             this.txtMarkerLineThickness.WordWrap = ((bool)(resources.GetObject("txtMarkerLineThickness.WordWrap")));
-            this.txtMarkerLineThickness.Leave += new System.EventHandler(this.txtMarkerLineThickness_TextChanged);
+            this.txtMarkerLineThickness.Leave += new System.EventHandler(this.txtMarkerLineThickness_Leave);
             this.panelMarkerOutlineThickness.AccessibleDescription = ((string)(resources.GetObject("panelMarkerOutlineThickness.AccessibleDescription")));
             this.panelMarkerOutlineThickness.AccessibleName = ((string)(resources.GetObject("panelMarkerOutlineThickness.AccessibleName")));
             this.panelMarkerOutlineThickness.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("panelMarkerOutlineThickness.Anchor")));

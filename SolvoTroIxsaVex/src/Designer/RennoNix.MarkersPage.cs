@@ -260,7 +260,7 @@ namespace SolvoTro.IxsaVex.Designer
 			SetIsDirty(true);
 		}
 
-		private void txtMarkerLineThickness_TextChanged(object sender, System.EventArgs e)
+		private void txtMarkerLineThickness_Leave(object sender, System.EventArgs e)
 		{
 			int intValue = 0;
 			bool boolIsInteger = true;
@@ -305,7 +305,7 @@ namespace SolvoTro.IxsaVex.Designer
 				txtMarkerLineThickness.Text = sliderMarkerLineThickness.Value.ToString();
 		}
 
-		private void txtMarkerOutlineThickness_TextChanged(object sender, System.EventArgs e)
+		private void txtMarkerOutlineThickness_Leave(object sender, System.EventArgs e)
 		{
 			int intValue = 0;
 			bool boolIsInteger = true;
@@ -391,7 +391,7 @@ namespace SolvoTro.IxsaVex.Designer
 			SetIsDirty(true);
 		}
 
-		private void txtSymbolSize_TextChanged(object sender, System.EventArgs e)
+		private void txtSymbolSize_Leave(object sender, System.EventArgs e)
 		{
 			int intValue = 0;
 			bool boolIsInteger = true;

@@ -70,7 +70,7 @@ namespace SolvoTro.IxsaVex.Designer
             // 
             resources.ApplyResources(this.txtYMinorTick, "txtYMinorTick");
             this.txtYMinorTick.Name = "txtYMinorTick";
-            this.txtYMinorTick.Leave += new System.EventHandler(this.txtYMinorTick_TextChanged);
+            this.txtYMinorTick.Leave += new System.EventHandler(this.txtYMinorTick_Leave);
             // 
             // lblYMinorTick
             // 
@@ -188,7 +188,7 @@ namespace SolvoTro.IxsaVex.Designer
             //
             resources.ApplyResources(this.txtPieAxis3DRotation, "txtPieAxis3DRotation");
             this.txtPieAxis3DRotation.Name = "txtPieAxis3DRotation";
-            this.txtPieAxis3DRotation.Leave += new System.EventHandler(this.txtPieAxis3DRotation_TextChanged);
+            this.txtPieAxis3DRotation.Leave += new System.EventHandler(this.txtPieAxis3DRotation_Leave);
             //
             // sliderPieAxis3DRotation
             //

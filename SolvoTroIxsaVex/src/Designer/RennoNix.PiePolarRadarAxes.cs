@@ -188,7 +188,7 @@ namespace SolvoTro.IxsaVex.Designer
 			SetIsDirty(true);
 		}
 
-		private void txtPieAxis3DRotation_TextChanged(object sender, System.EventArgs e)
+		private void txtPieAxis3DRotation_Leave(object sender, System.EventArgs e)
 		{
 			int	intValue = 0;
 			bool boolTemp = true;

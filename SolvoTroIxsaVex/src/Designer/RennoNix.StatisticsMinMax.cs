@@ -46,7 +46,7 @@ namespace SolvoTro.IxsaVex.Designer
         /// 40 are applied. Any other input shows a message and the text goes back to the slider's
         /// value.
         /// </summary>
-        private void txtMATLineThickness_MouseLeave(object sender, System.EventArgs e)
+        private void txtMATLineThickness_Leave(object sender, System.EventArgs e)
         {
             int iVal = 0;
             bool bOk = true;
@@ -98,7 +98,7 @@ namespace SolvoTro.IxsaVex.Designer
         /// Same pattern as the thickness box, but for transparency from 0 to 100. Here an empty box
         /// becomes 0, and 0 is a valid value that gets applied.
         /// </summary>
-        private void txtMATTransparency_MouseLeave(object sender, System.EventArgs e)
+        private void txtMATTransparency_Leave(object sender, System.EventArgs e)
         {
             int iVal = 0;
             bool bOk = true;

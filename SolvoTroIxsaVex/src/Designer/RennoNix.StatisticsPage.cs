@@ -19,7 +19,7 @@ namespace SolvoTro.IxsaVex.Designer
 		/// integer from 0 to 40 shows a message, and the box goes back to the slider's current
 		/// value.
 		/// </summary>
-		private void txtWallThickness_TextChanged(object sender, System.EventArgs e)
+		private void txtWallThickness_Leave(object sender, System.EventArgs e)
 		{
 			int value = 0;
 			bool isGood = true;

@@ -110,7 +110,7 @@ namespace SolvoTro.IxsaVex.Designer
             this.txtMATLineThickness.WordWrap =
                 ((bool)(resources.GetObject("txtMATLineThickness.WordWrap")));
             this.txtMATLineThickness.Leave +=
-                new System.EventHandler(this.txtMATLineThickness_MouseLeave);
+                new System.EventHandler(this.txtMATLineThickness_Leave);
             this.labelMATLineThickness.AccessibleDescription =
                 ((string)
                 (resources.GetObject("labelMATLineThickness.AccessibleDescription")));
@@ -357,7 +357,7 @@ namespace SolvoTro.IxsaVex.Designer
             this.txtMATTransparency.WordWrap =
                 ((bool)(resources.GetObject("txtMATTransparency.WordWrap")));
             this.txtMATTransparency.Leave +=
-                new System.EventHandler(this.txtMATTransparency_MouseLeave);
+                new System.EventHandler(this.txtMATTransparency_Leave);
             this.panelMATPointToAvg.AccessibleDescription =
                 ((string)
                 (resources.GetObject("panelMATPointToAvg.AccessibleDescription")));

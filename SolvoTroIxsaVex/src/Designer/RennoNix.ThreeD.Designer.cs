@@ -207,7 +207,7 @@ namespace SolvoTro.IxsaVex.Designer
 		    this.txtXAxisRotation.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("txtXAxisRotation.TextAlign")));
 		    this.txtXAxisRotation.Visible = ((bool)(resources.GetObject("txtXAxisRotation.Visible")));
 		    this.txtXAxisRotation.WordWrap = ((bool)(resources.GetObject("txtXAxisRotation.WordWrap")));
-            this.txtXAxisRotation.Leave += new System.EventHandler(this.txtXAxisRotation_TextChanged);
+            this.txtXAxisRotation.Leave += new System.EventHandler(this.txtXAxisRotation_Leave);
             //
             // lblXAxisRotation
             //
@@ -356,7 +356,7 @@ namespace SolvoTro.IxsaVex.Designer
 		    this.txtYAxisRotation.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("txtYAxisRotation.TextAlign")));
 		    this.txtYAxisRotation.Visible = ((bool)(resources.GetObject("txtYAxisRotation.Visible")));
 		    this.txtYAxisRotation.WordWrap = ((bool)(resources.GetObject("txtYAxisRotation.WordWrap")));
-            this.txtYAxisRotation.Leave += new System.EventHandler(this.txtYAxisRotation_TextChanged);
+            this.txtYAxisRotation.Leave += new System.EventHandler(this.txtYAxisRotation_Leave);
             //
             // panelZAxisRotationBack
             //
@@ -431,7 +431,7 @@ namespace SolvoTro.IxsaVex.Designer
 		    this.txtZAxisRotation.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("txtZAxisRotation.TextAlign")));
 		    this.txtZAxisRotation.Visible = ((bool)(resources.GetObject("txtZAxisRotation.Visible")));
 		    this.txtZAxisRotation.WordWrap = ((bool)(resources.GetObject("txtZAxisRotation.WordWrap")));
-            this.txtZAxisRotation.Leave += new System.EventHandler(this.txtZAxisRotation_TextChanged);
+            this.txtZAxisRotation.Leave += new System.EventHandler(this.txtZAxisRotation_Leave);
             //
             // lblZAxisRotation
             //

@@ -351,7 +351,7 @@ namespace SolvoTro.IxsaVex.Designer
             this.txtXMinorTick.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("txtXMinorTick.TextAlign")));
             this.txtXMinorTick.Visible = ((bool)(resources.GetObject("txtXMinorTick.Visible")));
             this.txtXMinorTick.WordWrap = ((bool)(resources.GetObject("txtXMinorTick.WordWrap")));
-            this.txtXMinorTick.Leave += new System.EventHandler(this.txtXMinorTick_TextChanged);
+            this.txtXMinorTick.Leave += new System.EventHandler(this.txtXMinorTick_Leave);
             this.lblXMinorTick.AccessibleDescription = ((string)(resources.GetObject("lblXMinorTick.AccessibleDescription")));
             this.lblXMinorTick.AccessibleName = ((string)(resources.GetObject("lblXMinorTick.AccessibleName")));
             this.lblXMinorTick.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("lblXMinorTick.Anchor")));

@@ -244,7 +244,7 @@ namespace SolvoTro.IxsaVex.Designer
 			this.txtZMinorTick.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("txtZMinorTick.TextAlign")));
 			this.txtZMinorTick.Visible = ((bool)(resources.GetObject("txtZMinorTick.Visible")));
 			this.txtZMinorTick.WordWrap = ((bool)(resources.GetObject("txtZMinorTick.WordWrap")));
-			this.txtZMinorTick.Leave += new System.EventHandler(this.txtZMinorTick_TextChanged);
+			this.txtZMinorTick.Leave += new System.EventHandler(this.txtZMinorTick_Leave);
 			this.lblZMinorTick.AccessibleDescription = ((string)(resources.GetObject("lblZMinorTick.AccessibleDescription")));
 			this.lblZMinorTick.AccessibleName = ((string)(resources.GetObject("lblZMinorTick.AccessibleName")));
 			this.lblZMinorTick.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("lblZMinorTick.Anchor")));

@@ -72,7 +72,7 @@ namespace SolvoTro.IxsaVex.Designer
 		/// that does not parse as an integer shows the integer-value message and leaves
 		/// NumberOfColumns unchanged.
 		/// </summary>
-		private void txtNoOfColumns_TextChanged(object sender, System.EventArgs e) 
+		private void txtNoOfColumns_Leave(object sender, System.EventArgs e) 
 		{
 			try
 			{
@@ -163,7 +163,7 @@ namespace SolvoTro.IxsaVex.Designer
 			SetIsDirty(true);
 		}
 
-		private void txtLagendIconWidth_TextChanged(object sender, System.EventArgs e) 
+		private void txtLagendIconWidth_Leave(object sender, System.EventArgs e) 
 		{
 			try
 			{
@@ -191,7 +191,7 @@ namespace SolvoTro.IxsaVex.Designer
 			SetIsDirty(true);
 		}
 
-		private void txtLegendIconHeight_TextChanged(object sender, System.EventArgs e) 
+		private void txtLegendIconHeight_Leave(object sender, System.EventArgs e) 
 		{
 			try
 			{
@@ -218,7 +218,7 @@ namespace SolvoTro.IxsaVex.Designer
 
 		/// <summary>
 		/// The slider drives both the chart and the text box. Setting the text does not run
-		/// txtLegendIconHeight_TextChanged, which is wired to Leave.
+		/// txtLegendIconHeight_Leave.
 		/// </summary>
 		private void sliderIconHeight_Scroll(object sender, System.EventArgs e) 
 		{
@@ -231,7 +231,7 @@ namespace SolvoTro.IxsaVex.Designer
 
 		/// <summary>
 		/// The slider drives both the chart and the text box. Setting the text does not run
-		/// txtLagendIconWidth_TextChanged, which is wired to Leave.
+		/// txtLagendIconWidth_Leave.
 		/// </summary>
 		private void sliderIconWidth_Scroll(object sender, System.EventArgs e) 
 		{

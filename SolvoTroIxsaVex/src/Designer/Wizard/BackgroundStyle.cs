@@ -242,7 +242,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 			this.txtTransparency.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("txtTransparency.TextAlign")));
 			this.txtTransparency.Visible = ((bool)(resources.GetObject("txtTransparency.Visible")));
 			this.txtTransparency.WordWrap = ((bool)(resources.GetObject("txtTransparency.WordWrap")));
-			this.txtTransparency.Leave += new System.EventHandler(this.txtTransparency_TextChanged);
+			this.txtTransparency.Leave += new System.EventHandler(this.txtTransparency_Leave);
 			// 
 			// sliderTransparency
 			// 
@@ -781,7 +781,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 			this.txtImageFile.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("txtImageFile.TextAlign")));
 			this.txtImageFile.Visible = ((bool)(resources.GetObject("txtImageFile.Visible")));
 			this.txtImageFile.WordWrap = ((bool)(resources.GetObject("txtImageFile.WordWrap")));
-			this.txtImageFile.Leave += new System.EventHandler(this.txtImageFile_TextChanged);
+			this.txtImageFile.Leave += new System.EventHandler(this.txtImageFile_Leave);
 			// 
 			// lblImageFile
 			// 
@@ -1349,7 +1349,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 			this.txtTextureImageFile.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("txtTextureImageFile.TextAlign")));
 			this.txtTextureImageFile.Visible = ((bool)(resources.GetObject("txtTextureImageFile.Visible")));
 			this.txtTextureImageFile.WordWrap = ((bool)(resources.GetObject("txtTextureImageFile.WordWrap")));
-			this.txtTextureImageFile.Leave += new System.EventHandler(this.txtTextureImageFile_TextChanged);
+			this.txtTextureImageFile.Leave += new System.EventHandler(this.txtTextureImageFile_Leave);
 			// 
 			// btnTextureImageFile
 			// 
@@ -1618,7 +1618,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 		/// slider's value, such as "40". Text that does not parse shows the integer message and
 		/// returns focus to the box. Both messages need resourceManager, which SetTooltips creates.
 		/// </summary>
-		private void txtTransparency_TextChanged(object sender, System.EventArgs e)
+		private void txtTransparency_Leave(object sender, System.EventArgs e)
 		{
 			int value = 0;
 			bool isValid = true;
@@ -2057,7 +2057,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 		/// <summary>
 		/// Wired to Leave, so a typed path reaches the chart only when focus leaves the box.
 		/// </summary>
-		private void txtImageFile_TextChanged(object sender, System.EventArgs e)
+		private void txtImageFile_Leave(object sender, System.EventArgs e)
 		{
 			GetSelectedBackground().ImageFile = txtImageFile.Text;
 			gsChartWin.RecalcLayout();
@@ -2079,7 +2079,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 		/// Wired to Leave, so a typed texture path reaches the chart only when focus leaves the
 		/// box.
 		/// </summary>
-		private void txtTextureImageFile_TextChanged(object sender, System.EventArgs e)
+		private void txtTextureImageFile_Leave(object sender, System.EventArgs e)
 		{
 			GetSelectedBackground().TextureImageFile = txtTextureImageFile.Text;
 			gsChartWin.RecalcLayout();

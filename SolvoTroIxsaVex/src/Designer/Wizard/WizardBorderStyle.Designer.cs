@@ -293,7 +293,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 			this.txtTextureImageFile.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("txtTextureImageFile.TextAlign")));
 			this.txtTextureImageFile.Visible = ((bool)(resources.GetObject("txtTextureImageFile.Visible")));
 			this.txtTextureImageFile.WordWrap = ((bool)(resources.GetObject("txtTextureImageFile.WordWrap")));
-			this.txtTextureImageFile.Leave += new System.EventHandler(this.txtTextureImageFile_TextChanged);
+			this.txtTextureImageFile.Leave += new System.EventHandler(this.txtTextureImageFile_Leave);
 			// 
 			// lblTextureImageFile
 			// 
@@ -444,7 +444,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 			this.txtTextureWidth.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("txtTextureWidth.TextAlign")));
 			this.txtTextureWidth.Visible = ((bool)(resources.GetObject("txtTextureWidth.Visible")));
 			this.txtTextureWidth.WordWrap = ((bool)(resources.GetObject("txtTextureWidth.WordWrap")));
-			this.txtTextureWidth.Leave += new System.EventHandler(this.txtTextureWidth_TextChanged);
+			this.txtTextureWidth.Leave += new System.EventHandler(this.txtTextureWidth_Leave);
 			// 
 			// panelBorderTypeSimple
 			// 
@@ -616,7 +616,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 			this.txtSimpleTransparency.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("txtSimpleTransparency.TextAlign")));
 			this.txtSimpleTransparency.Visible = ((bool)(resources.GetObject("txtSimpleTransparency.Visible")));
 			this.txtSimpleTransparency.WordWrap = ((bool)(resources.GetObject("txtSimpleTransparency.WordWrap")));
-			this.txtSimpleTransparency.Leave += new System.EventHandler(this.txtSimpleTransparency_TextChanged);
+			this.txtSimpleTransparency.Leave += new System.EventHandler(this.txtSimpleTransparency_Leave);
 			// 
 			// lblSimpleTransparency
 			// 
@@ -718,7 +718,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 			this.txtSimpleWidth.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("txtSimpleWidth.TextAlign")));
 			this.txtSimpleWidth.Visible = ((bool)(resources.GetObject("txtSimpleWidth.Visible")));
 			this.txtSimpleWidth.WordWrap = ((bool)(resources.GetObject("txtSimpleWidth.WordWrap")));
-			this.txtSimpleWidth.Leave += new System.EventHandler(this.txtSimpleWidth_TextChanged);
+			this.txtSimpleWidth.Leave += new System.EventHandler(this.txtSimpleWidth_Leave);
 			// 
 			// labelSimpleWidth
 			// 
@@ -1040,7 +1040,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 			this.txtShadowTransparency.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("txtShadowTransparency.TextAlign")));
 			this.txtShadowTransparency.Visible = ((bool)(resources.GetObject("txtShadowTransparency.Visible")));
 			this.txtShadowTransparency.WordWrap = ((bool)(resources.GetObject("txtShadowTransparency.WordWrap")));
-			this.txtShadowTransparency.Leave += new System.EventHandler(this.txtShadowTransparency_TextChanged);
+			this.txtShadowTransparency.Leave += new System.EventHandler(this.txtShadowTransparency_Leave);
 			// 
 			// panelShadowDistanceBack
 			// 
@@ -1116,7 +1116,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 			this.txtShadowDistance.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("txtShadowDistance.TextAlign")));
 			this.txtShadowDistance.Visible = ((bool)(resources.GetObject("txtShadowDistance.Visible")));
 			this.txtShadowDistance.WordWrap = ((bool)(resources.GetObject("txtShadowDistance.WordWrap")));
-			this.txtShadowDistance.Leave += new System.EventHandler(this.txtShadowDistance_TextChanged);
+			this.txtShadowDistance.Leave += new System.EventHandler(this.txtShadowDistance_Leave);
 			// 
 			// sliderShadowDistance
 			// 
@@ -1245,7 +1245,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 			this.txtRaisedLoweredTransparency.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("txtRaisedLoweredTransparency.TextAlign")));
 			this.txtRaisedLoweredTransparency.Visible = ((bool)(resources.GetObject("txtRaisedLoweredTransparency.Visible")));
 			this.txtRaisedLoweredTransparency.WordWrap = ((bool)(resources.GetObject("txtRaisedLoweredTransparency.WordWrap")));
-			this.txtRaisedLoweredTransparency.Leave += new System.EventHandler(this.txtRaisedLoweredTransparency_TextChanged);
+			this.txtRaisedLoweredTransparency.Leave += new System.EventHandler(this.txtRaisedLoweredTransparency_Leave);
 			// 
 			// sliderRaisedLoweredTransparency
 			// 
@@ -1322,7 +1322,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 			this.txtRaisedLoweredEdge.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("txtRaisedLoweredEdge.TextAlign")));
 			this.txtRaisedLoweredEdge.Visible = ((bool)(resources.GetObject("txtRaisedLoweredEdge.Visible")));
 			this.txtRaisedLoweredEdge.WordWrap = ((bool)(resources.GetObject("txtRaisedLoweredEdge.WordWrap")));
-			this.txtRaisedLoweredEdge.Leave += new System.EventHandler(this.txtRaisedLoweredEdge_TextChanged);
+			this.txtRaisedLoweredEdge.Leave += new System.EventHandler(this.txtRaisedLoweredEdge_Leave);
 			// 
 			// lblRaisedLoweredEdge
 			// 
@@ -1613,7 +1613,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 			this.txtGradientShadowDistance.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("txtGradientShadowDistance.TextAlign")));
 			this.txtGradientShadowDistance.Visible = ((bool)(resources.GetObject("txtGradientShadowDistance.Visible")));
 			this.txtGradientShadowDistance.WordWrap = ((bool)(resources.GetObject("txtGradientShadowDistance.WordWrap")));
-			this.txtGradientShadowDistance.Leave += new System.EventHandler(this.txtGradientShadowDistance_TextChanged);
+			this.txtGradientShadowDistance.Leave += new System.EventHandler(this.txtGradientShadowDistance_Leave);
 			// 
 			// sliderGradientShadowDistance
 			// 
@@ -1787,7 +1787,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 			this.txtFadedEdgeDistance.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("txtFadedEdgeDistance.TextAlign")));
 			this.txtFadedEdgeDistance.Visible = ((bool)(resources.GetObject("txtFadedEdgeDistance.Visible")));
 			this.txtFadedEdgeDistance.WordWrap = ((bool)(resources.GetObject("txtFadedEdgeDistance.WordWrap")));
-			this.txtFadedEdgeDistance.Leave += new System.EventHandler(this.txtFadedEdgeDistance_TextChanged);
+			this.txtFadedEdgeDistance.Leave += new System.EventHandler(this.txtFadedEdgeDistance_Leave);
 			// 
 			// lblFadedEdgeDistance
 			// 

@@ -32,7 +32,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 		/// Keeps the shadow distance in step with the slider. Only whole numbers from 1 to 30 are
 		/// accepted.
 		/// </summary>
-		private void txtGradientShadowDistance_TextChanged(object sender, System.EventArgs e)
+		private void txtGradientShadowDistance_Leave(object sender, System.EventArgs e)
 		{
 			// Empty or blank text is ignored without a message, so the user can clear the box
 			// while typing.
@@ -110,7 +110,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 		/// Same rules as the shadow distance: a whole number from 1 to 30, and blank text is
 		/// ignored.
 		/// </summary>
-		private void txtRaisedLoweredEdge_TextChanged(object sender, System.EventArgs e)
+		private void txtRaisedLoweredEdge_Leave(object sender, System.EventArgs e)
 		{
 			int val = 0;
 			bool isValid = true;
@@ -169,7 +169,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 		/// <summary>
 		/// Transparency allows 0 to 100. Unlike the distance fields, 0 is valid here.
 		/// </summary>
-		private void txtRaisedLoweredTransparency_TextChanged(object sender, System.EventArgs e)
+		private void txtRaisedLoweredTransparency_Leave(object sender, System.EventArgs e)
 		{
 			int val = 0;
 			bool isValid = true;
@@ -233,7 +233,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 		/// <summary>
 		/// Same rules as the other distances: a whole number from 1 to 30.
 		/// </summary>
-		private void txtFadedEdgeDistance_TextChanged(object sender, System.EventArgs e)
+		private void txtFadedEdgeDistance_Leave(object sender, System.EventArgs e)
 		{
 			int val = 0;
 			bool isValid = true;

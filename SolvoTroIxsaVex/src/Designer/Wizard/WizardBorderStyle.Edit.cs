@@ -361,7 +361,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
         /// range shows a message and puts back the slider value. For example, typing "150" shows
         /// the range message and the box reverts to the last valid value, such as "40".
         /// </summary>
-        private void txtSimpleTransparency_TextChanged(object sender, System.EventArgs e) {
+        private void txtSimpleTransparency_Leave(object sender, System.EventArgs e) {
             int value = 0;
             bool isValid = true;
             if (this.txtSimpleTransparency.Text.Trim() != String.Empty) {
@@ -396,7 +396,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
         /// <summary>
         /// This works like the transparency validator, but the allowed width range is 1 to 10.
         /// </summary>
-        private void txtSimpleWidth_TextChanged(object sender, System.EventArgs e) {
+        private void txtSimpleWidth_Leave(object sender, System.EventArgs e) {
             int value = 0;
             bool isValid = true;
             if (this.txtSimpleWidth.Text.Trim() != String.Empty) {
@@ -437,7 +437,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
         /// Every keystroke stores the raw path and redraws the chart. The path is not checked to
         /// exist at this point.
         /// </summary>
-        private void txtTextureImageFile_TextChanged(object sender, System.EventArgs e) {
+        private void txtTextureImageFile_Leave(object sender, System.EventArgs e) {
             SelectBorderStyle().TextureImageFile = this.txtTextureImageFile.Text;
             this.gsChartWin.RecalcLayout();
         }
@@ -472,7 +472,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
         /// <summary>
         /// This works like the width validator, with an allowed range of 1 to 10.
         /// </summary>
-        private void txtTextureWidth_TextChanged(object sender, System.EventArgs e) {
+        private void txtTextureWidth_Leave(object sender, System.EventArgs e) {
             int value = 0;
             bool isValid = true;
             if (this.txtTextureWidth.Text.Trim() != String.Empty) {
@@ -516,7 +516,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
         /// <summary>
         /// This works like the other validators, but the allowed shadow distance is 1 to 30.
         /// </summary>
-        private void txtShadowDistance_TextChanged(object sender, System.EventArgs e) {
+        private void txtShadowDistance_Leave(object sender, System.EventArgs e) {
             int value = 0;
             bool isValid = true;
             if (this.txtShadowDistance.Text.Trim() != String.Empty) {
@@ -547,7 +547,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
         /// <summary>
         /// This works like the other validators, with an allowed transparency range of 0 to 100.
         /// </summary>
-        private void txtShadowTransparency_TextChanged(object sender, System.EventArgs e) {
+        private void txtShadowTransparency_Leave(object sender, System.EventArgs e) {
             int value = 0;
             bool isValid = true;
             if (this.txtShadowTransparency.Text.Trim() != String.Empty) {
