@@ -337,7 +337,11 @@ namespace SolvoTro.IxsaVex.Charting.Designer
                 SelectedIndexChanged(this, new EventArgs());
         }
 
-        private void lblCurrent_Click(object sender, System.EventArgs e)
+        /// <summary>
+        /// A click on the label, the arrow button or its picture opens or closes the popup, unless
+        /// the press already closed it by taking activation away.
+        /// </summary>
+        private void togglePopup()
         {
             if (popupClosedByClick)
                 popupClosedByClick = false;
@@ -345,26 +349,21 @@ namespace SolvoTro.IxsaVex.Charting.Designer
                 this.hidePopup();
             else
                 this.openPopup();
+        }
+
+        private void lblCurrent_Click(object sender, System.EventArgs e)
+        {
+            this.togglePopup();
         }
 
         private void btnArrow_Click(object sender, System.EventArgs e)
         {
-            if (popupClosedByClick)
-                popupClosedByClick = false;
-            else if (frmPopup.Visible)
-                this.hidePopup();
-            else
-                this.openPopup();
+            this.togglePopup();
         }
 
         private void pictureBoxArrow_Click(object sender, EventArgs e)
         {
-            if (popupClosedByClick)
-                popupClosedByClick = false;
-            else if (frmPopup.Visible)
-                this.hidePopup();
-            else
-                this.openPopup();
+            this.togglePopup();
         }
 
         private void lblCurrent_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
