@@ -54,6 +54,15 @@ public class WizardDataTests
 		Part<Button>(fileDialog, "openSaveButton").PerformClick();
 	}
 
+	/// <summary>The wizard shown on a host's chart, as a host program opens it.</summary>
+	private static RennoNix Hosting(Chart chart)
+	{
+		RennoNix w = new RennoNix { Chart = chart };
+		w.Show();
+		Application.DoEvents();
+		return w;
+	}
+
 	private static Chart HostChart()
 	{
 		Chart c = new Chart { Size = new Size(400, 300) };
@@ -183,10 +192,8 @@ public class WizardDataTests
 	{
 		Chart chart = HostChart();
 		chart.Size = new Size(600, 400);                                      // wider than the wizard's own preview
-		using (RennoNix w = new RennoNix { Chart = chart })
+		using (RennoNix w = Hosting(chart))
 		{
-			w.Show();
-			Application.DoEvents();
 			Control preview = WizardHarness.Get<Control>(w, "panelChart");      // each page beside the preview and whole
 			foreach (Control page in new[] { "panelGeneral", "panel3D", "panelStatistics", "panelBackground", "panelTitles" }.Select(n => WizardHarness.Get<Control>(w, n)))
 				Assert.True(page.Left >= preview.Right && page.Right <= w.ClientSize.Width && page.Width == 570, page.Name + " " + page.Bounds);
@@ -205,10 +212,8 @@ public class WizardDataTests
 		Assert.Equal("Host", chart.ChartTitle.Text);
 		Assert.Equal("Series 1", chart.GetSeriesDrawing(0).SeriesName);
 		foreach (string save in new[] { "pictureBoxFinish", "pictureBoxClose" })   // Close -> Yes saves as Finish does
-			using (RennoNix w = new RennoNix { Chart = chart })
+			using (RennoNix w = Hosting(chart))
 			{
-				w.Show();
-				Application.DoEvents();
 				WizardHarness.Get<TextBox>(w, "txtChartTitle").Text = save;
 				WizardHarness.Dismissed(() => Click(w, save), DialogResult.Yes);
 				Assert.Equal(DialogResult.OK, w.DialogResult);
@@ -222,10 +227,8 @@ public class WizardDataTests
 	{
 		Chart chart = HostChart();
 		chart.AnnotationList.Add(new Annotation("Note"));
-		using (RennoNix w = new RennoNix { Chart = chart })
+		using (RennoNix w = Hosting(chart))
 		{
-			w.Show();
-			Application.DoEvents();
 			WizardHarness.Raise(w, "picBoxStatisticsWhite_Click");
 			foreach (string box in new[] { "chkMATOn", "chkMinMaxOn", "chkStandardDeviationOn", "chkTrendMeanOn", "chkErrorBarYPlusBar" })
 				WizardHarness.Get<CheckBox>(w, box).CheckState = CheckState.Checked;
@@ -250,10 +253,8 @@ public class WizardDataTests
 		Assert.True(chart.Grid.ErrorBarY.DisplayPlusBar && chart.Grid.ErrorBarY.ErrorBarType == ErrorBarType.Fixed);
 		Assert.True(chart.Grid.ErrorBarX.DisplayMinusBar && chart.Grid.ErrorBarX.ErrorBarType == ErrorBarType.Percent);
 		Assert.Equal("Note", chart.GetAnnotation(0).Text);
-		using (RennoNix w = new RennoNix { Chart = chart })       // the host's own trend, edited, then Close -> No
+		using (RennoNix w = Hosting(chart))       // the host's own trend, edited, then Close -> No
 		{
-			w.Show();
-			Application.DoEvents();
 			WizardHarness.Raise(w, "picBoxStatisticsWhite_Click");
 			WizardHarness.Get<ComboBox>(w, "cboMATLineDashStyle").SelectedItem = System.Drawing.Drawing2D.DashStyle.Solid;
 			WizardHarness.Dismissed(() => Click(w, "pictureBoxClose"), DialogResult.No);
