@@ -87,6 +87,7 @@ public class WizardDataTests
 				Click(dlg, "btnRandomizeSeries");
 				Assert.Equal(3, WizardHarness.Get<DataTable>(dlg, "datatable").Rows.Count);
 				grid[0, 0] = "250";
+				grid[1, 0] = "0";
 				grid[1, 1] = "";                    // an empty cell: no value there, later points keep their place
 				kept = Convert.ToDouble(grid[2, 0]);
 				for (int j = 1; j < 12; j++)
@@ -100,6 +101,14 @@ public class WizardDataTests
 			Assert.Equal(5, preview.GetSeriesDrawing(1).GetSeries().DataPointCount(SeriesComponent.Y));
 			Assert.Equal(1, preview.GetSeriesDrawing(2).GetSeries().DataPointCount(SeriesComponent.Y));
 			Assert.Equal(kept, preview.GetSeriesDrawing(2).GetSeries().GetValue(SeriesComponent.Y, 0));
+			object zero = null;
+			Driving(() => Click(w, "pictureBoxData"), dlg =>
+			{
+				zero = WizardHarness.Get<DataGrid>(dlg, "dgCustomData")[1, 0];
+				Click(dlg, "btnFinish");
+			});
+			Assert.Equal("0", zero.ToString());                  // a zero comes back as 0, not empty
+			Assert.True(preview.GetSeriesDrawing(1).IsDataPointVisible(0));
 		}
 	}
 
@@ -127,12 +136,17 @@ public class WizardDataTests
 			Assert.Equal("Sales", y.SelectedItem);           // bound as YValue, read back as Y
 			WizardHarness.Get<Button>(dlg, "btnSeriesAdd").PerformClick();
 			Assert.Equal(3, series.Items.Count);
+			WizardHarness.Get<Button>(dlg, "btnSeriesUp").PerformClick();
+			Assert.Equal("Series 3", series.Items[1].ToString());
 			WizardHarness.Get<Button>(dlg, "btnSeriesDelete").PerformClick();
+			series.SelectedIndex = 0;
+			WizardHarness.Get<Button>(dlg, "btnSeriesDown").PerformClick();
 			WizardHarness.Get<Button>(dlg, "btnFinish").PerformClick();
 		}
 		Assert.Equal(2, preview.GetSeriesCount());
 		Assert.Equal("select Sales from Orders", preview.OleDBConnect.SelectString);
-		Assert.Equal("Sales", preview.GetSeriesDrawing(0).GetSeries().GetComponentFieldSource(SeriesComponent.Y));
+		Assert.Equal("Series 2", preview.GetSeriesDrawing(0).SeriesName);
+		Assert.Equal("Sales", preview.GetSeriesDrawing(1).GetSeries().GetComponentFieldSource(SeriesComponent.Y));
 	}
 
 	[Fact]

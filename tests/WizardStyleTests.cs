@@ -255,6 +255,9 @@ public class WizardStyleTests
 			Get<ComboBox>(w, "cboAxisRadarRotationDirection").SelectedItem = RotationDirection.CounterClockwise;
 			Assert.True(c.Grid.AxisRadar.ReverseValues);
 			Assert.Equal(RotationDirection.CounterClockwise, c.Grid.AxisRadar.RotationDirection);
+			Type(w, "txtAxisRadarMajorTickCount", "3", "txtAxisRadarMajorTickCount_Leave");
+			Assert.Equal(3, c.Grid.AxisRadar.MinorTicks);
+			Assert.Equal("Axis radar minor tick count", Get<Label>(w, "labelAxisRadarMajorTickCount").Text);   // its label names what the box sets
 		}
 	}
 

@@ -194,13 +194,9 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 					{
 						if(gsCustomWinChart.GetSeriesDrawing(i).IsDataPointVisible(j)) 
 						{
-							// A value of zero, a hidden point, or a point past the series length
-							// is all shown as "(null)". The save code then treats that cell as
-							// empty, so a zero entered before does not come back as zero.
-							if(series.GetValue(SeriesComponent.Y, j) != 0)
-								datatable.Rows[i][j] = series.GetValue(SeriesComponent.Y, j);
-							else
-								datatable.Rows[i][j] = "(null)";
+							// A hidden point, or a point past the series length, is shown as
+							// "(null)", which the save code treats as empty; a zero stays 0.
+							datatable.Rows[i][j] = series.GetValue(SeriesComponent.Y, j);
 						}
 						else
 							datatable.Rows[i][j] = "(null)";

@@ -765,6 +765,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 			this.btnSeriesUp.Text = resources.GetString("btnSeriesUp.Text");
 			this.btnSeriesUp.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("btnSeriesUp.TextAlign")));
 			this.btnSeriesUp.Visible = ((bool)(resources.GetObject("btnSeriesUp.Visible")));
+			this.btnSeriesUp.Click += new System.EventHandler(this.btnSeriesUp_Click);
 			// 
 			// btnSeriesDown
 			// 
@@ -788,6 +789,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 			this.btnSeriesDown.Text = resources.GetString("btnSeriesDown.Text");
 			this.btnSeriesDown.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("btnSeriesDown.TextAlign")));
 			this.btnSeriesDown.Visible = ((bool)(resources.GetObject("btnSeriesDown.Visible")));
+			this.btnSeriesDown.Click += new System.EventHandler(this.btnSeriesDown_Click);
 			// 
 			// lblZValue
 			// 

@@ -150,6 +150,36 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
        }
     }
 
+    private void btnSeriesUp_Click(object sender, EventArgs e)
+    {
+      MoveSelectedSeries(-1);
+    }
+
+    private void btnSeriesDown_Click(object sender, EventArgs e)
+    {
+      MoveSelectedSeries(1);
+    }
+
+    /// <summary>
+    /// Moves the selected series one place up (-1) or down (1), if it is not already first or
+    /// last, and rebuilds the chart's list from the list box as a removal does.
+    /// </summary>
+    private void MoveSelectedSeries(int offset)
+    {
+      int nIndex = lbChartSeries.SelectedIndex;
+      if (nIndex == -1 || nIndex + offset < 0 || nIndex + offset >= lbChartSeries.Items.Count)
+        return;
+      object seriesDrawing = lbChartSeries.Items[nIndex];
+      lbChartSeries.Items.RemoveAt(nIndex);
+      lbChartSeries.Items.Insert(nIndex + offset, seriesDrawing);
+      lbChartSeries.SelectedIndex = nIndex + offset;
+
+      gsWinChart.RemoveAllSeries();
+      for (int iSeries = 0; iSeries < lbChartSeries.Items.Count; iSeries++)
+        gsWinChart.SeriesDrawingList.Add(((SeriesDrawing)lbChartSeries.Items[iSeries]));
+      SetSelectedSeriesDrawing();
+    }
+
     private void radioDataConnection_CheckedChanged(object sender, EventArgs e)
     {
         if (!this.isLoading)
