@@ -101,14 +101,17 @@ public class WizardDataTests
 			Assert.Equal(5, preview.GetSeriesDrawing(1).GetSeries().DataPointCount(SeriesComponent.Y));
 			Assert.Equal(1, preview.GetSeriesDrawing(2).GetSeries().DataPointCount(SeriesComponent.Y));
 			Assert.Equal(kept, preview.GetSeriesDrawing(2).GetSeries().GetValue(SeriesComponent.Y, 0));
-			object zero = null;
+			object zero = null, gap = null;
 			Driving(() => Click(w, "pictureBoxData"), dlg =>
 			{
 				zero = WizardHarness.Get<DataGrid>(dlg, "dgCustomData")[1, 0];
+				gap = WizardHarness.Get<DataGrid>(dlg, "dgCustomData")[1, 1];
 				Click(dlg, "btnFinish");
 			});
-			Assert.Equal("0", zero.ToString());                  // a zero comes back as 0, not empty
+			Assert.Equal("0", zero.ToString());                  // a zero comes back as 0, an empty cell as empty
+			Assert.Equal("(null)", gap.ToString());
 			Assert.True(preview.GetSeriesDrawing(1).IsDataPointVisible(0));
+			Assert.Null(preview.GetSeriesDrawing(1).GetSeries().GetLabel(SeriesComponent.Y, 1));
 		}
 	}
 

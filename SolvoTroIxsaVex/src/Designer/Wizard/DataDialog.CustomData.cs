@@ -194,9 +194,13 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 					{
 						if(gsCustomWinChart.GetSeriesDrawing(i).IsDataPointVisible(j)) 
 						{
-							// A hidden point, or a point past the series length, is shown as
-							// "(null)", which the save code treats as empty; a zero stays 0.
-							datatable.Rows[i][j] = series.GetValue(SeriesComponent.Y, j);
+							// A missing value, a hidden point, or a point past the series length
+							// is shown as "(null)", which the save code treats as empty; a zero
+							// stays 0.
+							if(series.GetLabel(SeriesComponent.Y, j) != null)
+								datatable.Rows[i][j] = series.GetValue(SeriesComponent.Y, j);
+							else
+								datatable.Rows[i][j] = "(null)";
 						}
 						else
 							datatable.Rows[i][j] = "(null)";
